@@ -1,0 +1,352 @@
+using System;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Obnolix
+{
+    public partial class Entypa : Form
+    {
+        private void Page4E1()
+        {
+            Pict[3].Font = new Font(Pict[3].Font.Name, (float)7.0, FontStyle.Regular, Pict[3].Font.Unit);
+            CurrentY = 30;
+            I = 0;
+            do
+            {
+                if (I == 2)
+                {
+                    Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[16] / 100.0, "#,###,##0.00");
+                    Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                    CurrentX = 683;
+                    System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[16] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                    Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[16] / 100.0, "#,###,##0.00");
+                    Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                    CurrentX = 820;
+                    System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[16] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                    CurrentY = (short)Math.Round(CurrentY + 18.666666666666668);
+                }
+                Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[I] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 683;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[I] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[I] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 820;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[I] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                if (I <= 4)
+                    CurrentY = (short)Math.Round(CurrentY + 19.333333333333332);
+                else
+                    CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+                if (I == 0)
+                    CurrentY = (short)Math.Round(CurrentY + 16.0);
+                I += 1;
+            } while (I <= 8);
+            CurrentY = (short)Math.Round(CurrentY + 44.0);
+            I = 0;
+            do
+            {
+                CurrentX = 20;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7Epon[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 243;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7Afm[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                if (Lbe1e2.GlE1.P7092[I] == 1)
+                {
+                    CurrentX = 405;
+                    System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString("X", Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                }
+                CurrentX = 473;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Epif[I] != 0, Conversions.ToString(Lbe1e2.GlE1.P7Epif[I]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 540;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Mhn[I] != 0, Conversions.ToString((int)Lbe1e2.GlE1.P7Mhn[I]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 600;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7ArDhl[I + 1], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[I + 9] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 683;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[I + 9] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[I + 6] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 820;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[I + 6] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentY = (short)Math.Round(CurrentY + 20.0);
+                I += 1;
+            } while (I <= 2);
+            CurrentY = (short)Math.Round(CurrentY + 43.333333333333336);
+            I = 3;
+            do
+            {
+                CurrentX = 20;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7Epon[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 323;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7Afm[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 457;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7ArDhl[I + 1], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[I + 9] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 683;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[I + 9] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[I + 14] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 820;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[I + 14] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentY = (short)Math.Round(CurrentY + 20.0);
+                I += 1;
+            } while (I <= 5);
+            CurrentY = (short)Math.Round(CurrentY + 20.0);
+            CurrentX = 23;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P6Sepon, Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 320;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P6Safm, Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 483;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Tm != 0, Conversions.ToString((int)Lbe1e2.GlE1.P6Tm), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 563;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P7ArDhl[0], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[12] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[12] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[12] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[12] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 19.333333333333332);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[13] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[13] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[13] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[13] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.0);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[17] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[17] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[17] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[17] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[14] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[14] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[14] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[14] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[15] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[15] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[15] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[15] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            I = 9;
+            do
+            {
+                CurrentY = (short)Math.Round((8550 + (I - 9) * 320) / 15.0);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P6Ypo[I] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 683;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Ypo[I] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P6Syz[I] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 820;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P6Syz[I] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                I += 1;
+            } while (I <= 11);
+            CurrentY = 661;
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[0] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[0] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[11] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[11] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = 682;
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[2] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[2] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[1] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[1] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[7] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 330;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[7] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[8] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 463;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[8] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 22.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[3] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[3] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[2] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[2] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            I = 5;
+            do
+            {
+                CurrentY = (short)Math.Round((9340 + I * 300) / 15.0);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[I] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 683;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[I] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[I - 1] / 100.0, "#,###,##0.00");
+                Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+                CurrentX = 820;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[I - 1] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                I += 1;
+            } while (I <= 6);
+            CurrentY = 763;
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[16] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[16] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[9] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[9] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = 783;
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[17] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[17] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[10] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[10] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[4] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[4] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[3] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[3] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[18] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[18] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[12] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[12] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[19] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[19] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[13] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[13] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 20.666666666666668);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[20] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[20] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[14] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[14] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 19.333333333333332);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[21] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[21] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[15] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[15] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = (short)Math.Round(CurrentY + 19.333333333333332);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Ypo[22] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Ypo[22] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P7Syz[16] / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P7Syz[16] != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Pict[3].Font = new Font(Pict[3].Font.Name, (float)5.0, Pict[3].Font.Style, Pict[3].Font.Unit);
+            I = 0;
+            do
+            {
+                CurrentY = (short)Math.Round((15520 + I * 290) / 15.0);
+                CurrentX = 30;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Strings.Left(Lbe1e2.GlE1.P9name[I], 13), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 123;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P9Etos[I] != 0, Conversions.ToString(Lbe1e2.GlE1.P9Etos[I]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 164;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Strings.Left(Lbe1e2.GlE1.P9Sxolh[I], 10), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 259;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P9Afm[I + 5], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 365;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P9Amka[I + 5], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 539;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P9Afm[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 680;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P9Amka[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 819;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Strings.Left(Lbe1e2.GlE1.P9SygYpo[I], 8), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                CurrentX = 887;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Lbe1e2.GlE1.P9SygSyz[I], Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+                I += 1;
+            } while (I <= 2);
+            Pict[3].Font = new Font(Pict[3].Font.Name, (float)7.0, Pict[3].Font.Style, Pict[3].Font.Unit);
+            CurrentY = 1093;
+            CurrentX = 412;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P3Tekna[0] != 0, Conversions.ToString(Lbe1e2.GlE1.P3Tekna[0]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 484;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P3Tekna[1] != 0, Conversions.ToString(Lbe1e2.GlE1.P3Tekna[1]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 551;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P3Tekna[2] != 0, Conversions.ToString(Lbe1e2.GlE1.P3Tekna[2]), "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = 1140;
+            Wstr = Strings.Format(Lbe1e2.GlE1.P10Ypo / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 683;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P10Ypo != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Wstr = Strings.Format(Lbe1e2.GlE1.P10Syz / 100.0, "#,###,##0.00");
+            Wstr = new string(' ', 12 - Strings.Len(Wstr)) + Wstr;
+            CurrentX = 820;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(Interaction.IIf(Lbe1e2.GlE1.P10Syz != 0, Wstr, "")), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            Pict[3].Font = new Font(Pict[3].Font.Name, (float)6.0, Pict[3].Font.Style, Pict[3].Font.Unit);
+            CurrentY = 1301;
+            CurrentX = 357;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[0].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            if (!Information.IsDBNull(RuntimeHelpers.GetObjectValue(RstRslt2.Fields[RstRslt2.Fields.Count - 1].Value)))
+            {
+                CurrentX = 567;
+                System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[RstRslt2.Fields.Count - 1].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            }
+            CurrentY = 1321;
+            CurrentX = 357;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[1].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = 1343;
+            CurrentX = 357;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[2].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 560;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[4].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentY = 1369;
+            CurrentX = 357;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[3].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+            CurrentX = 577;
+            System.Drawing.Graphics.FromImage(Pict[3].Image).DrawString(Conversions.ToString(RstRslt2.Fields[5].Value), Pict[3].Font, Brushes.Black, CurrentX, CurrentY);
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using ADODB;
+namespace Obnolix
+{
+	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+	public partial class Entypa : System.Windows.Forms.Form
+	{
+		private int I;
+		
+		private ADODB.Recordset RstRslt2;
+		
+		private string Lafm;
+		
+		private string Ladeias;
+		
+		private string Lrec;
+		
+		private PictureBox[] Pict;
+		
+		private Button[] PgBut;
+		public virtual Panel Frame { get; set; }
+		public virtual PictureBox Pict3 { get; set; }
+		public virtual PictureBox Pict2 { get; set; }
+		public virtual PictureBox Pict1 { get; set; }
+		public virtual PictureBox Pict0 { get; set; }
+		public virtual HScrollBar HScroll { get; set; }
+		public virtual VScrollBar VScroll { get; set; }
+		private void ShowE1()
+		{
+			I = 0;
+			do {
+				PgBut[I].Visible = true;
+				I = checked(I + 1);
+			}
+			while (I <= 3);
+			Pict0.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E11.jpg");
+			Pict1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E12.jpg");
+			Pict2.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E13.jpg");
+			Pict3.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E14.jpg");
+			HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);
+			HScroll.Value = 0;
+			VScroll.Maximum = checked(Pict[0].Height - Frame.Height + VScroll.LargeChange - 1);
+			VScroll.Value = 0;
+			RstRslt2.Open("Select Lepon,Lonoma,Laddr,Lafm,LariMhtr,Ladeias,(Select Dname From Doy Where Dcode=Ldoy) As Doy From Company Where Ccode='" + Strings.Replace(Strings.Trim(Strings.Mid(Lrec, 1, 10)), "'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			if (RstRslt2.RecordCount > 0) {
+				Page1E1();
+				Page2E1();
+				Page3E1();
+				Page4E1();
+			}
+			RstRslt2.Close();
+		}
+	}
+}
