@@ -10,7 +10,7 @@ namespace AxMSChart20Lib
     [DefaultProperty("ChartData")]
     [AxHost.ClsidAttribute("{3a2b370c-ba0a-11d1-b137-0000f8753f5d}")]
     [DefaultEvent("ChartSelected")]
-    public class AxMSChart : AxHost
+    public class AxMSChart : AxMSChartHost
     {
 
         private MSChart20Lib._DMSChart ocx;

@@ -5,7 +5,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obnolix
 {
-    static partial class LbBibl
+    sealed partial class LbBibl
     {
 // ---------------------------------------------------------------------------------------
 

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	[DesignerGenerated()]
 	public partial class Entypa : Form
 	{
 		// Entypa (Form)

@@ -8,39 +8,8 @@ using Microsoft.VisualBasic;
 
 namespace Obnolix
 {
-    [DesignerGenerated()]
     public partial class Entypa : Form
     {
-        private short J;
-        private ADODB.Recordset RstRslt1;
-        private ADODB.Recordset RstRslt2;
-        private int RecCnt;
-        private string Lafm;
-        private string Ladeias;
-        private string[] Lcode;
-        private string[] Lpass;
-        private string Lrec;
-        private short Letos;
-        private Button[] PgBut;
-
-        public virtual PictureBox Pict6 { get; set; }
-
-        public virtual PictureBox Pict5 { get; set; }
-
-        public virtual PictureBox Pict4 { get; set; }
-
-        public virtual PictureBox Pict3 { get; set; }
-
-        public virtual PictureBox Pict2 { get; set; }
-
-        public virtual PictureBox Pict1 { get; set; }
-
-        public virtual PictureBox Pict0 { get; set; }
-
-        public virtual PictureBox Pict7 { get; set; }
-
-        public virtual PictureBox Pict8 { get; set; }
-
         private void ShowE5()
         {
             ADODB.Recordset RstE5 = new ADODB.Recordset();
@@ -300,17 +269,5 @@ namespace Obnolix
                 LbForol.E3InDt = null;
             }
         } // ShowE5
-        #region Windows Form Designer generated code
-        [DebuggerStepThrough]
-        public Entypa() : base()
-        {
-            Load += Entypa_Load;
-            KeyDown += Entypa_KeyDown;
-            FormClosed += Entypa_FormClosed;
-            PgBut = new Button[10]; ;
-            //This call is required by the Windows Form Designer.
-            InitializeComponent();
-        }
-        #endregion
     }
 }

@@ -8,11 +8,6 @@ namespace Obnolix
 	public partial class Entypa : System.Windows.Forms.Form
 	{
         //ENTYPA ΔΙΑΜΕΡΙΣΜΑΤΟΣ ΤΟΥ ΕΝΤΥΠΟΥ ΥΠ.ΟΙΚ.57
-        static string SqlText(string value)
-        {
-            return Strings.Replace(value, "'", "''");
-        }
-
         void ShowForDiam()
         {
             string Lstring;

@@ -6,7 +6,7 @@ namespace Obnolix
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	
-	internal sealed partial class Lbmodule
+	internal static partial class Lbmodule
 	{
 		public static void ErrMess(ref short ErrorNo)
 		{

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-    [Microsoft.VisualBasic.CompilerServices.StandardModule]
-    internal sealed class Lbmodule
+    internal static partial class Lbmodule
     {
-        public static ADODB.Connection EsoCon;
         public static object Con;
         public static ADODB.Recordset RstBals;
     }

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 namespace Obnolix
 {
-	static partial class Lbe1e2
+	sealed partial class Lbe1e2
 	{
 		public struct E1Rec
 		{

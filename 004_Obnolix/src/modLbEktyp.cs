@@ -4,7 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obnolix
 {
-	internal static partial class LbEktyp
+	internal sealed partial class LbEktyp
 	{
 		public static void Fpa2015_CompView(Lbprint Prt)
 		{

@@ -7,8 +7,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-    [StandardModule]
-    internal sealed class Lbmodule
+    internal static partial class Lbmodule
     {
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         public static void ProgramMenu(short Index)

@@ -7,7 +7,6 @@ using ADODB;
 
 namespace Obnolix
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Entypa : System.Windows.Forms.Form
     {
         void ShowPerFpa2014()

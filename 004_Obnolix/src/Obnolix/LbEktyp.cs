@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Obnolix
 {
     [StandardModule]
-    internal sealed class LbEktyp
+    internal sealed partial class LbEktyp
     {
         private static string Wstr;
         private static string Lin;

@@ -9,7 +9,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Obnolix
 {
     [StandardModule]
-    internal sealed partial class Lbmodule
+    internal static partial class Lbmodule
     {
         [DllImport("shell32.dll", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true, EntryPoint = "ShellExecuteA")]
         public static extern int ShellExecute(int hwnd, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string lpOperation, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string lpFile, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string lpParameters, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string lpDirectory, int nShowCmd);

@@ -8,7 +8,7 @@ using AxSHDocVw;
 
 namespace Obnolix
 {
-    sealed internal partial class Lbmodule
+    static internal partial class Lbmodule
     {
         public static void FixColors(ref Form Frm)
         {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace Obnolix
 {
-	internal sealed partial class Lbprog
+	internal static partial class Lbprog
 	{
 		//==================================================
 		//	Calculation engine

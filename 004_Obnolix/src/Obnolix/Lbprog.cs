@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Obnolix
 {
 	[StandardModule]
-	internal sealed partial class Lbprog
+	internal static partial class Lbprog
 	{
 		public static Lbprog.WinPosTp[,] WinPos = new Lbprog.WinPosTp[2, 7];
 		public const short MaxParast = 56;

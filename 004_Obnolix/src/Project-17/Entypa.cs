@@ -6,29 +6,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using ADODB;
 namespace Obnolix
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Entypa : System.Windows.Forms.Form
 	{
-		private int I;
-		
-		private ADODB.Recordset RstRslt2;
-		
-		private string Lafm;
-		
-		private string Ladeias;
-		
-		private string Lrec;
-		
-		private PictureBox[] Pict;
-		
-		private Button[] PgBut;
-		public virtual Panel Frame { get; set; }
-		public virtual PictureBox Pict3 { get; set; }
-		public virtual PictureBox Pict2 { get; set; }
-		public virtual PictureBox Pict1 { get; set; }
-		public virtual PictureBox Pict0 { get; set; }
-		public virtual HScrollBar HScroll { get; set; }
-		public virtual VScrollBar VScroll { get; set; }
 		private void ShowE1()
 		{
 			I = 0;

@@ -9,11 +9,6 @@ namespace Obnolix
 {
     public partial class Entypa : Form
     {
-        private static string SqlText(object Value)
-        {
-            return Conversions.ToString(Operators.ConcatenateObject("", Value)).Replace("'", "''");
-        }
-
         private void ShowPros()
         {
             var RstRslt3 = new Recordset();

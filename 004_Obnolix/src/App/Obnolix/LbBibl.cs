@@ -5,7 +5,7 @@ using Microsoft.VisualBasic;
 
 namespace Obnolix
 {
-	internal static partial class LbBibl
+	internal sealed partial class LbBibl
 	{
 		public static void PrtCompData_MonBiblOriz(Lbprint Prt, ADODB.Recordset Rslt, byte PrtLen)
 		{

@@ -4,7 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obnolix
 {
-    static partial class LbEktyp
+    sealed partial class LbEktyp
     {
         public static void PrtMet_EpixAm(ADODB.Recordset Rslt0,  Lbprint Prt, short Etos)
         {

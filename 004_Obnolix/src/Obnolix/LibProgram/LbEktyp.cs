@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	internal static partial class LbEktyp
+	internal sealed partial class LbEktyp
 	{
 
         //Ektyposi Apotelesmatwn - Epwneymiko PosoFor

@@ -4,7 +4,7 @@ using System;
 using System.Runtime.CompilerServices;
 namespace Obnolix
 {
-	internal sealed partial class Lbprog
+	internal static partial class Lbprog
 	{
 		private static string SqlText(object value)
 		{

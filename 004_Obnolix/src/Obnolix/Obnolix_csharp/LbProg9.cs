@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace Obnolix
 {
-    internal sealed partial class Lbprog
+    internal static partial class Lbprog
     {
         public static void LoadArthr
         (

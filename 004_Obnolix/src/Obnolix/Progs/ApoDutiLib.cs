@@ -7,7 +7,7 @@ using ADODB;
 
 namespace Obnolix
 {
-	sealed partial class Lbprog
+	static partial class Lbprog
 	{
 		public static void SaveAposb(string Ccode, string Pcode, ref GlAposbRec Rec)
 		{

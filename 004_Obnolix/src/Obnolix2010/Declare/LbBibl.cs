@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obnolix
 {
-    static partial class LbBibl
+    sealed partial class LbBibl
     {
         public static void PrtEsoTit_SygBibl(string Adate, string Edate, Recordset Rslt, Lbprint Prt, short PrtSthl)
         {

@@ -7,11 +7,6 @@ namespace Obnolix
 {
     internal sealed partial class LbBibl
     {
-        private static string SqlText(string value)
-        {
-            return Strings.Replace(value, "'", "''");
-        }
-
         public static void PrtExoTit_AnalBiblDos(Lbprint Prt, byte Maxsthles, byte PrtLen, short PrtSthl, string Adate, string Edate, ref byte LinNo, Recordset Rslt)
         {
             LbBibl.Lin = new string(' ', checked((int)Math.Round(unchecked(unchecked((double)(checked((int)PrtLen - 70)) / 2.0)))));

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Obnolix
 
 {
-	sealed internal partial class Lbmodule
+	static internal partial class Lbmodule
 	{
 		static private void FixCtrls(System.Windows.Forms.ToolStripMenuItem MnuItem)
 		{

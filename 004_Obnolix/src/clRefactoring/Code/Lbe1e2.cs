@@ -3,7 +3,7 @@ using Microsoft.VisualBasic;
 
 namespace Obnolix
 {
-	static partial class Lbe1e2
+	sealed partial class Lbe1e2
     {
 
 		static void CalcDapanes(ref Lbe1e2.E1Rec Rec, bool Show)

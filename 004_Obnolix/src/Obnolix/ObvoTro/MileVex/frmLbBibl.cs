@@ -20,11 +20,6 @@ namespace Obnolix
 
         private static int ExoDim;
 
-        private static string QuoteSql(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
-
         public static void PrtEsoBibl_MonBiblOriz(bool Theor, bool PrtComp, string Etos, string Mon, Lbprint Prt, Recordset Rslt, byte Maxsthles, short PrtSthl, byte PrtLen, ref int[,] Tot, ref byte GrpCnt)
         {
             Recordset recordset = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));

@@ -5,7 +5,7 @@ namespace Obnolix
     using Microsoft.VisualBasic.CompilerServices;
     using System.Windows.Forms;
 
-    internal sealed partial class Lbmodule
+    internal static partial class Lbmodule
     {
         public static void LoadImages(ref ToolStrip Tools)
         {

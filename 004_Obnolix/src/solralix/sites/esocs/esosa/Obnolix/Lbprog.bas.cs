@@ -4,13 +4,8 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Obnolix
 {
-    sealed partial class Lbprog
+    static partial class Lbprog
     {
-
-        private static string SqlQuote(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         public static void SavePist(string Ccode, short Etos, ref GlCompRec Rec)
         {

@@ -1,0 +1,815 @@
+-- Obnolix: the schema of EsoAna, the program's database (the Jet file EsoAna.Mdb of the Access
+-- original), for PostgreSQL 15. Load it with 004_Obnolix/db/load.sh.
+-- Its tables and columns are those that the SQL of the program's files names (Select, Insert,
+-- Update, Delete, joined and nested), listed from the code: the string concatenations that make
+-- each statement, then the tables after From/Join/Into/Update and the columns, by their table
+-- prefix where a join leaves them unqualified; the types from how the code compares and writes
+-- them ('...' text, a number numeric or integer). The SQL statements built that way were run
+-- against this schema (see the note at the end). Identifiers are unquoted (PostgreSQL folds them to
+-- lower case). Dates are 'yyyyMMdd' text, amounts numeric. Columns read by position (Select *,
+-- Fields(n)) are in the order the code's Insert lists them. No table is made by the program.
+-- The SQL keeps the Access dialect that the program writes (Appl.AccSql = 0): what PostgreSQL
+-- lacks of it comes first.
+
+-- "+" joins text: Rtrim(Cepon) + ' ' + Rtrim(Conoma), '01' + Akat
+create operator + (leftarg = text, rightarg = text, function = textcat);
+
+-- Access functions that the SQL calls (Left, Right, Rtrim, Ltrim are PostgreSQL's own)
+-- Mid(s, start, length)
+create function mid(text, integer, integer) returns text
+	language sql immutable as 'select substr($1, $2, $3)';
+-- UCase(s)
+create function ucase(text) returns text
+	language sql immutable as 'select upper($1)';
+-- Val(s): the number that s starts with, else 0
+create function val(text) returns numeric
+	language sql immutable as $$select coalesce(substring(ltrim($1) from '^[-+]?[0-9]*\.?[0-9]+')::numeric, 0)$$;
+
+-- Access compares a text with a number as numbers: Left(Pdate,4)=2024, Kflag=0, Kparcod In (1,2)
+create function text_eq_num(text, numeric) returns boolean
+	language sql immutable as $$select case when $1 ~ '^\s*[-+]?[0-9]*\.?[0-9]+\s*$' then $1::numeric = $2 else false end$$;
+create function text_eq_int(text, integer) returns boolean
+	language sql immutable as 'select text_eq_num($1, $2::numeric)';
+create operator = (leftarg = text, rightarg = numeric, function = text_eq_num);
+create operator = (leftarg = text, rightarg = integer, function = text_eq_int);
+
+-- Anews and ReadingTracing: the news that NewsKeim reads, and what was read
+create table anews (
+	record integer,
+	text text,
+	title text,
+	primary key (record)
+);
+
+create table apo (
+	ccode text,
+	acode text,
+	adesc1 text,
+	adesc2 text,
+	akat text,
+	amon text,
+	aprom text,
+	athesh text,
+	afpa text,
+	primary key (ccode, acode)
+);
+
+create table apodet (
+	ccode text,
+	acode text,
+	aypo text,
+	detos integer,
+	dposot numeric,
+	daxia numeric,
+	primary key (ccode, acode, aypo, detos)
+);
+
+create table cekkrem (
+	ccode text,
+	cekkr numeric,
+	cetos integer,
+	primary key (ccode, cetos)
+);
+
+create table clog (
+	ccode text,
+	clcode text,
+	clflags text,
+	clsthlh numeric,
+	cltitles text,
+	cldfe text,
+	cldesc1 text,
+	cldesc2 text,
+	primary key (ccode, clcode)
+);
+
+create table codes (
+	ccode text,
+	cline text,
+	primary key (ccode)
+);
+
+create table company (
+	ccode text,
+	aadecode text,
+	aadepass text,
+	afmcode text,
+	afmpass text,
+	c10 text,
+	c2859 text,
+	c41 text,
+	c42 text,
+	c43 text,
+	c44 text,
+	c61 text,
+	cactive integer,
+	caddr text,
+	cafm text,
+	cauto text,
+	cbiblio text,
+	cdoy text,
+	cdrast1 text,
+	cdrast2 text,
+	ceidos text,
+	cepon text,
+	cface integer,
+	cgemi text,
+	clockkins text,
+	cmemo text,
+	cnomcode text,
+	cnommorf text,
+	cnompass text,
+	conoma text,
+	cpatera text,
+	cpelcode text,
+	cpelpass text,
+	cpolh text,
+	ctaxiscode text,
+	ctaxispass text,
+	ctayft text,
+	cthl1 text,
+	ctimol text,
+	ctitlos text,
+	ctk text,
+	dtenarx text,
+	dtlhxh text,
+	laadecode text,
+	laadepass text,
+	laddr text,
+	ladeias text,
+	lafm text,
+	larimhtr text,
+	ldoy text,
+	leidos text,
+	lepon text,
+	lonoma text,
+	lpolh text,
+	ltayft text,
+	lthl text,
+	ltk text,
+	yaddr text,
+	yafm text,
+	ydoy text,
+	yeidos text,
+	yepon text,
+	yonoma text,
+	ypatera text,
+	ypolh text,
+	ytayft text,
+	ythl text,
+	ytk text,
+	primary key (ccode)
+);
+
+create table doy (
+	dcode text,
+	dname text,
+	primary key (dcode)
+);
+
+create table e14 (
+	ccode text,
+	mcode text,
+	primary key (ccode, mcode)
+);
+
+create table e15 (
+	ccode text,
+	mcode text,
+	primary key (ccode, mcode)
+);
+
+create table e17 (
+	ccode text,
+	mcode text,
+	primary key (ccode, mcode)
+);
+
+create table e1fld (
+	ccode text,
+	mcode text,
+	primary key (ccode, mcode)
+);
+
+create table e1rest (
+	ccode text,
+	mcode text,
+	primary key (ccode, mcode)
+);
+
+create table e21 (
+	ccode text,
+	aa integer,
+	mcode text,
+	yposyz numeric,
+	primary key (ccode, mcode, yposyz, aa)
+);
+
+create table e22 (
+	ccode text,
+	aa integer,
+	mcode text,
+	yposyz numeric,
+	primary key (ccode, mcode, yposyz, aa)
+);
+
+create table e23 (
+	ccode text,
+	aa integer,
+	mcode text,
+	yposyz numeric,
+	primary key (ccode, mcode, yposyz, aa)
+);
+
+create table e31 (
+	ccode text,
+	e3etos integer,
+	e3flags text,
+	e3kadkerdh text,
+	e3kadmain text,
+	primary key (ccode, e3etos)
+);
+
+create table e32 (
+	ccode text,
+	e3etos integer,
+	primary key (ccode, e3etos)
+);
+
+create table e5 (
+	ccode text,
+	e5etos integer,
+	e5flags text,
+	e5posfor text,
+	primary key (ccode, e5etos)
+);
+
+create table eidh (
+	eidcode text,
+	eidper1 text,
+	eidper2 text,
+	eidper3 text,
+	eidper4 text,
+	eidper5 text,
+	eidper6 text,
+	eidper7 text,
+	eidper8 text,
+	primary key (eidcode)
+);
+
+create table ekath (
+	ccode text,
+	eetos integer,
+	etotpay numeric,
+	earxikh numeric,
+	eprorata numeric,
+	eergaz numeric,
+	eprorat0 numeric,
+	eprorat1 numeric,
+	eprorat2 numeric,
+	eprorat3 numeric,
+	eprorat4 numeric,
+	eaxia01 numeric,
+	eaxia11 numeric,
+	eaxia21 numeric,
+	eaxia31 numeric,
+	eaxia41 numeric,
+	eaxia02 numeric,
+	eaxia12 numeric,
+	eaxia22 numeric,
+	eaxia32 numeric,
+	eaxia42 numeric,
+	eaxia03 numeric,
+	eaxia13 numeric,
+	eaxia23 numeric,
+	eaxia33 numeric,
+	eaxia43 numeric,
+	eaxia04 numeric,
+	eaxia14 numeric,
+	eaxia24 numeric,
+	eaxia34 numeric,
+	eaxia44 numeric,
+	eaxia05 numeric,
+	eaxia15 numeric,
+	eaxia25 numeric,
+	eaxia35 numeric,
+	eaxia45 numeric,
+	eaxia06 numeric,
+	eaxia16 numeric,
+	eaxia26 numeric,
+	eaxia36 numeric,
+	eaxia46 numeric,
+	eaxia07 numeric,
+	eaxia17 numeric,
+	eaxia27 numeric,
+	eaxia37 numeric,
+	eaxia47 numeric,
+	ekostpol numeric,
+	eoldpist numeric,
+	primary key (ccode, eetos)
+);
+
+-- Glog: the general chart of accounts. Select * reads it by position (GlogSrch, ClogDt, KinDt):
+-- code, description, classes, VAT rate, titles and columns (copied to Clog), flags
+create table glog (
+	gcode text,
+	gdesc1 text,
+	gdesc2 text,
+	gclasm text,
+	gfpa numeric,
+	gtitles text,
+	gdfe text,
+	gflags text,
+	gchar integer,
+	gdutycat text,
+	gextfpa text,
+	gfeecat text,
+	gheldcat text,
+	gindettyp text,
+	gkat text,
+	glin integer,
+	gotaxcat text,
+	gparep integer,
+	gvies integer,
+	primary key (gcode)
+);
+
+create table glogdet (
+	gcode text,
+	aa integer,
+	acode text,
+	atypos text,
+	apno1 numeric,
+	apno2 numeric,
+	astart1 numeric,
+	astart2 numeric,
+	astart3 numeric,
+	astart4 numeric,
+	aend1 numeric,
+	aend2 numeric,
+	aend3 numeric,
+	aend4 numeric,
+	primary key (gcode, aa)
+);
+
+create table import (
+	iaa integer,
+	idec numeric,
+	ixil numeric,
+	iname text,
+	istart01 numeric,
+	istart02 numeric,
+	istart03 numeric,
+	istart04 numeric,
+	istart05 numeric,
+	istart06 numeric,
+	istart07 numeric,
+	istart08 numeric,
+	istart09 numeric,
+	istart10 numeric,
+	istart11 numeric,
+	ilen01 numeric,
+	ilen02 numeric,
+	ilen03 numeric,
+	ilen04 numeric,
+	ilen05 numeric,
+	ilen06 numeric,
+	ilen07 numeric,
+	ilen08 numeric,
+	ilen09 numeric,
+	ilen10 numeric,
+	ilen11 numeric,
+	idec1 numeric,
+	idec2 numeric,
+	idec3 numeric,
+	primary key (iaa)
+);
+
+create table intra (
+	ccode text,
+	idate text,
+	iflags text
+);
+
+create table intradet (
+	ccode text,
+	iaa integer,
+	icode text,
+	imaza numeric,
+	itimol numeric,
+	isymbl numeric
+);
+
+create table kad (
+	kadcod text,
+	kadper1 text,
+	kadper2 text,
+	primary key (kadcod)
+);
+
+create table kin (
+	ccode text,
+	kaa integer,
+	kdate text,
+	kypo text,
+	kpp text,
+	kaitio text,
+	kparcod text,
+	kparast text,
+	kparnum text,
+	kaxia numeric,
+	kfpa numeric,
+	keispr numeric,
+	ktroplhr integer,
+	kflag text,
+	karthro text,
+	kxreosh numeric,
+	kpistosh numeric,
+	kparno numeric,
+	kisot integer,
+	kcuren text,
+	kmark text,
+	ksended integer,
+	kseira text,
+	smark text,
+	kauttim numeric,
+	kchecked integer,
+	primary key (ccode, kaa)
+);
+
+create table kindet (
+	ccode text,
+	kaa integer,
+	klog text,
+	kaxia numeric,
+	kfpa numeric,
+	xdate text,
+	kheld numeric,
+	kotax numeric,
+	kduty numeric,
+	kfee numeric,
+	kdeduc numeric
+);
+
+create table kineispplhr (
+	ccode text,
+	kaa integer,
+	edate text,
+	eaxia numeric
+);
+
+create table met (
+	ccode text,
+	mafm text,
+	mcode text,
+	mdecprok text,
+	mdoy text,
+	me3 text,
+	meadd text,
+	meidmet integer,
+	mepolh text,
+	mepon1 text,
+	mepon2 text,
+	methl text,
+	metk text,
+	midiot text,
+	mpat text,
+	msympos text,
+	safm text,
+	sepon text,
+	spat text,
+	primary key (ccode, mcode)
+);
+
+create table metapod (
+	ccode text,
+	aafm text,
+	adate text,
+	aeidos text,
+	aepon text,
+	anum text,
+	aposo numeric,
+	mcode text
+);
+
+create table mskk (
+	mskkcod text,
+	mskkper1 text,
+	primary key (mskkcod)
+);
+
+create table oik (
+	ccode text,
+	ocode text,
+	odesc1 text,
+	odesc2 text,
+	oenerg integer,
+	primary key (ccode, ocode)
+);
+
+create table oikdet (
+	ccode text,
+	ocode text,
+	odaa integer,
+	oorofos text,
+	oidiokt text,
+	oparak text,
+	okathg numeric,
+	oxil numeric,
+	oproyp numeric,
+	oapol numeric,
+	opol numeric,
+	odfpa numeric,
+	primary key (ccode, ocode, odaa)
+);
+
+create table oikkin (
+	ccode text,
+	oaa integer,
+	oaxia numeric,
+	ocode text,
+	odate text,
+	ofpa numeric,
+	olog text
+);
+
+create table pag (
+	ccode text,
+	pcode text,
+	pdesc1 text,
+	pdesc2 text,
+	primary key (ccode, pcode)
+);
+
+create table pagkin (
+	ccode text,
+	pcode text,
+	pdate text,
+	paxiat numeric,
+	paxiap numeric,
+	pmons integer,
+	ptype integer
+);
+
+create table param (
+	locketos integer,
+	lockmon integer,
+	logfor text,
+	lognofor text,
+	smtp text,
+	uemail text,
+	usr text,
+	pws text,
+	port integer,
+	misappl text,
+	lin01 text,
+	lin02 text,
+	lin03 text,
+	lin04 text,
+	lin05 text,
+	lin06 text,
+	lin07 text,
+	lin08 text,
+	lin09 text,
+	lin10 text,
+	lin11 text,
+	lin12 text,
+	lin13 text,
+	lin14 text,
+	lin15 text,
+	lin16 text,
+	lin17 text,
+	lin18 text,
+	lin19 text,
+	lin20 text,
+	lin21 text,
+	lin22 text,
+	lin23 text,
+	lin24 text,
+	lin25 text,
+	lin26 text,
+	lin27 text,
+	lin28 text,
+	lin29 text,
+	lin30 text,
+	lin31 text,
+	lin32 text,
+	lin33 text,
+	lin34 text,
+	lin35 text,
+	lin36 text,
+	lin37 text,
+	lin38 text,
+	lin39 text,
+	lin40 text
+);
+
+create table parast (
+	ccode text,
+	parcod text,
+	parmax text,
+	parmin text,
+	parnum integer,
+	parauto integer,
+	pareis numeric,
+	parepis numeric,
+	lastupd text,
+	ptheor integer,
+	ptaxis text,
+	pseira text,
+	ptype text,
+	primary key (ccode, parcod)
+);
+
+create table pel (
+	ccode text,
+	pcode text,
+	pname1 text,
+	pname2 text,
+	paddr text,
+	ppolh text,
+	ptk text,
+	pthl text,
+	pafm text,
+	pdoy text,
+	plog text,
+	ppar text,
+	pypo text,
+	pepag text,
+	pxreosh numeric,
+	pparfor numeric,
+	plastdt text,
+	pmons text,
+	pypol integer,
+	pmyf integer,
+	pemfmyf integer,
+	pdeh text,
+	pxora text,
+	p2859 numeric,
+	pown2859 numeric,
+	pemail text,
+	piban text,
+	psxol text,
+	primary key (ccode, pcode)
+);
+
+create table pelmyf (
+	ccode text,
+	pcode text,
+	petos integer,
+	pmyfno numeric,
+	pmyfaxia numeric,
+	primary key (ccode, pcode, petos)
+);
+
+create table pistper (
+	ccode text,
+	petos integer,
+	period text,
+	pchange text,
+	pposo01 numeric,
+	pposo02 numeric,
+	pposo03 numeric,
+	pposo04 numeric,
+	pposo05 numeric,
+	pposo06 numeric,
+	pposo07 numeric,
+	pposo08 numeric,
+	pposo09 numeric,
+	pposo10 numeric,
+	pposo11 numeric,
+	pposo12 numeric,
+	lastupd text,
+	pekpt01 numeric,
+	pekpt02 numeric,
+	pekpt03 numeric,
+	pekpt04 numeric,
+	pekpt05 numeric,
+	pekpt06 numeric,
+	pekpt07 numeric,
+	pekpt08 numeric,
+	pekpt09 numeric,
+	pekpt10 numeric,
+	pekpt11 numeric,
+	pekpt12 numeric,
+	primary key (ccode, petos)
+);
+
+-- Printer: one row (Paa=1). Lbprog's Insert names the printer type Pprtype and its Update
+-- Pprttype: both are here; Select * reads Pprtype (Fields(16)).
+create table printer (
+	paa integer,
+	ppaper numeric,
+	pport integer,
+	pheight numeric,
+	plines numeric,
+	pchpage numeric,
+	pcr numeric,
+	plnfeed numeric,
+	pcondon1 numeric,
+	pcondon2 numeric,
+	pcondoff1 numeric,
+	pcondoff2 numeric,
+	plnspace1 numeric,
+	plnspace2 numeric,
+	ppaphei1 numeric,
+	ppaphei2 numeric,
+	pprtype integer,
+	pprttype integer,
+	primary key (paa)
+);
+
+create table pro (
+	ccode text,
+	pcode text,
+	pname1 text,
+	pname2 text,
+	paddr text,
+	ppolh text,
+	ptk text,
+	pthl text,
+	pafm text,
+	pdoy text,
+	plog text,
+	ppar text,
+	pypo text,
+	pepag text,
+	pypol integer,
+	pmyf integer,
+	pemfmyf integer,
+	pdeh text,
+	pxora text,
+	pamka text,
+	ptekna numeric,
+	peidapod numeric,
+	pparfor numeric,
+	p2859 numeric,
+	pown2859 numeric,
+	peidapod2 numeric,
+	pemail text,
+	piban text,
+	psxol text,
+	primary key (ccode, pcode)
+);
+
+create table promyf (
+	ccode text,
+	pcode text,
+	petos integer,
+	pmyfno numeric,
+	pmyfaxia numeric,
+	primary key (ccode, pcode, petos)
+);
+
+create table readingtracing (
+	recordnum integer,
+	dateofread text,
+	timeofread text,
+	program text,
+	serialnum text,
+	programuser text,
+	readart text,
+	primary key (recordnum)
+);
+
+create table usrcmp (
+	usr integer,
+	ccode text,
+	primary key (usr, ccode)
+);
+
+create table ypo (
+	ccode text,
+	yaddr text,
+	ycode text,
+	yenarx text,
+	yflags text,
+	ylhxh text,
+	ymhtroo text,
+	ypolh text,
+	ytk text,
+	primary key (ccode, ycode)
+);
+
+-- The rows that the program reads but never inserts.
+-- Param: the one row of the program's parameters (locks, e-mail, the payroll program's folder, the
+-- books' header lines), which Update Param (Lbprog.SaveParam) rewrites and EkkremPrt reads.
+insert into param (locketos, lockmon, logfor, lognofor, smtp, uemail, usr, pws, port, misappl,
+		lin01, lin02, lin03, lin04, lin05, lin06, lin07, lin08, lin09, lin10,
+		lin11, lin12, lin13, lin14, lin15, lin16, lin17, lin18, lin19, lin20,
+		lin21, lin22, lin23, lin24, lin25, lin26, lin27, lin28, lin29, lin30,
+		lin31, lin32, lin33, lin34, lin35, lin36, lin37, lin38, lin39, lin40)
+	values (0, 0, '', '', '', '', '', '', 0, '',
+		'', '', '', '', '', '', '', '', '', '',
+		'', '', '', '', '', '', '', '', '', '',
+		'', '', '', '', '', '', '', '', '', '',
+		'', '', '', '', '', '', '', '', '', '');
+
+-- Note on the check. The statements were listed from the 405 .cs files of the first commit (all four
+-- parts): 507 string concatenations that start with Select/Insert/Update/Delete (with the pieces a
+-- variable gets appended), 485 in the Access dialect or common to both, 22 only in the SQL Server
+-- branch (AccSql <> 0: SubString, Upper, Convert). Each was run against this schema (and MisCon's
+-- against esomis.sql), with '1' or 1 for what the code concatenates, on empty tables and again on
+-- tables holding rows: 484 of the 485 Access statements run; the one left is MetApodDt's
+-- "Select Top 1 ...", which PostgreSQL writes as Limit 1 (the ADODB stand-in's part). Of the SQL
+-- Server branch 21 run too; Convert(Int, KparNum) does not and is not used here.
