@@ -5,9 +5,10 @@ cd "$(dirname "$0")"
 need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
+command -v openbox >/dev/null || need="$need openbox"
 [ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
 if [ -n "$need" ]; then
-	apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null || exit 1
+	apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends $need >/dev/null || exit 1
 fi
 pg_ctlcluster 15 main start 2>/dev/null || pg_ctlcluster 15 main status >/dev/null || exit 1
 su postgres -c "psql -q -c \"alter user postgres password '${PGPASSWORD:-postgres}'\"" || exit 1
@@ -15,7 +16,7 @@ bash 004_Obnolix/db/load.sh || exit 1
 dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow 2>&1 | tee "$out"
+LANG=el_GR.UTF-8 MONO_IOMAP=all timeout 1500 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow 2>&1 | tee "$out"
 total=$(grep -oE "Total: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+")
 failed=$(( $(grep -oE "Failed: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+" || echo 0) + $(grep -oE "Errors: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+" || echo 0) ))
 total=${total:-0}

@@ -33,14 +33,6 @@ create function text_eq_int(text, integer) returns boolean
 create operator = (leftarg = text, rightarg = numeric, function = text_eq_num);
 create operator = (leftarg = text, rightarg = integer, function = text_eq_int);
 
--- Anews and ReadingTracing: the news that NewsKeim reads, and what was read
-create table anews (
-	record integer,
-	text text,
-	title text,
-	primary key (record)
-);
-
 create table apo (
 	ccode text,
 	acode text,
@@ -66,7 +58,7 @@ create table apodet (
 
 create table cekkrem (
 	ccode text,
-	cekkr numeric,
+	cekkr text,
 	cetos integer,
 	primary key (ccode, cetos)
 );
@@ -164,6 +156,10 @@ create table company (
 create table doy (
 	dcode text,
 	dname text,
+	daddr text,
+	dtk text,
+	dthl1 text,
+	dthl2 text,
 	primary key (dcode)
 );
 
@@ -387,6 +383,7 @@ create table import (
 
 create table intra (
 	ccode text,
+	iaa integer,
 	idate text,
 	iflags text
 );
@@ -495,6 +492,9 @@ create table metapod (
 create table mskk (
 	mskkcod text,
 	mskkper1 text,
+	mskkper2 text,
+	mskkval1 numeric,
+	mskkval2 numeric,
 	primary key (mskkcod)
 );
 
@@ -695,8 +695,7 @@ create table pistper (
 	primary key (ccode, petos)
 );
 
--- Printer: one row (Paa=1). Lbprog's Insert names the printer type Pprtype and its Update
--- Pprttype: both are here; Select * reads Pprtype (Fields(16)).
+-- Printer: one row (Paa=1); LoadPrinter reads it by position.
 create table printer (
 	paa integer,
 	ppaper numeric,
@@ -714,7 +713,6 @@ create table printer (
 	plnspace2 numeric,
 	ppaphei1 numeric,
 	ppaphei2 numeric,
-	pprtype integer,
 	pprttype integer,
 	primary key (paa)
 );
@@ -761,17 +759,6 @@ create table promyf (
 	primary key (ccode, pcode, petos)
 );
 
-create table readingtracing (
-	recordnum integer,
-	dateofread text,
-	timeofread text,
-	program text,
-	serialnum text,
-	programuser text,
-	readart text,
-	primary key (recordnum)
-);
-
 create table usrcmp (
 	usr integer,
 	ccode text,
@@ -787,6 +774,7 @@ create table ypo (
 	ylhxh text,
 	ymhtroo text,
 	ypolh text,
+	ythl text,
 	ytk text,
 	primary key (ccode, ycode)
 );
@@ -813,3 +801,12 @@ insert into param (locketos, lockmon, logfor, lognofor, smtp, uemail, usr, pws, 
 -- tables holding rows: 484 of the 485 Access statements run; the one left is MetApodDt's
 -- "Select Top 1 ...", which PostgreSQL writes as Limit 1 (the ADODB stand-in's part). Of the SQL
 -- Server branch 21 run too; Convert(Int, KparNum) does not and is not used here.
+
+-- Hmer: the calendar of obligations that LbHmerSrch lists and LbHmerDt keeps (date ddMM, year, company, note).
+create table hmer (
+	hdate text,
+	hetos text,
+	ccode text,
+	hsxol text,
+	primary key (hdate, hetos, ccode)
+);

@@ -12,7 +12,7 @@ namespace Obnolix
 	{
 		private void ShowEpixAm()
 		{
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\BebMet.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\BebMet.jpg");
 			if (RstRslt1.RecordCount > 0)
 			{
 				Pict[0].Font = new Font(Pict[0].Font.Name, 5, Pict[0].Font.Style, Pict[0].Font.Unit);
@@ -181,7 +181,7 @@ namespace Obnolix
 
 		private void ShowPerTel()
 		{
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ftelus.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ftelus.jpg");
 			PgBut[0].Visible = true;
 			if (RstRslt1.RecordCount > 0)
 			{

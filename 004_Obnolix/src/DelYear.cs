@@ -41,7 +41,7 @@ namespace Obnolix
 
         private void Etos_Leave(System.Object eventSender, System.EventArgs eventArgs)
         {
-            Lbmodule.FixNumTxt(Etos, decimalPlaces: 0, genZero: false);
+            Lbmodule.FixNumTxt(Etos, 0, false);
             if (Strings.Len(Strings.Trim(Etos.Text)) < 4)
             {
                 Etos.Text = Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate));
@@ -162,7 +162,7 @@ namespace Obnolix
             KeyPr = 0;
             Lbprog.CompSel = false;
             Form argfrm = this;
-            Lbmodule.FixColors(frm: ref argfrm);
+            Lbmodule.FixColors(Frm: ref argfrm);
             Lbmodule.CountCtrls(this, ref FldCnt);
             Etos.Text = Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate));
 
@@ -190,21 +190,21 @@ namespace Obnolix
                 {
                     case (int)Keys.Return:
                         {
-                            Lbmodule.KeyDown(this, FldCnt, this.ActiveControl.TabIndex, scr_to_top: true);
+                            Lbmodule.KeyDown(this, FldCnt, this.ActiveControl.TabIndex, Start: true);
                             eventArgs.Handled = true;
                             break;
                         }
 
                     case (int)Keys.Up:
                         {
-                            Lbmodule.KeyUp(this, FldCnt, this.ActiveControl.TabIndex, scr_to_top: true);
+                            Lbmodule.KeyUp(this, FldCnt, this.ActiveControl.TabIndex, Start: true);
                             eventArgs.Handled = true;
                             break;
                         }
 
                     case (int)Keys.Down:
                         {
-                            Lbmodule.KeyDown(this, FldCnt, this.ActiveControl.TabIndex, scr_to_top: true);
+                            Lbmodule.KeyDown(this, FldCnt, this.ActiveControl.TabIndex, Start: true);
                             eventArgs.Handled = true;
                             break;
                         }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using static Obnolix.ModuleOBNOLIX;
+//using static Obnolix.ModuleOBNOLIX;
 
 namespace Obnolix
 {

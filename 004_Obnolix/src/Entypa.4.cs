@@ -23,8 +23,8 @@ namespace Obnolix
                 PgBut[I].Visible = true;
             }
             
-            Pict[0].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Diam1.jpg");
-            Pict[1].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Diam2.jpg");
+            Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Diam1.jpg");
+            Pict[1].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Diam2.jpg");
             
             if ((RstRslt1.RecordCount > 0))
             {

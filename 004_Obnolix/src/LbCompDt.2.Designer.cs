@@ -505,10 +505,12 @@ namespace Obnolix
 
 		private SHDocVw.InternetExplorer IntDhl {
 			get { return _IntDhl; }
+			set { _IntDhl = value; }
 		}
 
 		private SHDocVw.InternetExplorer IntAit {
 			get { return _IntAit; }
+			set { _IntAit = value; }
 		}
 		private void CalcPro_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{

@@ -7,8 +7,7 @@ using MSHTML;
 
 namespace Obnolix
 {
-    [Microsoft.VisualBasic.CompilerServices.StandardModule]
-    internal sealed class LbForol
+    internal static partial class LbForol
     {
         public struct InitE5Rec
         {

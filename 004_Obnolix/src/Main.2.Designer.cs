@@ -364,7 +364,7 @@ namespace Obnolix
 					}
 					var _with4 = mnu;
 					_with4.ForeColor = ColorTranslator.FromHtml("#d80027");
-					_with4.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
+					_with4.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
 				}
 				else
 				{
@@ -412,7 +412,7 @@ namespace Obnolix
 						if (Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Microsoft.VisualBasic.Strings.Mid(itm.Name, 6, 1)) == Lbmodule.PhotoNumber)
 						{
 							itm.ForeColor = ColorTranslator.FromHtml("#d80027");
-							itm.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\selectedpic.png");
+							itm.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\selectedpic.png");
 						}
 					}
 					return;

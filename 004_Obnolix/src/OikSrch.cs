@@ -200,7 +200,7 @@ namespace Obnolix
 					case 2:
 						if (Grd.Row != 0 && Operators.ConditionalCompareObjectNotEqual(RecNos[Grd.Row - 1], 0, false)) {
 							AdoRslt.Bookmark = RecNos[Grd.Row - 1];
-							PrtOikBiblio(Conversions.ToString(AdoRslt.Fields[0].Value), Conversions.ToString(AdoRslt.Fields[0].Value), "", Conversions.ToString(AdoRslt.Fields[1].Value), Conversions.ToString(AdoRslt.Fields[1].Value), "", Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "0101", Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "1231", 0, -1);
+							LbEktyp.PrtOikBiblio(Conversions.ToString(AdoRslt.Fields[0].Value), Conversions.ToString(AdoRslt.Fields[0].Value), "", Conversions.ToString(AdoRslt.Fields[1].Value), Conversions.ToString(AdoRslt.Fields[1].Value), "", Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "0101", Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "1231", 0, -1);
 						}
 						break;
 					case 3:

@@ -14,250 +14,86 @@ namespace Obnolix {
         private System.ComponentModel.IContainer components;
 
         private Label _Lbl14;
-        private Label Lbl14 {
-            get { return _Lbl14; }
-            set { _Lbl14 = value; }
-        }
 
         private Label _Lbl21;
-        private Label Lbl21 {
-            get { return _Lbl21; }
-            set { _Lbl21 = value; }
-        }
 
         private Label _Panaposb0;
-        private Label Panaposb0 {
-            get { return _Panaposb0; }
-            set { _Panaposb0 = value; }
-        }
 
         private TextBox _Pdate0;
-        private TextBox Pdate0 {
-            get { return _Pdate0; }
-            set { _Pdate0 = value; }
-        }
 
         private TextBox _PaxiaT0;
-        private TextBox PaxiaT0 {
-            get { return _PaxiaT0; }
-            set { _PaxiaT0 = value; }
-        }
 
         private TextBox _PaxiaP0;
-        private TextBox PaxiaP0 {
-            get { return _PaxiaP0; }
-            set { _PaxiaP0 = value; }
-        }
 
         private TextBox _Pdate1;
-        private TextBox Pdate1 {
-            get { return _Pdate1; }
-            set { _Pdate1 = value; }
-        }
 
         private TextBox _PaxiaT1;
-        private TextBox PaxiaT1 {
-            get { return _PaxiaT1; }
-            set { _PaxiaT1 = value; }
-        }
 
         private TextBox _PaxiaP1;
-        private TextBox PaxiaP1 {
-            get { return _PaxiaP1; }
-            set { _PaxiaP1 = value; }
-        }
 
         private TextBox _Pdate2;
-        private TextBox Pdate2 {
-            get { return _Pdate2; }
-            set { _Pdate2 = value; }
-        }
 
         private TextBox _PaxiaT2;
-        private TextBox PaxiaT2 {
-            get { return _PaxiaT2; }
-            set { _PaxiaT2 = value; }
-        }
 
         private TextBox _PaxiaP2;
-        private TextBox PaxiaP2 {
-            get { return _PaxiaP2; }
-            set { _PaxiaP2 = value; }
-        }
 
         private TextBox _PaxiaT3;
-        private TextBox PaxiaT3 {
-            get { return _PaxiaT3; }
-            set { _PaxiaT3 = value; }
-        }
 
         private TextBox _PaxiaP3;
-        private TextBox PaxiaP3 {
-            get { return _PaxiaP3; }
-            set { _PaxiaP3 = value; }
-        }
 
         private TextBox _Pdate3;
-        private TextBox Pdate3 {
-            get { return _Pdate3; }
-            set { _Pdate3 = value; }
-        }
 
         private TextBox _Pdate4;
-        private TextBox Pdate4 {
-            get { return _Pdate4; }
-            set { _Pdate4 = value; }
-        }
 
         private TextBox _PaxiaT4;
-        private TextBox PaxiaT4 {
-            get { return _PaxiaT4; }
-            set { _PaxiaT4 = value; }
-        }
 
         private Button _SaveBut;
-        private Button SaveBut {
-            get { return _SaveBut; }
-            set { _SaveBut = value; }
-        }
 
         private Button _KodBut;
-        private Button KodBut {
-            get { return _KodBut; }
-            set { _KodBut = value; }
-        }
 
         private PictureBox _HlpImg;
-        private PictureBox HlpImg {
-            get { return _HlpImg; }
-            set { _HlpImg = value; }
-        }
 
         private TextBox _PaxiaP4;
-        private TextBox PaxiaP4 {
-            get { return _PaxiaP4; }
-            set { _PaxiaP4 = value; }
-        }
 
         private TextBox _Pdate5;
-        private TextBox Pdate5 {
-            get { return _Pdate5; }
-            set { _Pdate5 = value; }
-        }
 
         private TextBox _PaxiaT5;
-        private TextBox PaxiaT5 {
-            get { return _PaxiaT5; }
-            set { _PaxiaT5 = value; }
-        }
 
         private PictureBox _Cal0;
-        private PictureBox Cal0 {
-            get { return _Cal0; }
-            set { _Cal0 = value; }
-        }
 
         private PictureBox _Cal1;
-        private PictureBox Cal1 {
-            get { return _Cal1; }
-            set { _Cal1 = value; }
-        }
 
         private TextBox _PaxiaP5;
-        private TextBox PaxiaP5 {
-            get { return _PaxiaP5; }
-            set { _PaxiaP5 = value; }
-        }
 
         private PictureBox _Cal2;
-        private PictureBox Cal2 {
-            get { return _Cal2; }
-            set { _Cal2 = value; }
-        }
 
         private PictureBox _Cal3;
-        private PictureBox Cal3 {
-            get { return _Cal3; }
-            set { _Cal3 = value; }
-        }
 
         private TextBox _PaposbN;
-        private TextBox PaposbN {
-            get { return _PaposbN; }
-            set { _PaposbN = value; }
-        }
 
         private TextBox _Pefarm;
-        private TextBox Pefarm {
-            get { return _Pefarm; }
-            set { _Pefarm = value; }
-        }
 
         private TabPage _PagTabTabPage1;
-        private TabPage PagTabTabPage1 {
-            get { return _PagTabTabPage1; }
-            set { _PagTabTabPage1 = value; }
-        }
 
         private TextBox _Pdate6;
-        private TextBox Pdate6 {
-            get { return _Pdate6; }
-            set { _Pdate6 = value; }
-        }
 
         private TextBox _PaxiaT6;
-        private TextBox PaxiaT6 {
-            get { return _PaxiaT6; }
-            set { _PaxiaT6 = value; }
-        }
 
         private TextBox _PaxiaP6;
-        private TextBox PaxiaP6 {
-            get { return _PaxiaP6; }
-            set { _PaxiaP6 = value; }
-        }
 
         private TextBox _Pdate7;
-        private TextBox Pdate7 {
-            get { return _Pdate7; }
-            set { _Pdate7 = value; }
-        }
 
         private TextBox _PaxiaT7;
-        private TextBox PaxiaT7 {
-            get { return _PaxiaT7; }
-            set { _PaxiaT7 = value; }
-        }
 
         private TextBox _PaxiaP7;
-        private TextBox PaxiaP7 {
-            get { return _PaxiaP7; }
-            set { _PaxiaP7 = value; }
-        }
 
         private TextBox _Pdate8;
-        private TextBox Pdate8 {
-            get { return _Pdate8; }
-            set { _Pdate8 = value; }
-        }
 
         private TextBox _PaxiaT8;
-        private TextBox PaxiaT8 {
-            get { return _PaxiaT8; }
-            set { _PaxiaT8 = value; }
-        }
 
         private TextBox _PaxiaP8;
-        private TextBox PaxiaP8 {
-            get { return _PaxiaP8; }
-            set { _PaxiaP8 = value; }
-        }
 
         private TextBox _Pdate9;
-        private TextBox Pdate9 {
-            get { return _Pdate9; }
-            set { _Pdate9 = value; }
-        }
 
         private TextBox _PaxiaT9;
         private TextBox PaxiaT9 {
@@ -716,856 +552,288 @@ namespace Obnolix {
         }
 
         private TextBox _PaxiaP34;
-        private TextBox PaxiaP34 {
-            get { return _PaxiaP34; }
-            set { _PaxiaP34 = value; }
-        }
 
         private TextBox _Pdate35;
-        private TextBox Pdate35 {
-            get { return _Pdate35; }
-            set { _Pdate35 = value; }
-        }
 
         private TextBox _PaxiaT35;
-        private TextBox PaxiaT35 {
-            get { return _PaxiaT35; }
-            set { _PaxiaT35 = value; }
-        }
 
         private TextBox _PaxiaP35;
-        private TextBox PaxiaP35 {
-            get { return _PaxiaP35; }
-            set { _PaxiaP35 = value; }
-        }
 
         private PictureBox _Cal4;
-        private PictureBox Cal4 {
-            get { return _Cal4; }
-            set { _Cal4 = value; }
-        }
 
         private PictureBox _Cal5;
-        private PictureBox Cal5 {
-            get { return _Cal5; }
-            set { _Cal5 = value; }
-        }
 
         private PictureBox _Cal6;
-        private PictureBox Cal6 {
-            get { return _Cal6; }
-            set { _Cal6 = value; }
-        }
 
         private PictureBox _Cal7;
-        private PictureBox Cal7 {
-            get { return _Cal7; }
-            set { _Cal7 = value; }
-        }
 
         private PictureBox _Cal8;
-        private PictureBox Cal8 {
-            get { return _Cal8; }
-            set { _Cal8 = value; }
-        }
 
         private PictureBox _Cal9;
-        private PictureBox Cal9 {
-            get { return _Cal9; }
-            set { _Cal9 = value; }
-        }
 
         private PictureBox _Cal10;
-        private PictureBox Cal10 {
-            get { return _Cal10; }
-            set { _Cal10 = value; }
-        }
 
         private PictureBox _Cal11;
-        private PictureBox Cal11 {
-            get { return _Cal11; }
-            set { _Cal11 = value; }
-        }
 
         private PictureBox _Cal12;
-        private PictureBox Cal12 {
-            get { return _Cal12; }
-            set { _Cal12 = value; }
-        }
 
         private PictureBox _Cal13;
-        private PictureBox Cal13 {
-            get { return _Cal13; }
-            set { _Cal13 = value; }
-        }
 
         private PictureBox _Cal14;
-        private PictureBox Cal14 {
-            get { return _Cal14; }
-            set { _Cal14 = value; }
-        }
 
         private PictureBox _Cal15;
-        private PictureBox Cal15 {
-            get { return _Cal15; }
-            set { _Cal15 = value; }
-        }
 
         private PictureBox _Cal16;
-        private PictureBox Cal16 {
-            get { return _Cal16; }
-            set { _Cal16 = value; }
-        }
 
         private PictureBox _Cal17;
-        private PictureBox Cal17 {
-            get { return _Cal17; }
-            set { _Cal17 = value; }
-        }
 
         private PictureBox _Cal18;
-        private PictureBox Cal18 {
-            get { return _Cal18; }
-            set { _Cal18 = value; }
-        }
 
         private PictureBox _Cal19;
-        private PictureBox Cal19 {
-            get { return _Cal19; }
-            set { _Cal19 = value; }
-        }
 
         private PictureBox _Cal20;
-        private PictureBox Cal20 {
-            get { return _Cal20; }
-            set { _Cal20 = value; }
-        }
 
         private PictureBox _Cal21;
-        private PictureBox Cal21 {
-            get { return _Cal21; }
-            set { _Cal21 = value; }
-        }
 
         private PictureBox _Cal22;
-        private PictureBox Cal22 {
-            get { return _Cal22; }
-            set { _Cal22 = value; }
-        }
 
         private PictureBox _Cal23;
-        private PictureBox Cal23 {
-            get { return _Cal23; }
-            set { _Cal23 = value; }
-        }
 
         private PictureBox _Cal24;
-        private PictureBox Cal24 {
-            get { return _Cal24; }
-            set { _Cal24 = value; }
-        }
 
         private PictureBox _Cal25;
-        private PictureBox Cal25 {
-            get { return _Cal25; }
-            set { _Cal25 = value; }
-        }
 
         private PictureBox _Cal26;
-        private PictureBox Cal26 {
-            get { return _Cal26; }
-            set { _Cal26 = value; }
-        }
 
         private PictureBox _Cal27;
-        private PictureBox Cal27 {
-            get { return _Cal27; }
-            set { _Cal27 = value; }
-        }
 
         private PictureBox _Cal28;
-        private PictureBox Cal28 {
-            get { return _Cal28; }
-            set { _Cal28 = value; }
-        }
 
         private PictureBox _Cal29;
-        private PictureBox Cal29 {
-            get { return _Cal29; }
-            set { _Cal29 = value; }
-        }
 
         private PictureBox _Cal30;
-        private PictureBox Cal30 {
-            get { return _Cal30; }
-            set { _Cal30 = value; }
-        }
 
         private PictureBox _Cal31;
-        private PictureBox Cal31 {
-            get { return _Cal31; }
-            set { _Cal31 = value; }
-        }
 
         private PictureBox _Cal32;
-        private PictureBox Cal32 {
-            get { return _Cal32; }
-            set { _Cal32 = value; }
-        }
 
         private PictureBox _Cal33;
-        private PictureBox Cal33 {
-            get { return _Cal33; }
-            set { _Cal33 = value; }
-        }
 
         private PictureBox _Cal34;
-        private PictureBox Cal34 {
-            get { return _Cal34; }
-            set { _Cal34 = value; }
-        }
 
         private PictureBox _Cal35;
-        private PictureBox Cal35 {
-            get { return _Cal35; }
-            set { _Cal35 = value; }
-        }
 
         private PictureBox _Cal36;
-        private PictureBox Cal36 {
-            get { return _Cal36; }
-            set { _Cal36 = value; }
-        }
 
         private PictureBox _Cal37;
-        private PictureBox Cal37 {
-            get { return _Cal37; }
-            set { _Cal37 = value; }
-        }
 
         private PictureBox _Cal38;
-        private PictureBox Cal38 {
-            get { return _Cal38; }
-            set { _Cal38 = value; }
-        }
 
         private PictureBox _Cal39;
-        private PictureBox Cal39 {
-            get { return _Cal39; }
-            set { _Cal39 = value; }
-        }
 
         private Button _ExitBut;
-        private Button ExitBut {
-            get { return _ExitBut; }
-            set { _ExitBut = value; }
-        }
 
         private PictureBox _Find0;
-        private PictureBox Find0 {
-            get { return _Find0; }
-            set { _Find0 = value; }
-        }
 
         private TextBox _Ccode;
-        private TextBox Ccode {
-            get { return _Ccode; }
-            set { _Ccode = value; }
-        }
 
         private Label _Lbl17;
-        private Label Lbl17 {
-            get { return _Lbl17; }
-            set { _Lbl17 = value; }
-        }
 
         private Label _Lbl16;
-        private Label Lbl16 {
-            get { return _Lbl16; }
-            set { _Lbl16 = value; }
-        }
 
         private Label _Lbl15;
-        private Label Lbl15 {
-            get { return _Lbl15; }
-            set { _Lbl15 = value; }
-        }
 
         private Label _Lbl19;
-        private Label Lbl19 {
-            get { return _Lbl19; }
-            set { _Lbl19 = value; }
-        }
 
         private Label _Lbl18;
-        private Label Lbl18 {
-            get { return _Lbl18; }
-            set { _Lbl18 = value; }
-        }
 
         private Label _Lbl13;
-        private Label Lbl13 {
-            get { return _Lbl13; }
-            set { _Lbl13 = value; }
-        }
 
         private Label _Lbl12;
-        private Label Lbl12 {
-            get { return _Lbl12; }
-            set { _Lbl12 = value; }
-        }
 
         private Label _Lbl20;
-        private Label Lbl20 {
-            get { return _Lbl20; }
-            set { _Lbl20 = value; }
-        }
 
         private TabPage _PagTabTabPage0;
-        private TabPage PagTabTabPage0 {
-            get { return _PagTabTabPage0; }
-            set { _PagTabTabPage0 = value; }
-        }
 
         private Label _Lbl11;
-        private Label Lbl11 {
-            get { return _Lbl11; }
-            set { _Lbl11 = value; }
-        }
 
         private Label _Lbl10;
-        private Label Lbl10 {
-            get { return _Lbl10; }
-            set { _Lbl10 = value; }
-        }
 
         private Label _Lbl9;
-        private Label Lbl9 {
-            get { return _Lbl9; }
-            set { _Lbl9 = value; }
-        }
 
         private Label _Lbl8;
-        private Label Lbl8 {
-            get { return _Lbl8; }
-            set { _Lbl8 = value; }
-        }
 
         private Label _Lbl7;
-        private Label Lbl7 {
-            get { return _Lbl7; }
-            set { _Lbl7 = value; }
-        }
 
         private Label _PypoLekt;
-        private Label PypoLekt {
-            get { return _PypoLekt; }
-            set { _PypoLekt = value; }
-        }
 
         private Label _Lbl6;
-        private Label Lbl6 {
-            get { return _Lbl6; }
-            set { _Lbl6 = value; }
-        }
 
         private Label _Lbl5;
-        private Label Lbl5 {
-            get { return _Lbl5; }
-            set { _Lbl5 = value; }
-        }
 
         private Label _PsyndLekt;
-        private Label PsyndLekt {
-            get { return _PsyndLekt; }
-            set { _PsyndLekt = value; }
-        }
 
         private Label _Lbl4;
-        private Label Lbl4 {
-            get { return _Lbl4; }
-            set { _Lbl4 = value; }
-        }
 
         private Label _PpromEpon;
-        private Label PpromEpon {
-            get { return _PpromEpon; }
-            set { _PpromEpon = value; }
-        }
 
         private Label _Lbl3;
-        private Label Lbl3 {
-            get { return _Lbl3; }
-            set { _Lbl3 = value; }
-        }
 
         private Label _PagorLekt;
-        private Label PagorLekt {
-            get { return _PagorLekt; }
-            set { _PagorLekt = value; }
-        }
 
         private Label _Lbl2;
-        private Label Lbl2 {
-            get { return _Lbl2; }
-            set { _Lbl2 = value; }
-        }
 
         private Label _Lbl1;
-        private Label Lbl1 {
-            get { return _Lbl1; }
-            set { _Lbl1 = value; }
-        }
 
         private Label _Lbl0;
-        private Label Lbl0 {
-            get { return _Lbl0; }
-            set { _Lbl0 = value; }
-        }
 
         private Label _Cepon;
-        private Label Cepon {
-            get { return _Cepon; }
-            set { _Cepon = value; }
-        }
 
         private Label _Lbl22;
-        private Label Lbl22 {
-            get { return _Lbl22; }
-            set { _Lbl22 = value; }
-        }
 
         private Label _Lbl23;
-        private Label Lbl23 {
-            get { return _Lbl23; }
-            set { _Lbl23 = value; }
-        }
 
         private ComboBox _Pkost;
-        private ComboBox Pkost {
-            get { return _Pkost; }
-            set { _Pkost = value; }
-        }
 
         private TextBox _Pnomos;
-        private TextBox Pnomos {
-            get { return _Pnomos; }
-            set { _Pnomos = value; }
-        }
 
         private TextBox _PaposbP;
-        private TextBox PaposbP {
-            get { return _PaposbP; }
-            set { _PaposbP = value; }
-        }
 
         private TextBox _PaposbT;
-        private TextBox PaposbT {
-            get { return _PaposbT; }
-            set { _PaposbT = value; }
-        }
 
         private ComboBox _PapoMeth;
-        private ComboBox PapoMeth {
-            get { return _PapoMeth; }
-            set { _PapoMeth = value; }
-        }
 
         private TextBox _Paitia;
-        private TextBox Paitia {
-            get { return _Paitia; }
-            set { _Paitia = value; }
-        }
 
         private TextBox _Padrania;
-        private TextBox Padrania {
-            get { return _Padrania; }
-            set { _Padrania = value; }
-        }
 
         private TextBox _Penarxh;
-        private TextBox Penarxh {
-            get { return _Penarxh; }
-            set { _Penarxh = value; }
-        }
 
         private TextBox _Plhxh;
-        private TextBox Plhxh {
-            get { return _Plhxh; }
-            set { _Plhxh = value; }
-        }
 
         private TextBox _Pstart;
-        private TextBox Pstart {
-            get { return _Pstart; }
-            set { _Pstart = value; }
-        }
 
         private TextBox _Paxia;
-        private TextBox Paxia {
-            get { return _Paxia; }
-            set { _Paxia = value; }
-        }
 
         private TextBox _Pposot;
-        private TextBox Pposot {
-            get { return _Pposot; }
-            set { _Pposot = value; }
-        }
 
         private TextBox _Ptopos;
-        private TextBox Ptopos {
-            get { return _Ptopos; }
-            set { _Ptopos = value; }
-        }
 
         private PictureBox _Find4;
-        private PictureBox Find4 {
-            get { return _Find4; }
-            set { _Find4 = value; }
-        }
 
         private TextBox _Pypo;
-        private TextBox Pypo {
-            get { return _Pypo; }
-            set { _Pypo = value; }
-        }
 
         private TextBox _Pparast2;
-        private TextBox Pparast2 {
-            get { return _Pparast2; }
-            set { _Pparast2 = value; }
-        }
 
         private TextBox _Pparast1;
-        private TextBox Pparast1 {
-            get { return _Pparast1; }
-            set { _Pparast1 = value; }
-        }
 
         private PictureBox _Find3;
-        private PictureBox Find3 {
-            get { return _Find3; }
-            set { _Find3 = value; }
-        }
 
         private TextBox _Psynd;
-        private TextBox Psynd {
-            get { return _Psynd; }
-            set { _Psynd = value; }
-        }
 
         private PictureBox _Find2;
-        private PictureBox Find2 {
-            get { return _Find2; }
-            set { _Find2 = value; }
-        }
 
         private TextBox _Pprom;
-        private TextBox Pprom {
-            get { return _Pprom; }
-            set { _Pprom = value; }
-        }
 
         private PictureBox _Find1;
-        private PictureBox Find1 {
-            get { return _Find1; }
-            set { _Find1 = value; }
-        }
 
         private TextBox _Pagor;
-        private TextBox Pagor {
-            get { return _Pagor; }
-            set { _Pagor = value; }
-        }
 
         private TextBox _Pdesc;
-        private TextBox Pdesc {
-            get { return _Pdesc; }
-            set { _Pdesc = value; }
-        }
 
         private TextBox _Pcode;
-        private TextBox Pcode {
-            get { return _Pcode; }
-            set { _Pcode = value; }
-        }
 
         private TabControl _PagTab;
-        private TabControl PagTab {
-            get { return _PagTab; }
-            set { _PagTab = value; }
-        }
 
         private Label _Line1;
-        private Label Line1 {
-            get { return _Line1; }
-            set { _Line1 = value; }
-        }
 
         private TabPage _PagTabTabPage2;
-        private TabPage PagTabTabPage2 {
-            get { return _PagTabTabPage2; }
-            set { _PagTabTabPage2 = value; }
-        }
 
         private Label _Lbl31;
-        private Label Lbl31 {
-            get { return _Lbl31; }
-            set { _Lbl31 = value; }
-        }
 
         private Label _Lbl30;
-        private Label Lbl30 {
-            get { return _Lbl30; }
-            set { _Lbl30 = value; }
-        }
 
         private Label _Panaposb1;
-        private Label Panaposb1 {
-            get { return _Panaposb1; }
-            set { _Panaposb1 = value; }
-        }
 
         private TextBox _Pdate36;
-        private TextBox Pdate36 {
-            get { return _Pdate36; }
-            set { _Pdate36 = value; }
-        }
 
         private TextBox _PaxiaT36;
-        private TextBox PaxiaT36 {
-            get { return _PaxiaT36; }
-            set { _PaxiaT36 = value; }
-        }
 
         private TextBox _PaxiaP36;
-        private TextBox PaxiaP36 {
-            get { return _PaxiaP36; }
-            set { _PaxiaP36 = value; }
-        }
 
         private TextBox _Pdate37;
-        private TextBox Pdate37 {
-            get { return _Pdate37; }
-            set { _Pdate37 = value; }
-        }
 
         private TextBox _PaxiaT37;
-        private TextBox PaxiaT37 {
-            get { return _PaxiaT37; }
-            set { _PaxiaT37 = value; }
-        }
 
         private TextBox _PaxiaP37;
-        private TextBox PaxiaP37 {
-            get { return _PaxiaP37; }
-            set { _PaxiaP37 = value; }
-        }
 
         private TextBox _Pdate38;
-        private TextBox Pdate38 {
-            get { return _Pdate38; }
-            set { _Pdate38 = value; }
-        }
 
         private TextBox _PaxiaT38;
-        private TextBox PaxiaT38 {
-            get { return _PaxiaT38; }
-            set { _PaxiaT38 = value; }
-        }
 
         private TextBox _PaxiaP38;
-        private TextBox PaxiaP38 {
-            get { return _PaxiaP38; }
-            set { _PaxiaP38 = value; }
-        }
 
         private TextBox _Pdate39;
-        private TextBox Pdate39 {
-            get { return _Pdate39; }
-            set { _Pdate39 = value; }
-        }
 
         private TextBox _PaxiaT39;
-        private TextBox PaxiaT39 {
-            get { return _PaxiaT39; }
-            set { _PaxiaT39 = value; }
-        }
 
         private TextBox _PaxiaP39;
-        private TextBox PaxiaP39 {
-            get { return _PaxiaP39; }
-            set { _PaxiaP39 = value; }
-        }
 
         private TextBox _Pdate40;
-        private TextBox Pdate40 {
-            get { return _Pdate40; }
-            set { _Pdate40 = value; }
-        }
 
         private TextBox _PaxiaT40;
-        private TextBox PaxiaT40 {
-            get { return _PaxiaT40; }
-            set { _PaxiaT40 = value; }
-        }
 
         private TextBox _PaxiaP40;
-        private TextBox PaxiaP40 {
-            get { return _PaxiaP40; }
-            set { _PaxiaP40 = value; }
-        }
 
         private TextBox _Pdate41;
-        private TextBox Pdate41 {
-            get { return _Pdate41; }
-            set { _Pdate41 = value; }
-        }
 
         private TextBox _PaxiaT41;
-        private TextBox PaxiaT41 {
-            get { return _PaxiaT41; }
-            set { _PaxiaT41 = value; }
-        }
 
         private TextBox _PaxiaP41;
-        private TextBox PaxiaP41 {
-            get { return _PaxiaP41; }
-            set { _PaxiaP41 = value; }
-        }
 
         private TextBox _Pdate42;
-        private TextBox Pdate42 {
-            get { return _Pdate42; }
-            set { _Pdate42 = value; }
-        }
 
         private TextBox _PaxiaT42;
-        private TextBox PaxiaT42 {
-            get { return _PaxiaT42; }
-            set { _PaxiaT42 = value; }
-        }
 
         private TextBox _PaxiaP42;
-        private TextBox PaxiaP42 {
-            get { return _PaxiaP42; }
-            set { _PaxiaP42 = value; }
-        }
 
         private TextBox _Pdate43;
-        private TextBox Pdate43 {
-            get { return _Pdate43; }
-            set { _Pdate43 = value; }
-        }
 
         private TextBox _PaxiaT43;
-        private TextBox PaxiaT43 {
-            get { return _PaxiaT43; }
-            set { _PaxiaT43 = value; }
-        }
 
         private TextBox _PaxiaP43;
-        private TextBox PaxiaP43 {
-            get { return _PaxiaP43; }
-            set { _PaxiaP43 = value; }
-        }
 
         private TextBox _Pdate44;
-        private TextBox Pdate44 {
-            get { return _Pdate44; }
-            set { _Pdate44 = value; }
-        }
 
         private TextBox _PaxiaT44;
-        private TextBox PaxiaT44 {
-            get { return _PaxiaT44; }
-            set { _PaxiaT44 = value; }
-        }
 
         private TextBox _PaxiaP44;
-        private TextBox PaxiaP44 {
-            get { return _PaxiaP44; }
-            set { _PaxiaP44 = value; }
-        }
 
         private TextBox _Pdate45;
-        private TextBox Pdate45 {
-            get { return _Pdate45; }
-            set { _Pdate45 = value; }
-        }
 
         private TextBox _PaxiaT45;
-        private TextBox PaxiaT45 {
-            get { return _PaxiaT45; }
-            set { _PaxiaT45 = value; }
-        }
 
         private TextBox _PaxiaP45;
-        private TextBox PaxiaP45 {
-            get { return _PaxiaP45; }
-            set { _PaxiaP45 = value; }
-        }
 
         private TextBox _Pdate46;
-        private TextBox Pdate46 {
-            get { return _Pdate46; }
-            set { _Pdate46 = value; }
-        }
 
         private TextBox _PaxiaT46;
-        private TextBox PaxiaT46 {
-            get { return _PaxiaT46; }
-            set { _PaxiaT46 = value; }
-        }
 
         private TextBox _PaxiaP46;
-        private TextBox PaxiaP46 {
-            get { return _PaxiaP46; }
-            set { _PaxiaP46 = value; }
-        }
 
         private TextBox _Pdate47;
-        private TextBox Pdate47 {
-            get { return _Pdate47; }
-            set { _Pdate47 = value; }
-        }
 
         private TextBox _PaxiaT47;
-        private TextBox PaxiaT47 {
-            get { return _PaxiaT47; }
-            set { _PaxiaT47 = value; }
-        }
 
         private TextBox _PaxiaP47;
-        private TextBox PaxiaP47 {
-            get { return _PaxiaP47; }
-            set { _PaxiaP47 = value; }
-        }
 
         private TextBox _Pdate48;
-        private TextBox Pdate48 {
-            get { return _Pdate48; }
-            set { _Pdate48 = value; }
-        }
 
         private TextBox _PaxiaT48;
-        private TextBox PaxiaT48 {
-            get { return _PaxiaT48; }
-            set { _PaxiaT48 = value; }
-        }
 
         private TextBox _PaxiaP48;
-        private TextBox PaxiaP48 {
-            get { return _PaxiaP48; }
-            set { _PaxiaP48 = value; }
-        }
 
         private TextBox _Pdate49;
-        private TextBox Pdate49 {
-            get { return _Pdate49; }
-            set { _Pdate49 = value; }
-        }
 
         private TextBox _PaxiaT49;
         private TextBox PaxiaT49 {
@@ -2036,286 +1304,98 @@ namespace Obnolix {
         }
 
         private PictureBox _Cal51;
-        private PictureBox Cal51 {
-            get { return _Cal51; }
-            set { _Cal51 = value; }
-        }
 
         private PictureBox _Cal52;
-        private PictureBox Cal52 {
-            get { return _Cal52; }
-            set { _Cal52 = value; }
-        }
 
         private PictureBox _Cal53;
-        private PictureBox Cal53 {
-            get { return _Cal53; }
-            set { _Cal53 = value; }
-        }
 
         private PictureBox _Cal54;
-        private PictureBox Cal54 {
-            get { return _Cal54; }
-            set { _Cal54 = value; }
-        }
 
         private PictureBox _Cal55;
-        private PictureBox Cal55 {
-            get { return _Cal55; }
-            set { _Cal55 = value; }
-        }
 
         private PictureBox _Cal56;
-        private PictureBox Cal56 {
-            get { return _Cal56; }
-            set { _Cal56 = value; }
-        }
 
         private PictureBox _Cal57;
-        private PictureBox Cal57 {
-            get { return _Cal57; }
-            set { _Cal57 = value; }
-        }
 
         private PictureBox _Cal58;
-        private PictureBox Cal58 {
-            get { return _Cal58; }
-            set { _Cal58 = value; }
-        }
 
         private PictureBox _Cal59;
-        private PictureBox Cal59 {
-            get { return _Cal59; }
-            set { _Cal59 = value; }
-        }
 
         private PictureBox _Cal60;
-        private PictureBox Cal60 {
-            get { return _Cal60; }
-            set { _Cal60 = value; }
-        }
 
         private PictureBox _Cal61;
-        private PictureBox Cal61 {
-            get { return _Cal61; }
-            set { _Cal61 = value; }
-        }
 
         private PictureBox _Cal62;
-        private PictureBox Cal62 {
-            get { return _Cal62; }
-            set { _Cal62 = value; }
-        }
 
         private PictureBox _Cal63;
-        private PictureBox Cal63 {
-            get { return _Cal63; }
-            set { _Cal63 = value; }
-        }
 
         private PictureBox _Cal64;
-        private PictureBox Cal64 {
-            get { return _Cal64; }
-            set { _Cal64 = value; }
-        }
 
         private PictureBox _Cal65;
-        private PictureBox Cal65 {
-            get { return _Cal65; }
-            set { _Cal65 = value; }
-        }
 
         private PictureBox _Cal66;
-        private PictureBox Cal66 {
-            get { return _Cal66; }
-            set { _Cal66 = value; }
-        }
 
         private PictureBox _Cal67;
-        private PictureBox Cal67 {
-            get { return _Cal67; }
-            set { _Cal67 = value; }
-        }
 
         private PictureBox _Cal68;
-        private PictureBox Cal68 {
-            get { return _Cal68; }
-            set { _Cal68 = value; }
-        }
 
         private PictureBox _Cal69;
-        private PictureBox Cal69 {
-            get { return _Cal69; }
-            set { _Cal69 = value; }
-        }
 
         private PictureBox _Cal70;
-        private PictureBox Cal70 {
-            get { return _Cal70; }
-            set { _Cal70 = value; }
-        }
 
         private PictureBox _Cal71;
-        private PictureBox Cal71 {
-            get { return _Cal71; }
-            set { _Cal71 = value; }
-        }
 
         private PictureBox _Cal72;
-        private PictureBox Cal72 {
-            get { return _Cal72; }
-            set { _Cal72 = value; }
-        }
 
         private PictureBox _Cal73;
-        private PictureBox Cal73 {
-            get { return _Cal73; }
-            set { _Cal73 = value; }
-        }
 
         private PictureBox _Cal74;
-        private PictureBox Cal74 {
-            get { return _Cal74; }
-            set { _Cal74 = value; }
-        }
 
         private PictureBox _Cal75;
-        private PictureBox Cal75 {
-            get { return _Cal75; }
-            set { _Cal75 = value; }
-        }
 
         private PictureBox _Cal76;
-        private PictureBox Cal76 {
-            get { return _Cal76; }
-            set { _Cal76 = value; }
-        }
 
         private Label _PlogEpixLekt;
-        private Label PlogEpixLekt {
-            get { return _PlogEpixLekt; }
-            set { _PlogEpixLekt = value; }
-        }
 
         private Label _Lbl25;
-        private Label Lbl25 {
-            get { return _Lbl25; }
-            set { _Lbl25 = value; }
-        }
 
         private PictureBox _Find6;
-        private PictureBox Find6 {
-            get { return _Find6; }
-            set { _Find6 = value; }
-        }
 
         private TextBox _PlogEpix;
-        private TextBox PlogEpix {
-            get { return _PlogEpix; }
-            set { _PlogEpix = value; }
-        }
 
         private Label _PlogLogLekt;
-        private Label PlogLogLekt {
-            get { return _PlogLogLekt; }
-            set { _PlogLogLekt = value; }
-        }
 
         private Label _Lbl24;
-        private Label Lbl24 {
-            get { return _Lbl24; }
-            set { _Lbl24 = value; }
-        }
 
         private PictureBox _Find5;
-        private PictureBox Find5 {
-            get { return _Find5; }
-            set { _Find5 = value; }
-        }
 
         private TextBox _PlogLog;
-        private TextBox PlogLog {
-            get { return _PlogLog; }
-            set { _PlogLog = value; }
-        }
 
         private Label _Lbl26;
-        private Label Lbl26 {
-            get { return _Lbl26; }
-            set { _Lbl26 = value; }
-        }
 
         private TextBox _Pepix;
-        private TextBox Pepix {
-            get { return _Pepix; }
-            set { _Pepix = value; }
-        }
 
         private Label _Lbl27;
-        private Label Lbl27 {
-            get { return _Lbl27; }
-            set { _Lbl27 = value; }
-        }
 
         private TextBox _PlogEnarxh;
-        private TextBox PlogEnarxh {
-            get { return _PlogEnarxh; }
-            set { _PlogEnarxh = value; }
-        }
 
         private PictureBox _Cal40;
-        private PictureBox Cal40 {
-            get { return _Cal40; }
-            set { _Cal40 = value; }
-        }
 
         private Label _Lbl29;
-        private Label Lbl29 {
-            get { return _Lbl29; }
-            set { _Lbl29 = value; }
-        }
 
         private TextBox _Pkerdos;
-        private TextBox Pkerdos {
-            get { return _Pkerdos; }
-            set { _Pkerdos = value; }
-        }
 
         private Label _PlogKerdLekt;
-        private Label PlogKerdLekt {
-            get { return _PlogKerdLekt; }
-            set { _PlogKerdLekt = value; }
-        }
 
         private Label _Lbl28;
-        private Label Lbl28 {
-            get { return _Lbl28; }
-            set { _Lbl28 = value; }
-        }
 
         private PictureBox _Find7;
-        private PictureBox Find7 {
-            get { return _Find7; }
-            set { _Find7 = value; }
-        }
 
         private TextBox _PlogKerd;
-        private TextBox PlogKerd {
-            get { return _PlogKerd; }
-            set { _PlogKerd = value; }
-        }
 
         private Button _KinBuy;
-        private Button KinBuy {
-            get { return _KinBuy; }
-            set { _KinBuy = value; }
-        }
 
         private Button _KinSel;
-        private Button KinSel {
-            get { return _KinSel; }
-            set { _KinSel = value; }
-        }
         #endregion
 
         private ADODB.Recordset AdoRslt;

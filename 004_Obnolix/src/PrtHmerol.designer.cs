@@ -373,7 +373,7 @@ namespace Obnolix
                 return;
             }
 
-            w(Ccode[0].Text, Ccode[1].Text, Ccode[2].Text, Adate.Text, Edate.Text, Ycode.Text);
+            LbEktyp.Hmerol(Ccode[0].Text, Ccode[1].Text, Ccode[2].Text, Adate.Text, Edate.Text, Ycode.Text);
         }
     }
 }

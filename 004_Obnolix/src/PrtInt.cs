@@ -955,7 +955,7 @@ namespace Obnolix
 						Exodos();
 						break;
 					case (short)Keys.F3:
-						if (Strings.Compare(this.ActiveControl.Name, "Ccode0") == 0 | Strings.Compare(this.ActiveControl.Name, "Ccode1") == 0) {
+						if (string.Compare(this.ActiveControl.Name, "Ccode0") == 0 | string.Compare(this.ActiveControl.Name, "Ccode1") == 0) {
 							My.MyProject.Forms.LbCompSrch.MdiParent = My.MyProject.Forms.Main;
 							My.MyProject.Forms.LbCompSrch.Show();
 						}

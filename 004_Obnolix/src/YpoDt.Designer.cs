@@ -92,7 +92,7 @@ namespace Obnolix
 			Load += new System.EventHandler(YpoDt_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(YpoDt_KeyDown);
 			FormClosing += new System.Windows.Forms.FormClosingEventHandler(YpoDt_FormClosing);
-			AdoRslt = (ADODB.Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+			AdoRslt = new ADODB.Recordset();
 			InitializeComponent();
 		}
 		

@@ -796,7 +796,7 @@ namespace Obnolix
             Font Myfont;
             if (PrtEnt.CheckState == CheckState.Unchecked) // Προδιαγραφμένο έντυπο
             {
-                PrtIcon.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\A4P200.jpg");
+                PrtIcon.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\A4P200.jpg");
                 Myfont = new Font("Courier New", 10, FontStyle.Regular, GraphicsUnit.Point);
                 short Ypos = 0;
                 short Xpos = 200;

@@ -250,6 +250,9 @@ namespace Microsoft.VisualBasic.CompilerServices
 				case TypeCode.DateTime:
 				case TypeCode.DBNull:
 					throw CastError(Value, TargetType);
+				case TypeCode.Boolean:
+					// True is -1, which an unsigned type takes as all bits set (CByte(True) = 255).
+					return (bool)Value ? (Min == 0 ? Max : -1) : 0;
 				default:
 					d = ToDecimalValue(Value);
 					break;
@@ -377,6 +380,11 @@ namespace Microsoft.VisualBasic.CompilerServices
 			if (TryParseDate(Value, out result))
 				return result;
 			throw StringCastError(Value, typeof(DateTime));
+		}
+
+		public static DateTime ToDate(object Value)
+		{
+			return ToDateValue(Value);
 		}
 
 		internal static DateTime ToDateValue(object Value)

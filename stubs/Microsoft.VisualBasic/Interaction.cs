@@ -221,8 +221,15 @@ namespace Microsoft.VisualBasic
 		}
 
 		// The loaded class that stands for a ProgID: "Lib.Name" is met by the class Lib.Name or Lib.NameClass.
+		// The ProgIDs whose class is not named after them, as the COM registry would map them.
+		private static readonly System.Collections.Generic.Dictionary<string, string> ProgIdClasses = new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) {
+			{ "InternetExplorer.Application", "SHDocVw.InternetExplorer" },
+		};
+
 		private static Type FindClass(string ProgId)
 		{
+			if (ProgIdClasses.TryGetValue(ProgId, out string mapped))
+				ProgId = mapped;
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies()) {
 				foreach (string name in new string[] { ProgId + "Class", ProgId }) {
 					Type type = assembly.GetType(name, false, true);

@@ -382,6 +382,10 @@ namespace Obnolix
 			{
 				return this._IntEisf;
 			}
+			set
+			{
+				this._IntEisf = value;
+			}
 		}
 
 		private void ApodBut_Click(object eventSender, EventArgs eventArgs)

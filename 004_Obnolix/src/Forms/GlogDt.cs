@@ -150,7 +150,7 @@ namespace Obnolix
             Load += new System.EventHandler(GlogDt_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(GlogDt_KeyDown);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(GlogDt_FormClosing);
-            AdoRslt = (ADODB.Recordset)Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            AdoRslt = new ADODB.Recordset();
             InitializeComponent();
         }
 

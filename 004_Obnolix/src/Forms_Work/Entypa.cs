@@ -13,7 +13,7 @@ namespace Obnolix
 			RstRslt2.Open("Select Cafm,Rtrim(Cdrast1)+Rtrim(Cdrast2),Cepon,Conoma,Cpatera,Caddr,Cpolh,Ctk From Company Where Ccode='" + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
 			if (RstRslt2.RecordCount > 0)
 			{
-				Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\Parep.jpg");
+				Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Parep.jpg");
 
 				HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);
 				HScroll.Value = 0;

@@ -53,8 +53,8 @@ namespace Obnolix
 				PgBut[I].Visible = true;
 			}
 
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\KatApot1.jpg");
-			Pict[1].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\KatApot2.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\KatApot1.jpg");
+			Pict[1].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\KatApot2.jpg");
 
 
 			// Έλεγχος της ύπαρξης εγγραφής Ε3 στον πίνακα

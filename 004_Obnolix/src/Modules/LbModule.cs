@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using ADODB;
 using Microsoft.VisualBasic;
 
-using static Obnolix.Lblib;
-using static Obnolix.Esolib;
+using static Obnolix.Lbmodule;
+using static Obnolix.Lbprog;
 
 namespace Obnolix
 {

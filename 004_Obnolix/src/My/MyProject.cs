@@ -13,6 +13,8 @@ namespace Obnolix.My
 		[STAThread]
 		internal static void Main(string[] Args)
 		{
+			// The program is written for Greek regional settings (dates dd/MM/yyyy, decimal comma, code page 1253).
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("el-GR");
 			System.Windows.Forms.Application.EnableVisualStyles();
 			System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 			System.Windows.Forms.Application.Run(MyProject.Forms.Main);

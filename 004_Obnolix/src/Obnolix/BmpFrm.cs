@@ -18,18 +18,18 @@ namespace Obnolix
         {
             this.Left = 5;
             this.Top = 10;
-            Img.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\obnolixIntro" + Conversions.ToString(Lbmodule.ThemeNumber) + ".png");
+            Img.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\obnolixIntro" + Conversions.ToString(Lbmodule.ThemeNumber) + ".png");
             if (Lbmodule.PhotoNumber < 3)
             {
-                Img2.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntroPhoto" + Conversions.ToString(Lbmodule.PhotoNumber) + ".png");
+                Img2.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntroPhoto" + Conversions.ToString(Lbmodule.PhotoNumber) + ".png");
             }
             else if (Lbmodule.PhotoNumber == 7)
             {
-                Img2.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\UserPhoto.jpg");
+                Img2.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\UserPhoto.jpg");
             }
             else
             {
-                Img2.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntroPhoto" + Conversions.ToString(Lbmodule.PhotoNumber) + ".jpg");
+                Img2.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntroPhoto" + Conversions.ToString(Lbmodule.PhotoNumber) + ".jpg");
             }
         }
 

@@ -533,21 +533,21 @@ public partial class E1Pin6 : Form
 		switch (num)
 		{
 		case 13:
-			Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, Next: true);
+			Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, Start: true);
 			eventArgs.Handled = true;
 			KeysEnable = true;
 			break;
 		case 38:
 			if (KeysEnable)
 			{
-				Lbmodule.KeyUp(this, FldCnt, ActiveControl.TabIndex, Next: true);
+				Lbmodule.KeyUp(this, FldCnt, ActiveControl.TabIndex, Start: true);
 				eventArgs.Handled = true;
 			}
 			break;
 		case 40:
 			if (KeysEnable)
 			{
-				Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, Next: true);
+				Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, Start: true);
 				eventArgs.Handled = true;
 			}
 			break;

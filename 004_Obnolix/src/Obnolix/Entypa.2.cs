@@ -110,12 +110,12 @@ namespace Obnolix
                 LbiblKat = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Interaction.IIf(Operators.ConditionalCompareObjectEqual(RstRslt2.Fields[12].Value, 0, false), 1, 0));
                 if (LbiblKat == 0)
                 {
-                    Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBg.jpg");
+                    Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBg.jpg");
                 }
                 else
                 {
-                    Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Fpaa1.jpg");
-                    Pict[1].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Fpaa2.jpg");
+                    Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Fpaa1.jpg");
+                    Pict[1].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Fpaa2.jpg");
                 }
                 X = 0;
                 do

@@ -59,8 +59,8 @@ namespace Obnolix
 				PgBut[z].Visible = true;
 				z++;
 			} while (!(z == 2));
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ekath1.jpg");
-			Pict[1].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ekath2.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ekath1.jpg");
+			Pict[1].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Ekath2.jpg");
 			o = 0;
 			string ccode = Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''");
             string _strSql = "Select Count(Ccode) From Ypo Where Ccode='" + ccode + "' And Right(Yflags,1)<='4'";

@@ -19,21 +19,21 @@ namespace Obnolix
             int[] firstColumnTops = { 146, 166, 185, 206, 245, 282, 305 };
             for (int line = 0; line < firstColumnTops.Length; line++)
             {
-                this.CurrentY = firstColumnTops[line];
+                this.CurrentY = (short)firstColumnTops[line];
                 this.DrawE3Amount(101 + line, 333);
             }
 
             int[] secondColumnTops = { 387, 406, 427, 447, 485, 507, 567, 587, 613, 645, 667, 706, 728 };
             for (int line = 0; line < secondColumnTops.Length; line++)
             {
-                this.CurrentY = secondColumnTops[line];
+                this.CurrentY = (short)secondColumnTops[line];
                 this.DrawE3Amount(201 + line, 470);
             }
 
             int[] thirdColumnTops = { 387, 406, 427, 447, 485, 507, 567, 587, 613, 645, 667, 811, 830, 853, 873, 891, 929, 969, 1009 };
             for (int line = 0; line < thirdColumnTops.Length; line++)
             {
-                this.CurrentY = thirdColumnTops[line];
+                this.CurrentY = (short)thirdColumnTops[line];
                 this.DrawE3Amount(301 + line, 613);
             }
 
@@ -44,7 +44,7 @@ namespace Obnolix
             int[] summaryTops = { 1071, 1094, 1131, 1151, 1193, 1213, 1234, 1254, 1273, 1313, 1349, 1367, 1385 };
             for (int line = 0; line < summaryTops.Length; line++)
             {
-                this.CurrentY = summaryTops[line];
+                this.CurrentY = (short)summaryTops[line];
                 if (line == 7)
                 {
                     this.CurrentX = 0;
@@ -58,10 +58,10 @@ namespace Obnolix
 
         private void DrawE3Amount(int index, int left)
         {
-            if (modVars.LbForol.E3Out.Fnums[index] != 0)
+            if (LbForol.E3Out.Fnums[index] != 0)
             {
-                this.CurrentX = left;
-                this.Wstr = Strings.Format(modVars.LbForol.E3Out.Fnums[index] / 100d, "########0.00");
+                this.CurrentX = (short)left;
+                this.Wstr = Strings.Format(LbForol.E3Out.Fnums[index] / 100d, "########0.00");
                 this.Wstr = new string(' ', checked(12 - Strings.Len(this.Wstr))) + this.Wstr;
                 Graphics.FromImage(this.Pict[1].Image).DrawString(this.Wstr, this.Pict[1].Font, Brushes.Black, (float)this.CurrentX, (float)this.CurrentY);
             }

@@ -62,11 +62,11 @@ namespace Obnolix
             // Load Empty Form
             if (Lsel == 7)
             {
-                Pict[0].Image = Image.FromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\Ipar.jpg");
+                Pict[0].Image = Lbmodule.ImageFromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\Ipar.jpg");
             }
             else
             {
-                Pict[0].Image = Image.FromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\Iapo.jpg");
+                Pict[0].Image = Lbmodule.ImageFromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\Iapo.jpg");
             }
             // Picture -> ScrollBar 
             HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Obnolix
 {
 	[StandardModule]
-	sealed partial class LbForol
+	static partial class LbForol
 	{
 		public struct E3InRec
 		{

@@ -19,7 +19,7 @@ namespace Obnolix
         {
             Lbmodule.ViewMode = 2;
             Mnu902.ForeColor = ColorTranslator.FromHtml("#d80027");
-            Mnu902.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
+            Mnu902.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
             Lbmodule.Sdate = DateAndTime.Now;
             Lbmodule.Lstr = Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 1, 3)) / 12d) + Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 4, 3)) / 23d) + Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 7, 3)) / 34d) + Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 10, 3)) / 45d) + Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 13, 3)) / 56d) + Conversions.ToString(Conversion.Val(Strings.Mid("084023306225056469", 16, 3)) / 67d);
             Lbmodule.LoadParam();
@@ -51,7 +51,7 @@ namespace Obnolix
                 if (Conversions.ToDouble(Strings.Mid(x.Name, 5, 2)) - 10d == Lbmodule.ThemeNumber)
                 {
                     x.ForeColor = ColorTranslator.FromHtml("#d80027");
-                    x.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
+                    x.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
                 }
             }
 
@@ -60,7 +60,7 @@ namespace Obnolix
                 if (Conversions.ToDouble(Strings.Mid(x.Name, 5, 2)) - 10d == Lbmodule.ThemeNumber)
                 {
                     x.ForeColor = ColorTranslator.FromHtml("#d80027");
-                    x.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
+                    x.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
                 }
             }
 
@@ -69,7 +69,7 @@ namespace Obnolix
                 if (Conversions.ToDouble(Strings.Mid(x.Name, 5, 2)) - 10d == Lbmodule.ThemeNumber)
                 {
                     x.ForeColor = ColorTranslator.FromHtml("#d80027");
-                    x.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
+                    x.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\canvas.png");
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Obnolix
                 if (Conversions.ToDouble(Strings.Mid(x.Name, 6, 1)) == Lbmodule.PhotoNumber)
                 {
                     x.ForeColor = ColorTranslator.FromHtml("#d80027");
-                    x.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\selectedpic.png");
+                    x.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\selectedpic.png");
                 }
             }
 
@@ -375,7 +375,7 @@ namespace Obnolix
                 case 901:
                     {
                         Mnu901.ForeColor = ColorTranslator.FromHtml("#d80027");
-                        Mnu901.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
+                        Mnu901.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
                         Mnu902.ForeColor = Color.Black;
                         Mnu902.Image = null;
                         Mnu903.ForeColor = Color.Black;
@@ -388,7 +388,7 @@ namespace Obnolix
                         Mnu901.ForeColor = Color.Black;
                         Mnu901.Image = null;
                         Mnu902.ForeColor = ColorTranslator.FromHtml("#d80027");
-                        Mnu902.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
+                        Mnu902.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
                         Mnu903.ForeColor = Color.Black;
                         Mnu903.Image = null;
                         break;
@@ -401,7 +401,7 @@ namespace Obnolix
                         Mnu902.ForeColor = Color.Black;
                         Mnu902.Image = null;
                         Mnu903.ForeColor = ColorTranslator.FromHtml("#d80027");
-                        Mnu903.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
+                        Mnu903.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\view-mode.png");
                         break;
                     }
             }

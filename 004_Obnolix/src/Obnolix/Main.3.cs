@@ -109,7 +109,7 @@ namespace Obnolix
                 UserBut.Items.Add(new System.Windows.Forms.ToolStripButton());
                 UserBut.Items[UserBut.Items.Count - 1].ToolTipText = Microsoft.VisualBasic.Strings.Left(ToolText, 30);
                 UserBut.Items[UserBut.Items.Count - 1].Tag = Microsoft.VisualBasic.CompilerServices.Conversions.ToString((int)Index);
-                UserBut.Items[UserBut.Items.Count - 1].Image = System.Drawing.Image.FromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + (@"\images\user.png"));
+                UserBut.Items[UserBut.Items.Count - 1].Image = Lbmodule.ImageFromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + (@"\images\user.png"));
                 UserBut.Items[UserBut.Items.Count - 1].ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             }
         }
@@ -157,7 +157,7 @@ namespace Obnolix
                         UserBut.Items[Obnolix.My.MyProject.Forms.UserBut.UserTools.Items.Count - 1].ToolTipText = Microsoft.VisualBasic.Strings.Trim(Microsoft.VisualBasic.Strings.Left(Lbmodule.Appl.MnuToolTip[I], 30));
                         UserBut.Items[Obnolix.My.MyProject.Forms.UserBut.UserTools.Items.Count - 1].Tag = Microsoft.VisualBasic.CompilerServices.Conversions.ToString((int)Lbmodule.Appl.MnuIndex[I]);
                         UserBut.Items[Obnolix.My.MyProject.Forms.UserBut.UserTools.Items.Count - 1].ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-                        UserBut.Items[Obnolix.My.MyProject.Forms.UserBut.UserTools.Items.Count - 1].Image = System.Drawing.Image.FromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + (@"\images\user.png"));
+                        UserBut.Items[Obnolix.My.MyProject.Forms.UserBut.UserTools.Items.Count - 1].Image = Lbmodule.ImageFromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + (@"\images\user.png"));
                     }
                     I = (short)(I + 1);
                 }

@@ -837,7 +837,7 @@ namespace Obnolix
 			while (I <= 9999);
 			Lbmodule.Duplex = 1;
 		}
-		public void FixTitles(string Tit, byte No, bool Ekt, params byte[] Attr)
+		public void FixTitles(string Tit, byte No = 0, bool Ekt = false, params byte[] Attr)
 		{
 			WinTitles.Tit[No] = Tit;
 			WinTitles.Ekt[No] = Ekt;

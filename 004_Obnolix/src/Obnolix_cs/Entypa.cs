@@ -20,7 +20,7 @@ namespace Obnolix
 
 		private void ShowBebApod()
 		{
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\BebRst.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\BebRst.jpg");
 			HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);
 			VScroll.Maximum = checked(Pict[0].Height - Frame.Height + VScroll.LargeChange - 1);
 			((_Recordset)RstRslt2).Open("Select Cdoy,Cafm,Cepon,Conoma,Cdrast1+Cdrast2,Caddr,Cpolh,Ctk,Cthl1 From Company Where Ccode='" + SqlText(Strings.Trim(Strings.Mid(Lrec, RecCnt, 10))) + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);

@@ -16,10 +16,10 @@ namespace Obnolix
 				I = checked(I + 1);
 			}
 			while (I <= 3);
-			Pict0.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E11.jpg");
-			Pict1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E12.jpg");
-			Pict2.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E13.jpg");
-			Pict3.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\E14.jpg");
+			Pict0.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\E11.jpg");
+			Pict1.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\E12.jpg");
+			Pict2.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\E13.jpg");
+			Pict3.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\E14.jpg");
 			HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);
 			HScroll.Value = 0;
 			VScroll.Maximum = checked(Pict[0].Height - Frame.Height + VScroll.LargeChange - 1);

@@ -15,11 +15,11 @@ namespace Obnolix
             Lbmodule.TypAfm = "";
             if (Lsel == 9)
             {
-                Pict[0].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\F5.jpg");
+                Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\F5.jpg");
             }
             else
             {
-                Pict[0].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\F4.jpg");
+                Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\F4.jpg");
             }
 
             RstRslt2.Open("Select CnomCode,CnomPass,Cmemo,CpelCode,CpelPass,CtaxisCode,CtaxisPass,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,Ctitlos,Cepon,Conoma,Cpatera,Caddr,Cpolh,Ctk,Cthl1,Cafm,'',Cdoy,(Select Dname From Doy Where Dcode=Cdoy) As Doy From Company Where Ccode='" + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
@@ -43,7 +43,7 @@ namespace Obnolix
                 Lpass[2] = Conversions.ToString(RstRslt2.Fields[RstRslt2.Fields.Count - 26].Value);
                 if (Lsel == 9)
                 {
-                    Pict[0].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\F5.jpg");
+                    Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\F5.jpg");
                 }
                 HScroll.Maximum = Pict[0].Width - Frame.Width + HScroll.LargeChange - 1;
                 HScroll.Value = 0;

@@ -24,7 +24,7 @@ namespace Obnolix
 			PerPlast[1] = 0;
 			PerPlast[2] = 0;
 			PerPlast[3] = 0;
-			Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\FtelPlast.jpg");
+			Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\FtelPlast.jpg");
 
 			PgBut[0].Visible = true;
 			if (RstRslt1.RecordCount > 0) {

@@ -249,12 +249,12 @@ namespace Obnolix
 			IntImg.Top = checked(RefImg.Top + RefImg.Height + 10);
 			if (Lbmodule.Appl.InterEnable == 1)
 			{
-				IntImg.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntRun.png");
+				IntImg.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntRun.png");
 				NewsTmr.Enabled = true;
 			}
 			else
 			{
-				IntImg.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntStop.png");
+				IntImg.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntStop.png");
 			}
 			NewsLst.Width = checked(RefImg.Left - 2 - 10);
 			ToolTip.SetToolTip(IntImg, "Παύση Ενημέρωσης");
@@ -281,14 +281,14 @@ namespace Obnolix
 		{
 			if (OnOff)
 			{
-				IntImg.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntStop.png");
+				IntImg.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntStop.png");
 				ToolTip.SetToolTip(IntImg, "Εναρξη Ενημέρωσης");
 				NewsTmr.Enabled = false;
 				OnOff = false;
 			}
 			else
 			{
-				IntImg.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntRun.png");
+				IntImg.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Images\IntRun.png");
 				ToolTip.SetToolTip(IntImg, "Παύση Ενημέρωσης");
 				NewsTmr.Enabled = true;
 				NewsTmr.Interval = 60000;

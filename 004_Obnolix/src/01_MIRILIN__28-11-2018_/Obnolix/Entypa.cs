@@ -14,7 +14,7 @@ namespace Obnolix
             var RstRslt3 = new Recordset();
             string Words = null;
             int[] Afm = new int[4];
-            Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Pros.jpg");
+            Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Pros.jpg");
             HScroll.Maximum = (Pict[0].Width - Frame.Width) + (HScroll.LargeChange - 1);
             VScroll.Maximum = (Pict[0].Height - Frame.Height) + (VScroll.LargeChange - 1);
             Lbmodule.TypSend = 1;

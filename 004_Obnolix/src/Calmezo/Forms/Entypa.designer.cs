@@ -14,7 +14,7 @@ namespace Obnolix
 			bool flag = this.RstRslt1.RecordCount > 0;
 			if (flag)
 			{
-				this.Pict[0].Image = Image.FromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + "\\EkathE1.jpg");
+				this.Pict[0].Image = Lbmodule.ImageFromFile(Obnolix.My.MyProject.Application.Info.DirectoryPath + "\\EkathE1.jpg");
 				this.HScroll.Maximum = checked(this.Pict[0].Width - this.Frame.Width + this.HScroll.LargeChange - 1);
 				this.HScroll.Value = 0;
 				this.VScroll.Maximum = checked(this.Pict[0].Height - this.Frame.Height + this.VScroll.LargeChange - 1);

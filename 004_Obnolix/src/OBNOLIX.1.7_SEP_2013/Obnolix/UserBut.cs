@@ -40,7 +40,7 @@ namespace Obnolix
 				var loopTo = Convert.ToByte(UserTools.Items.Count - 1);
 				for (byte i = 0; i <= loopTo; i++) {
 					UserTools.Items[i].ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-					UserTools.Items[i].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\images\user.png");
+					UserTools.Items[i].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\images\user.png");
 				}
 			}
 		}

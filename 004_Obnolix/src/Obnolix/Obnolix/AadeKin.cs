@@ -2258,7 +2258,7 @@ namespace Obnolix
       if (string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Kdate.Text), "", false) == 0 | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Kpp), "", false) == 0 | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Kypo.Text), "", false) == 0 | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.KparCod.Text), "", false) == 0 | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[0].Text), "", false) == 0 & !(Conversions.ToDouble(this.Kaxia[0].Text) + Conversions.ToDouble(this.Kfpa[0].Text) == 0.0) | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[1].Text), "", false) == 0 & !(Conversions.ToDouble(this.Kaxia[1].Text) + Conversions.ToDouble(this.Kfpa[1].Text) == 0.0) | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[2].Text), "", false) == 0 & !(Conversions.ToDouble(this.Kaxia[2].Text) + Conversions.ToDouble(this.Kfpa[2].Text) == 0.0) | string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[3].Text), "", false) == 0 & !(Conversions.ToDouble(this.Kaxia[3].Text) + Conversions.ToDouble(this.Kfpa[3].Text) == 0.0))
       {
         short MsgNo = 11;
-        int num1 = (int) Lbmodule.ErrMess(ref MsgNo);
+        Lbmodule.ErrMess(ref MsgNo);
       }
       else
       {
@@ -2537,7 +2537,7 @@ namespace Obnolix
       Lbmodule.FixNumTxt(this.Kmikth[(int) index], (short) 2, true);
       if (string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[(int) index].Text), "", false) != 0 & !(Math.Round(Conversions.ToDouble(this.Kmikth[(int) index].Text) * 100.0) == (double) checked (this.Waxia[(int) index] + this.Wfpa[(int) index])))
       {
-        this.Kaxia[(int) index].Text = Conversions.ToString(Lbmodule.RoundNum(Conversions.ToDouble(this.Kmikth[(int) index].Text) * 10000.0 / (100.0 + (double) this.Pfpa[(int) index] / 100.0), (short) 0) / 100.0);
+        this.Kaxia[(int) index].Text = Conversions.ToString(Lbmodule.RoundNum(Conversions.ToDouble(this.Kmikth[(int) index].Text) * 10000.0 / (100.0 + (double) this.Pfpa[(int) index] / 100.0), (byte) 0) / 100.0);
         Lbmodule.FixNumTxt(this.Kaxia[(int) index], (short) 2, true);
         this.Kfpa[(int) index].Text = Conversions.ToString(unchecked ((double) checked ((int) Math.Round(unchecked ((Conversions.ToDouble(this.Kmikth[(int) index].Text) - Conversions.ToDouble(this.Kaxia[(int) index].Text)) * 100.0)))) / 100.0);
         Lbmodule.FixNumTxt(this.Kfpa[(int) index], (short) 2, true);
@@ -2553,7 +2553,7 @@ namespace Obnolix
       Lbmodule.FixNumTxt(this.Kaxia[(int) index], (short) 2, true);
       if (string.Compare(Microsoft.VisualBasic.Strings.Trim(this.Klog[(int) index].Text), "", false) != 0 & !(Math.Round(Conversions.ToDouble(this.Kaxia[(int) index].Text) * 100.0, 0) == (double) this.Waxia[(int) index]))
       {
-        this.Kfpa[(int) index].Text = Conversions.ToString(Lbmodule.RoundNum(Conversions.ToDouble(this.Kaxia[(int) index].Text) * ((double) this.Pfpa[(int) index] / 100.0), (short) 0) / 100.0);
+        this.Kfpa[(int) index].Text = Conversions.ToString(Lbmodule.RoundNum(Conversions.ToDouble(this.Kaxia[(int) index].Text) * ((double) this.Pfpa[(int) index] / 100.0), (byte) 0) / 100.0);
         Lbmodule.FixNumTxt(this.Kfpa[(int) index], (short) 2, true);
         this.Kmikth[(int) index].Text = Conversions.ToString(checked (Conversions.ToDouble(this.Kaxia[(int) index].Text) + Conversions.ToDouble(this.Kfpa[(int) index].Text)));
         Lbmodule.FixNumTxt(this.Kmikth[(int) index], (short) 2, true);

@@ -27,8 +27,8 @@ namespace Obnolix
                 i = checked(i + 1);
             }
             while (i <= 8);
-            Pict[0].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Esp1.jpg");
-            Pict[1].Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\Esp2.jpg");
+            Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Esp1.jpg");
+            Pict[1].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\Esp2.jpg");
             PgBut[0].Visible = true;
             PgBut[1].Visible = true;
             amountText = "";

@@ -13,7 +13,7 @@ namespace Obnolix
         {
           int[,] Larray = new int[13 ,2];
           var X = new ADODB.Recordset();
-          Pict[0].Image = System.Drawing.Image.FromFile(global::Obnolix.My.MyProject.Application.Info.DirectoryPath + "\\E20.jpg");
+          Pict[0].Image = Lbmodule.ImageFromFile(global::Obnolix.My.MyProject.Application.Info.DirectoryPath + "\\E20.jpg");
           HScroll.Maximum = Pict[0].Width - Frame.Width + HScroll.LargeChange - 1;
           VScroll.Maximum = Pict[0].Height - Frame.Height + VScroll.LargeChange - 1;
           RstRslt2.Open("Select Cdoy,Cafm,'',Cepon,Conoma,Cpatera,Cdrast1+Cdrast2,Caddr,Cpolh,Ctk,Cthl1,Yepon,Yonoma,Ypatera,Yaddr,Ypolh,Ytk,Ythl,Yafm,Lepon,Lonoma,Laddr,Lafm,Ldoy,Larimhtr,Ladeias,CtaxisCode,CtaxisPass From Company Where Ccode='" + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''") + "'", global::Obnolix.Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);

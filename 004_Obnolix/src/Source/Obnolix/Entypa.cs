@@ -28,8 +28,8 @@ namespace Obnolix
 			}
 			while (!(e > 1));
 			
-			this.Pict0.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\E21.jpg");
-			this.Pict1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\E22.jpg");
+			this.Pict0.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\E21.jpg");
+			this.Pict1.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\E22.jpg");
 			
 			
 			this.HScroll.Maximum = this.Pict[0].Width - this.Frame.Width + this.HScroll.LargeChange - 1;

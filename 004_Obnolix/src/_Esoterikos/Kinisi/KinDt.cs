@@ -49,7 +49,7 @@ namespace Obnolix
 			KinType = 0;
 			SumLoaded = false;
 			Ones = true;
-			PageNo = default(short);
+			PageNo = default(byte);
 			DatChng = false;
 			KautTim.Enabled = false;
 			Lbprog.FindNextWind(true, ref Pos);

@@ -361,7 +361,7 @@ namespace Obnolix
             }
             Panaposb0.Text = Conversions.ToString(Yper / 100.0d);
             byte LblLen = 10;
-            Lbmodule.FixNumLbl(Panaposb0, 2, ref LblLen);
+            Lbmodule.FixNumLbl(Panaposb0, 2, ref LblLen, false);
             Yper = Convert.ToInt32(Math.Round(Conversions.ToDouble(Paxia.Text) * 100d));
             for (I = 36; I <= 71; I++)
             {
@@ -375,7 +375,7 @@ namespace Obnolix
             }
             Panaposb1.Text = Conversions.ToString(Yper / 100.0d);
             LblLen = 10;
-            Lbmodule.FixNumLbl(Panaposb1, 2, ref LblLen);
+            Lbmodule.FixNumLbl(Panaposb1, 2, ref LblLen, false);
         }
 
         private void Fixaposb(short LinNo)

@@ -741,15 +741,15 @@ public partial class PrtFpa : Form
 			switch (keyCode)
 			{
 			case 13:
-				Lbmodule.KeyDown(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, move: true);
+				Lbmodule.KeyDown(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, Start: true);
 				eventArgs.Handled = true;
 				break;
 			case 38:
-				Lbmodule.KeyUp(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, move: true);
+				Lbmodule.KeyUp(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, Start: true);
 				eventArgs.Handled = true;
 				break;
 			case 40:
-				Lbmodule.KeyDown(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, move: true);
+				Lbmodule.KeyDown(this, FldCnt, ((Control)((Form)this).ActiveControl).TabIndex, Start: true);
 				eventArgs.Handled = true;
 				break;
 			case 27:

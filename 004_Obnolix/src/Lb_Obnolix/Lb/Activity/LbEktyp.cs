@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using ADODB;
 using MSXML2;
-using MSDATASRC;
+using msdatasrc;
 using Microsoft.VisualBasic;
 using System.Text.RegularExpressions;
 

@@ -303,7 +303,7 @@ namespace Obnolix
 
 		private void Ycode_Leave(object eventSender, EventArgs eventArgs)
 		{
-			Lbmodule.LoadYpoCod(Ccode[0], Ycode, Yaddr);
+			Lbmodule.LoadYpoCod(Ccode[0], Ycode, Yaddr, false, false);
 		}
 
 		private void PrtKins_FormClosing(object eventSender, FormClosingEventArgs eventArgs)
@@ -497,7 +497,7 @@ namespace Obnolix
 			Tools.Items[1].Visible = false;
 			{
 				var withBlock = Tools;
-				Lbmodule.LoadPrtImages(ref withBlock);
+				Lbmodule.LoadPrtImages(ref withBlock, 0);
 				Tools = withBlock;
 			}
 
@@ -539,7 +539,7 @@ namespace Obnolix
 				{
 					case 13:
 						{
-							Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex);
+							Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, true);
 							eventArgs.Handled = true;
 							KeysEnabled = true;
 							break;
@@ -548,7 +548,7 @@ namespace Obnolix
 						{
 							if (KeysEnabled)
 							{
-								Lbmodule.KeyUp(this, FldCnt, ActiveControl.TabIndex);
+								Lbmodule.KeyUp(this, FldCnt, ActiveControl.TabIndex, true);
 								eventArgs.Handled = true;
 							}
 
@@ -558,7 +558,7 @@ namespace Obnolix
 						{
 							if (KeysEnabled)
 							{
-								Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex);
+								Lbmodule.KeyDown(this, FldCnt, ActiveControl.TabIndex, true);
 								eventArgs.Handled = true;
 							}
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class LbCompDt : Form
 	{
 		public virtual TabControl CompTab

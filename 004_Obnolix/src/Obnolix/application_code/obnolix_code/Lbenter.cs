@@ -352,12 +352,12 @@ namespace Obnolix
 				MyProject.Forms.Main.StTmr.Enabled = false;
 				MyProject.Forms.Main.IntTmr.Enabled = true;
 				MyProject.Forms.News.NewsTmr.Enabled = true;
-				MyProject.Forms.News.IntImg.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\IntRun.png");
+				MyProject.Forms.News.IntImg.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\IntRun.png");
 			} else {
 				MyProject.Forms.Main.IntTmr.Enabled = false;
 				MyProject.Forms.Main.StTmr.Enabled = true;
 				MyProject.Forms.News.NewsTmr.Enabled = false;
-				MyProject.Forms.News.IntImg.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\IntStop.png");
+				MyProject.Forms.News.IntImg.Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\Images\\IntStop.png");
 				MyProject.Forms.News.IntImg.Refresh();
 			}
 			MyProject.Forms.News.IntImg.Enabled = InterEnable.CheckState == System.Windows.Forms.CheckState.Checked;

@@ -81,7 +81,7 @@ namespace Obnolix
         {
             FlCcode = Ccode;
             FlExtension = Extension;
-            DumFrm.ShowDialog();
+            new DumFrm().ShowDialog();
             bool GetFile = Operators.CompareString(Strings.Trim(FlExtName), "", false) != 0;
             return GetFile;
         }

@@ -99,9 +99,9 @@ namespace Obnolix
                 };
                 if (Letos >= 2017 | (Letos == 2016 & Leos >= 9))
                 {
-                    Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBgNNN.jpg");
+                    Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBgNNN.jpg");
                 } else {
-            Pict[0].Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBgNN.jpg");
+            Pict[0].Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + @"\FpaBgNN.jpg");
                 }
                 PgBut[0].Visible = true;
                 Entypa_Resize(this, new System.EventArgs());

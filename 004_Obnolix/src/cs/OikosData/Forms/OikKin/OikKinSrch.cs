@@ -1213,7 +1213,7 @@ namespace Obnolix
 				if (eventArgs.button == 2)
 				{
 					Lbmodule.PopStr = "Εισαγωγή|Μεταβολή|Διαγραφή|Εκτύπωση|Αντιγραφή|Έξοδος|";
-					LbPopUp.Default.ShowDialog();
+					My.MyProject.Forms.LbPopUp.ShowDialog();
 					switch (Lbmodule.PopSelected)
 					{
 						case 1:

@@ -16,9 +16,9 @@ namespace Obnolix
 		{
 			string text = null;
 			long[] array = new long[2];
-			this.Pict[0].Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\E61.jpg");
-			this.Pict[1].Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\E62.jpg");
-			this.Pict[2].Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\E63.jpg");
+			this.Pict[0].Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\E61.jpg");
+			this.Pict[1].Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\E62.jpg");
+			this.Pict[2].Image = Lbmodule.ImageFromFile(MyProject.Application.Info.DirectoryPath + "\\E63.jpg");
 			this.PgBut[0].Visible = true;
 			this.PgBut[1].Visible = true;
 			this.PgBut[2].Visible = true;

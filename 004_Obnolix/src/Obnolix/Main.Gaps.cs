@@ -1,0 +1,107 @@
+// Main's members that the shipped sources call and do not hold: the constructor that hooks the form's
+// events, Dispose, the toolbar's and the Mnu7 menu's clicks, the user photo, and the checks against
+// the maker's update server, which is not reachable here (they find nothing new).
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Obnolix.My;
+
+namespace Obnolix
+{
+	public partial class Main
+	{
+		// The default instance under the names that the VB6-upgraded screens use.
+		internal static Main DefInstance => MyProject.Forms.Main;
+		internal static Main Default => MyProject.Forms.Main;
+
+		public Main()
+		{
+			Load += Main_Load;
+			Activated += Main_Activated;
+			Resize += Main_Resize;
+			FormClosing += Main_FormClosing;
+			Closed += Main_Closed;
+			Ones = new bool[2];
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		// The toolbar's buttons open the screens of the menu items they stand for.
+		private void MainTools_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+		{
+			short[] MnuOfButton = { 111, 101, 102, 103, 104, 106, 502, 301, 401, 108, 0, 746, 747, 741, 751, 743, 0, 0, 0, 0 };
+			int Btn = MainTools.Items.IndexOf(e.ClickedItem);
+			if (Btn >= 0 && MnuOfButton[Btn] != 0 && e.ClickedItem.Enabled && !Lbprog.MnuDezine && !Lbmodule.BuildUserTool)
+				Lbmodule.ProgramMenu(MnuOfButton[Btn]);
+		}
+
+		public void Mnu7_Click(object eventSender, EventArgs eventArgs)
+		{
+			var e = (ToolStripMenuItem)eventSender;
+			Index = Conversions.ToShort(Strings.Mid(e.Name, 4, 3));
+			if (Index is not 7 and not 701 and not 702 and not 748)
+			{
+				if (Lbprog.MnuDezine == false && Lbmodule.BuildUserTool == false)
+				{
+					Lbmodule.ProgramMenu(Index);
+				}
+				else
+				{
+					if (Lbprog.MnuDezine)
+					{
+						e.Checked = !e.Checked;
+					}
+
+					if (Lbmodule.BuildUserTool)
+					{
+						CtrlUserBut(Index, e.Text);
+					}
+				}
+			}
+		}
+
+		// Φόρτωση Φωτογραφίας: the chosen picture becomes the user's photo (Images\UserPhoto.jpg, photo 7).
+		private void LoadFile()
+		{
+			OpenDlg.Filter = "Φωτογραφίες (*.jpg)|*.jpg";
+			if (OpenDlg.ShowDialog() != DialogResult.OK)
+				return;
+			System.IO.File.Copy(OpenDlg.FileName, MyProject.Application.Info.DirectoryPath + "\\Images\\UserPhoto.jpg", true);
+			Lbmodule.PhotoNumber = 7;
+			Lbmodule.Param.FotoNo = 7;
+			Lbmodule.SaveParam();
+		}
+
+		private void FixRegistry()
+		{
+		}
+
+		private void DownLoadLive()
+		{
+		}
+
+		public void NotifyUs()
+		{
+		}
+
+		public bool IntVersionCheck(bool Silent)
+		{
+			return false;
+		}
+	}
+
+	// Converts the database of an older version on the first run of a new one; the schema in db/ is current.
+	internal static class ConvEso
+	{
+		public static void CheckConvert()
+		{
+		}
+	}
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Obnolix
+{
+	public partial class MetDt
+	{
+		private void MetDt_Load(object eventSender, EventArgs eventArgs)
+		{
+			Daddr = new TextBox[] { Daddr0, Daddr1, Daddr2 };
+			Dafm = new TextBox[] { Dafm0, Dafm1, Dafm2 };
+			Ddoy = new TextBox[] { Ddoy0, Ddoy1, Ddoy2 };
+			DdoyName = new Label[] { DdoyName0, DdoyName1, DdoyName2 };
+			Dkerdh = new TextBox[] { Dkerdh0, Dkerdh1, Dkerdh2 };
+			Dname = new TextBox[] { Dname0, Dname1, Dname2 };
+			DnomMorf = new TextBox[] { DnomMorf0, DnomMorf1, DnomMorf2 };
+			DsymPos = new TextBox[] { DsymPos0, DsymPos1, DsymPos2 };
+			Lbprog.FindNextWind(false, ref Pos);
+			if (Pos == 255)
+			{
+				this.Left = (int)Math.Round((Lbmodule.MainClWid - this.Width) / 2.0);
+				this.Top = (int)Math.Round((Lbmodule.MainClHei - this.Height) / 2.0);
+			}
+			else
+			{
+				this.Left = Lbprog.WinPos[1, Pos].Left;
+				this.Top = Lbprog.WinPos[1, Pos].Top;
+			}
+			Form ThisForm = this;
+			Lbmodule.FixColors(ref ThisForm);
+			FldCnt = 69;
+			FrstTm = true;
+			KeyPr = 0;
+			MeidMet.SelectedIndex = 0;
+			Me3.SelectedIndex = 0;
+			MepixAm.SelectedIndex = 0;
+			string Code = Strings.Trim(Strings.Left(Lbprog.Gcode[17] ?? "", 10));
+			string Mcod = Strings.Trim(Strings.Mid(Lbprog.Gcode[17] ?? "", 11));
+			if (Lbprog.Ergasia[17] == 1)
+			{
+				Ccode.Text = Strings.Trim(Lbprog.Scomp);
+			}
+			else
+			{
+				AdoRslt = new ADODB.Recordset();
+				AdoRslt.Open("Select " + MetFlds + " From Met Where Ccode='" + Strings.Replace(Code, "'", "''") + "' And Mcode='" + Strings.Replace(Mcod, "'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				if (AdoRslt.RecordCount > 0)
+				{
+					// every column of Met goes to the control of the same name (Mepon1 + Mepon2 to Mepon, Meadd to Meaddr)
+					for (int K = 0; K < MetFlds.Split(',').Length; K++)
+					{
+						Control Ctl = FldCtl(MetFlds.Split(',')[K]);
+						string Value = Information.IsDBNull(AdoRslt.Fields[K].Value) ? "" : Conversions.ToString(AdoRslt.Fields[K].Value);
+						if (Ctl == null)
+							continue;
+						if (Ctl is ComboBox)
+							((ComboBox)Ctl).SelectedIndex = Math.Min(((ComboBox)Ctl).Items.Count - 1, Math.Max(0, (int)Math.Round(Conversion.Val(Value))));
+						else if (Ctl == Mepon && (MetFlds.Split(',')[K]).ToLower() == "mepon2")
+							Mepon.Text = Mepon.Text + Value;
+						else
+							Ctl.Text = Strings.RTrim(Value);
+					}
+					Mepon.Text = Strings.Trim(Mepon.Text);
+					Text1 = Ccode.Text;
+					Text2 = "";
+					Form Frm = this;
+					Lbprog.LoadFrmComp(ref Frm, ref Text1, ref Text2);
+					Lbmodule.LoadDoyCod(Mdoy, MdoyName);
+				}
+				AdoRslt.Close();
+				Ccode.Enabled = false;
+				if (Lbprog.Ergasia[17] == 4)
+				{
+					Mcode.Text = "";
+				}
+				else
+				{
+					Mcode.Enabled = false;
+				}
+			}
+			if (Lbprog.Ergasia[17] == 3)
+			{
+				SaveBut.Text = "Διαγραφή";
+			}
+			MeidMet_leave(MeidMet, new EventArgs());
+		}
+
+		// The columns of Met that the screen keeps.
+		private const string MetFlds = "Ccode,Mcode,Mafm,Mdecprok,Mdoy,Me3,Meadd,MeidMet,Mepolh,Mepon1,Mepon2,Methl,Metk,Midiot,Mpat,MsymPos,Safm,Sepon,Spat";
+
+		private Control FldCtl(string Column)
+		{
+			string Name = (Column).ToLower();
+			if (Name == "mepon1" | Name == "mepon2")
+				Name = "Mepon";
+			else if (Name == "meadd")
+				Name = "Meaddr";
+			PropertyInfo P = typeof(MetDt).GetProperty(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
+			if (P == null || !typeof(Control).IsAssignableFrom(P.PropertyType))
+				return null;
+			return (Control)P.GetValue(this, null);
+		}
+
+		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
+		{
+			object RecAff;
+			string Code = Strings.Replace(Strings.Trim(Ccode.Text), "'", "''");
+			string Mcod = Strings.Replace(Strings.Trim(Mcode.Text), "'", "''");
+			if (Lbprog.Ergasia[17] == 3)
+			{
+				Lbmodule.EsoCon.Execute("Delete From Met Where Ccode='" + Code + "' And Mcode='" + Mcod + "'", out RecAff, 1);
+					Close();
+				return;
+			}
+			if (Code == "" | Mcod == "")
+			{
+				MetTab.SelectedIndex = 0;
+				if (Code == "") Ccode.Focus(); else Mcode.Focus();
+				return;
+			}
+			ADODB.Recordset Rslt = new ADODB.Recordset();
+			Rslt.Open("Select " + MetFlds + " From Met Where Ccode='" + Code + "' And Mcode='" + Mcod + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			bool Exists = Rslt.RecordCount > 0;
+			if (Exists & Lbprog.Ergasia[17] != 2)
+			{
+				Rslt.Close();
+				Interaction.MsgBox("Ο κωδικός μετόχου υπάρχει ήδη.", MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ");
+				Mcode.Focus();
+				return;
+			}
+			string Cols = "";
+			string Vals = "";
+			string Sets = "";
+			for (int K = 0; K < MetFlds.Split(',').Length; K++)
+			{
+				string Name = (MetFlds.Split(',')[K]).ToLower();
+				Control Ctl = FldCtl(Name);
+				if (Ctl == null)
+					continue;
+				string Value = Ctl is ComboBox ? Conversions.ToString(Math.Max(0, ((ComboBox)Ctl).SelectedIndex)) : Strings.Trim(Ctl.Text);
+				if (Name == "mepon2")
+					Value = "";
+				Value = Strings.Replace(Value, "'", "''");
+				Cols = Cols + (Cols == "" ? "" : ",") + MetFlds.Split(',')[K];
+				Vals = Vals + (Vals == "" ? "" : ",") + "'" + Value + "'";
+				if (Name != "ccode" & Name != "mcode")
+					Sets = Sets + (Sets == "" ? "" : ",") + MetFlds.Split(',')[K] + "='" + Value + "'";
+			}
+			Rslt.Close();
+			if (Exists)
+				Lbmodule.EsoCon.Execute("Update Met Set " + Sets + " Where Ccode='" + Code + "' And Mcode='" + Mcod + "'", out RecAff, 1);
+			else
+				Lbmodule.EsoCon.Execute("Insert Into Met (" + Cols + ") Values (" + Vals + ")", out RecAff, 1);
+			Close();
+		}
+	}
+}
