@@ -1194,6 +1194,9 @@ namespace Obnolix
 			Find9.SetBounds(8, 248, 120, 20);
 			Controls.Add(Find9);
 			KtroPlhr.Name = "KtroPlhr";
+			// the designer's list is lost: the five ways of payment that Kin.KtroPlhr keeps (0 cash ... 4 on credit, the default).
+			KtroPlhr.DropDownStyle = ComboBoxStyle.DropDownList;
+			KtroPlhr.Items.AddRange(new object[] { "Μετρητά", "Επιταγή", "Τράπεζα", "Κάρτα", "Επί Πιστώσει" });
 			KtroPlhr.TabIndex = 61;
 			KtroPlhr.SetBounds(134, 248, 120, 20);
 			Controls.Add(KtroPlhr);
@@ -1575,46 +1578,188 @@ namespace Obnolix
 			Lbmodule.LoadProCod(Ccode, Kpp, Kname);
 		}
 
-		// minimal: the account's description (Clog/Glog by LogType) is left as it is; an empty account clears its line.
+		// The account's description and its data (VAT rate, kinds) from the company's plan (Clog, LogType 0) or the general one (Glog).
 		private void LoadOneLog(short Index)
 		{
-			if (Strings.Trim(Klog[Index].Text) == "")
+			short P = (short)(PageNo * 10 + Index);
+			string Code = Strings.Trim(Klog[Index].Text);
+			string Desc = "";
+			if (Code == "")
 			{
-				Kdesc[Index].Text = "";
+				ZeroOne(ref P);
 			}
+			else if (LogType == 0)
+			{
+				Lbmodule.LoadClogCod(Ccode.Text, ref Code, ref Desc, KinType, ref Lbprog.Marth.Afpa[P], ref Lbprog.Marth.Akin[P], ref Lbprog.Marth.Abibl[P], ref MyfTyp, ref Lbprog.Marth.DoAdd[P], ref Lbprog.Marth.Amyf[P], ref Lbprog.Marth.GheldCat[P], ref Lbprog.Marth.GotaxCat[P], ref Lbprog.Marth.GdutyCat[P], ref Lbprog.Marth.GfeeCat[P]);
+			}
+			else
+			{
+				Lbmodule.LoadGlogCod(ref Code, ref Desc, KinType, ref Lbprog.Marth.Afpa[P], ref Lbprog.Marth.Akin[P], ref Lbprog.Marth.Abibl[P], ref MyfTyp, ref Lbprog.Marth.DoAdd[P], ref Lbprog.Marth.Amyf[P], ref Lbprog.Marth.GheldCat[P], ref Lbprog.Marth.GotaxCat[P], ref Lbprog.Marth.GdutyCat[P], ref Lbprog.Marth.GfeeCat[P]);
+			}
+			Lbprog.Marth.Acode[P] = Code;
+			Lbprog.Marth.Adesc[P] = Desc;
+			Klog[Index].Text = Code;
+			Kdesc[Index].Text = Desc;
 		}
 
-		// Loads the header of the movement Lbprog.Gcode[18] (Ccode in 10 places, then Kaa) from Kin.
+		// Loads the movement Lbprog.Gcode[18] (Ccode in 10 places, then Kaa) from Kin and its lines from KinDet, for change or deletion.
 		private void LoadKin()
 		{
 			ADODB.Recordset Rs = new ADODB.Recordset();
-			Rs.Open("Select Kaa,Kdate,Kypo,Kpp,Kaitio,KparCod,Kparast,Kparnum,Kseira From Kin Where Ccode='" + Strings.Trim(Strings.Mid(Lbprog.Gcode[18], 1, 10)).Replace("'", "''") + "' And Kaa=" + Conversions.ToString(Conversion.Val(Strings.Mid(Lbprog.Gcode[18], 11))), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			string Cc = Strings.Trim(Strings.Mid(Lbprog.Gcode[18], 1, 10)).Replace("'", "''");
+			string Aa = Conversions.ToString(Conversion.Val(Strings.Mid(Lbprog.Gcode[18], 11)));
+			Rs.Open("Select Kaa,Kdate,Kypo,Kpp,Kaitio,KparCod,Kparast,Kparnum,Kseira,Kflag,KtroPlhr,Keispr,KparNo,Kisot,Kmark,Ksended,Smark,KautTim From Kin Where Ccode='" + Cc + "' And Kaa=" + Aa, Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 			if (Rs.RecordCount > 0)
 			{
 				string D = Conversions.ToString(Rs.Fields[1].Value);
+				if (Strings.Trim(Ccode.Text) != Strings.Trim(Strings.Mid(Lbprog.Gcode[18], 1, 10)))
+				{
+					Ccode.Text = Strings.Trim(Strings.Mid(Lbprog.Gcode[18], 1, 10));
+					LoadComp();
+				}
+				KinType = (short)Conversion.Val(Rs.Fields[9].Value);
+				TypeBut.Text = KinType == 0 ? "Έσοδα" : "Έξοδα";
 				Kaa.Text = Conversions.ToString(Rs.Fields[0].Value);
 				Kdate.Text = Strings.Mid(D, 7, 2) + "/" + Strings.Mid(D, 5, 2) + "/" + Strings.Mid(D, 1, 4);
 				Kypo.Text = Strings.Trim(Conversions.ToString(Rs.Fields[2].Value));
 				Kpp.Text = Strings.Trim(Conversions.ToString(Rs.Fields[3].Value));
+				if (KinType == 0)
+					LoadPel();
+				else
+					LoadPro();
 				Kaitio.Text = Strings.Trim(Conversions.ToString(Rs.Fields[4].Value));
 				KparCod.Text = Strings.Trim(Conversions.ToString(Rs.Fields[5].Value));
 				Kparast.Text = Strings.Trim(Conversions.ToString(Rs.Fields[6].Value));
 				Kparnum.Text = Strings.Trim(Conversions.ToString(Rs.Fields[7].Value));
 				Kseira.Text = Strings.Trim(Conversions.ToString(Rs.Fields[8].Value));
+				if (Conversion.Val(Rs.Fields[10].Value) < KtroPlhr.Items.Count)
+					KtroPlhr.SelectedIndex = (int)Conversion.Val(Rs.Fields[10].Value);
+				Keispr.Text = Conversions.ToString(Conversion.Val(Rs.Fields[11].Value) / 100.0);
+				Lbmodule.FixNumTxt(Keispr, 2, true);
+				KparNo.Text = Conversions.ToString(Conversion.Val(Rs.Fields[12].Value));
+				Kisot.Text = Conversions.ToString(Conversion.Val(Rs.Fields[13].Value) / 100.0);
+				Lbmodule.FixNumTxt(Kisot, 2, false);
+				UserMark.Text = Strings.Trim(Conversions.ToString(Rs.Fields[14].Value));
+				KinSended = (byte)Conversion.Val(Rs.Fields[15].Value);
+				Lmark.Text = "Μ.ΑΡ.Κ.: " + UserMark.Text;
+				Smark.Text = Strings.Trim(Conversions.ToString(Rs.Fields[16].Value));
+				KautTim.CheckState = Conversion.Val(Rs.Fields[17].Value) == 0 ? CheckState.Unchecked : CheckState.Checked;
+				Rs.Close();
+				PageNo = 0;
+				short J = 0;
+				do
+				{
+					ZeroOne(ref J);
+					J = (short)(J + 1);
+				}
+				while (J <= 29);
+				Rs.Open("Select Klog,Kaxia,Kfpa,Kheld,Kotax,Kduty,Kfee,Kdeduc From KinDet Where Ccode='" + Cc + "' And Kaa=" + Aa, Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				J = 0;
+				while (!Rs.EOF & J <= 29)
+				{
+					Lbprog.Marth.Acode[J] = Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
+					Lbprog.Marth.Kaxia[J] = (int)Math.Round(Conversion.Val(Rs.Fields[1].Value));
+					Lbprog.Marth.Kfpa[J] = (int)Math.Round(Conversion.Val(Rs.Fields[2].Value));
+					Lbprog.Marth.Kheld[J] = (long)Math.Round(Conversion.Val(Rs.Fields[3].Value));
+					Lbprog.Marth.Kotax[J] = (long)Math.Round(Conversion.Val(Rs.Fields[4].Value));
+					Lbprog.Marth.Kduty[J] = (long)Math.Round(Conversion.Val(Rs.Fields[5].Value));
+					Lbprog.Marth.Kfee[J] = (long)Math.Round(Conversion.Val(Rs.Fields[6].Value));
+					Lbprog.Marth.Kdeduc[J] = (long)Math.Round(Conversion.Val(Rs.Fields[7].Value));
+					Rs.MoveNext();
+					J = (short)(J + 1);
+				}
+				LoadLogs();
+				for (J = 0; J <= 29; J++)
+				{
+					if (Lbprog.Marth.Acode[J] != "")
+					{
+						PageNo = (byte)(J / 10);
+						Klog[J % 10].Text = Lbprog.Marth.Acode[J];
+						LoadOneLog((short)(J % 10));
+					}
+				}
+				PageNo = 0;
+				LoadLogs();
+				LoadEispPlhr();
+				SumAll();
+				CalcAadeSums();
+				Lbprog.Ergasia[18] = 2;
+				SaveBut.Text = "Μεταβολή";
+				Text = SaveBut.Text + " Κινήσεων Εσόδων-Εξόδων";
+				DatChng = false;
+				LockButs();
 			}
 			Rs.Close();
 		}
 
-		// minimal: should write the movement (Kin and its lines) for Lbprog.Ergasia[18] (1 new, 2 change, 3 delete)
-		// with the demo limit (Lbmodule.Demo) as AadeKin.SaveBut_Click does; here it only keeps the lines of the page.
+		// Writes the movement (Kin, its lines in KinDet and its payments in KinEispPlhr) for Lbprog.Ergasia[18]
+		// (1 new, 2 change, 3 delete), as AadeKin.SaveBut_Click does; a new one only within the demo limit (Lbmodule.Demo).
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
 		{
+			object Affected;
 			SaveLogs();
+			string Cc = SqlStr(Strings.Trim(Ccode.Text));
+			string Aa = Conversions.ToString(Conversion.Val(Kaa.Text));
+			if (Lbprog.Ergasia[18] != 3)
+			{
+				if (Strings.Trim(Ccode.Text) == "" | Conversion.Val(Kaa.Text) == 0 | Strings.Trim(Kdate.Text) == "" | Strings.Trim(Kpp.Text) == "" | Strings.Trim(KparCod.Text) == "" | Strings.Trim(Lbprog.Marth.Acode[0]) == "")
+				{
+					short MsgNo = 11;
+					Lbmodule.ErrMess(ref MsgNo);
+					return;
+				}
+				if (Lbprog.Ergasia[18] == 1 && !Lbmodule.Demo())
+					return;
+			}
+			string D = Strings.Mid(Kdate.Text, 7, 4) + Strings.Mid(Kdate.Text, 4, 2) + Strings.Mid(Kdate.Text, 1, 2);
+			if (Lbprog.Ergasia[18] != 1)
+			{
+				Lbmodule.EsoCon.Execute("Delete From KinDet Where Ccode='" + Cc + "' And Kaa=" + Aa, out Affected, 1);
+				Lbmodule.EsoCon.Execute("Delete From KinEispPlhr Where Ccode='" + Cc + "' And Kaa=" + Aa, out Affected, 1);
+				Lbmodule.EsoCon.Execute("Delete From Kin Where Ccode='" + Cc + "' And Kaa=" + Aa, out Affected, 1);
+			}
+			if (Lbprog.Ergasia[18] != 3)
+			{
+				Lbmodule.EsoCon.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kypo,Kpp,Kaitio,KparCod,Kparast,Kparnum,Kaxia,Kfpa,Keispr,KtroPlhr,Kflag,Karthro,Kxreosh,Kpistosh,KparNo,Kisot,Kcuren,Kmark,Ksended,Kseira,Smark,KautTim,Kchecked) Values ('" + Cc + "'," + Aa + ",'" + SqlStr(D) + "','" + SqlStr(Strings.Trim(Kypo.Text)) + "','" + SqlStr(Strings.Trim(Kpp.Text)) + "','" + SqlStr(Strings.Left(Kaitio.Text, 30)) + "','" + SqlStr(KparCod.Text) + "','" + SqlStr(Kparast.Text) + "','" + SqlStr(Kparnum.Text) + "'," + Cents(Saxia.Text) + "," + Cents(Sfpa.Text) + "," + Cents(Keispr.Text) + "," + Conversions.ToString(KtroPlhr.SelectedIndex) + ",'" + Conversions.ToString(KinType) + "','" + SqlStr(ArthCod) + "'," + Cents(Sxreosh.Text) + "," + Cents(Spistosh.Text) + "," + Conversions.ToString(Conversion.Val(KparNo.Text)) + "," + Cents(Kisot.Text) + ",'EUR','" + SqlStr(Strings.Trim(UserMark.Text)) + "'," + Conversions.ToString(KinSended) + ",'" + SqlStr(Kseira.Text) + "','" + SqlStr(Smark.Text) + "'," + Conversions.ToString((int)KautTim.CheckState) + ",0)", out Affected, 1);
+				short J = 0;
+				do
+				{
+					if (Strings.Trim(Lbprog.Marth.Acode[J]) != "" & (Lbprog.Marth.Kaxia[J] != 0 | Lbprog.Marth.Kfpa[J] != 0 | Lbprog.Marth.Kheld[J] != 0 | Lbprog.Marth.Kotax[J] != 0 | Lbprog.Marth.Kduty[J] != 0 | Lbprog.Marth.Kfee[J] != 0 | Lbprog.Marth.Kdeduc[J] != 0))
+						Lbmodule.EsoCon.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate,Kheld,Kotax,Kduty,Kfee,Kdeduc) Values ('" + Cc + "'," + Aa + ",'" + SqlStr(Strings.Trim(Lbprog.Marth.Acode[J])) + "'," + Conversions.ToString(Lbprog.Marth.Kaxia[J]) + "," + Conversions.ToString(Lbprog.Marth.Kfpa[J]) + ",'" + SqlStr(D) + "'," + Conversions.ToString(Lbprog.Marth.Kheld[J]) + "," + Conversions.ToString(Lbprog.Marth.Kotax[J]) + "," + Conversions.ToString(Lbprog.Marth.Kduty[J]) + "," + Conversions.ToString(Lbprog.Marth.Kfee[J]) + "," + Conversions.ToString(Lbprog.Marth.Kdeduc[J]) + ")", out Affected, 1);
+					if (J <= 9 && Lbprog.EispPlhr.Axia[J] != 0 & Strings.Trim(Lbprog.EispPlhr.GlDate[J]) != "")
+						Lbmodule.EsoCon.Execute("Insert Into KinEispPlhr (Ccode,Kaa,Edate,Eaxia) Values ('" + Cc + "'," + Aa + ",'" + SqlStr(Strings.Mid(Lbprog.EispPlhr.GlDate[J], 7, 4) + Strings.Mid(Lbprog.EispPlhr.GlDate[J], 4, 2) + Strings.Mid(Lbprog.EispPlhr.GlDate[J], 1, 2)) + "'," + Conversions.ToString(Lbprog.EispPlhr.Axia[J]) + ")", out Affected, 1);
+					J = (short)(J + 1);
+				}
+				while (J <= 29);
+				if (ParNo != 0 && Lbprog.GlComp.Parast[ParNo - 1].Pauto == 1 & Lbprog.GlComp.Parast[ParNo - 1].Pnum < Conversion.Val(Kparnum.Text))
+				{
+					Lbprog.GlComp.Parast[ParNo - 1].Pnum = (int)Math.Round(Conversion.Val(Kparnum.Text));
+					Lbprog.SaveParast(Ccode.Text, ref Lbprog.GlComp, (byte)(ParNo - 1), false);
+				}
+			}
+			DatChng = false;
+			if (!PrtLoad)
+			{
+				ZeroAll();
+				FindKinNo();
+				if (Kdate.Enabled)
+					Kdate.Focus();
+			}
 		}
 
-		// minimal: should switch the movement's kind (income/expense, KinType) and its accounts.
+		// An amount as the screen shows it (empty is 0), in cents as Kin keeps it.
+		private static string Cents(string Text)
+		{
+			return Strings.Trim(Text) == "" ? "0" : Conversions.ToString(Math.Round(Conversions.ToDouble(Text) * 100.0));
+		}
+
+		// Switches the movement's kind: income (KinType 0, customers, Kflag '0') or expense (1, suppliers).
 		private void TypeBut_Click(object eventSender, EventArgs eventArgs)
 		{
+			KinType = (short)(1 - KinType);
+			TypeBut.Text = KinType == 0 ? "Έσοδα" : "Έξοδα";
+			Kpp.Text = "";
+			Kname.Text = "";
 		}
 
 		// minimal: should send the movement to myDATA (a web service not reached here).

@@ -360,6 +360,8 @@ namespace Obnolix
 			}
 			if (Code == "")
 			{
+				short Mynum = 11;
+				Lbmodule.ErrMess(ref Mynum);
 				CompTab.SelectedIndex = 0;
 				Ccode.Focus();
 				return;
@@ -370,7 +372,8 @@ namespace Obnolix
 			if (Exists & Lbprog.Ergasia[0] != 2)
 			{
 				Rslt.Close();
-				Interaction.MsgBox("Ο κωδικός εταιρείας υπάρχει ήδη.", MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ");
+				short Mynum = 7;
+				Lbmodule.ErrMess(ref Mynum);
 				CompTab.SelectedIndex = 0;
 				Ccode.Focus();
 				return;

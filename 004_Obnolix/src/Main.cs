@@ -444,7 +444,7 @@ namespace Obnolix
 						ProjectData.EndApp();
 					}
 
-					WindowState = FormWindowState.Maximized;
+					WindowState = FormWindowState.Maximized; WaitMaximized();
 					My.MyProject.Forms.BmpFrm.MdiParent = this;
 					My.MyProject.Forms.BmpFrm.Show();
 					My.MyProject.Forms.BmpFrm.SendToBack();

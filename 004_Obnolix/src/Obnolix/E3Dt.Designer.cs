@@ -17,8 +17,8 @@ namespace Obnolix
              this.Click += new EventHandler(E3Dt_Click);
              Load += new EventHandler(E3Dt_Load);
              this.KeyDown += new KeyEventHandler(E3Dt_KeyDown);
-             RstRslt0 = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
-             RstRslt1 = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+             RstRslt0 = new ADODB.Recordset();
+             RstRslt1 = new ADODB.Recordset();
              ParCod = new string[56];
              ParPer = new string[56];
              Apo = new int[56];

@@ -229,8 +229,8 @@ namespace Obnolix
 				}
 				else
 				{
-					Frm.Controls[num].Text = "";
-					Frm.Controls[num2].Text = "";
+					foreach (Control ctl in Frm.Controls.Find("Ccode", true)) ctl.Text = "";
+					foreach (Control ctl in Frm.Controls.Find("Cepon", true)) ctl.Text = "";
 					Obnolix.Lbprog.GlComp.Ctimol = 0;
 					Obnolix.Lbprog.GlComp.Cauto = 0;
 					Obnolix.Lbprog.GlComp.Cactive = 0;

@@ -24,6 +24,19 @@ namespace Obnolix
 			Closed += Main_Closed;
 			Ones = new bool[2];
 			InitializeComponent();
+			// The designer's AutoSize (GrowOnly) leaves the bars and the MdiClient (Dock Fill) filling the form on
+			// Windows; Mono lays an AutoSize form's docked controls out at their preferred sizes (MdiClient 1x1).
+			AutoSize = false;
+		}
+
+		// Windows raises Resize inside `WindowState = Maximized` (Main_Activated), so Main_Resize sets MainClWid/MainClHei,
+		// which LoadParam zeroes, before News_Load places the news pane by them; under Mono/X11 the maximize comes
+		// later, when the window manager answers: wait for it (at most 2 s).
+		private void WaitMaximized()
+		{
+			var sw = System.Diagnostics.Stopwatch.StartNew();
+			while (Lbmodule.MainClWid == 0 && sw.ElapsedMilliseconds < 2000)
+				Application.DoEvents();
 		}
 
 		protected override void Dispose(bool disposing)

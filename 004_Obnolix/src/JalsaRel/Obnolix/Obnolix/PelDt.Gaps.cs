@@ -9,6 +9,25 @@ namespace Obnolix
 {
 	public partial class PelDt
 	{
+		// The field that opened a search list (F3) is the one its choice goes back to (Activated reads ActiveControl):
+		// Mono's MDI forgets a child's ActiveControl while another child is in front, so it is kept here and put back.
+		private Control LastActive;
+
+		protected override void OnDeactivate(EventArgs e)
+		{
+			LastActive = ActiveControl;
+			base.OnDeactivate(e);
+		}
+
+		protected override void OnActivated(EventArgs e)
+		{
+			if (LastActive != null && !LastActive.IsDisposed && ActiveControl != LastActive)
+			{
+				ActiveControl = LastActive;
+			}
+			base.OnActivated(e);
+		}
+
 		// Opens for the job that PelSrch set (Lbprog.Ergasia[7]: 1 new, 2 change, 3 delete, 4 copy, 5 copy to another
 		// company) on the customer Lbprog.Gcode[7] (company code padded to 10, then the customer code); amounts are kept
 		// in cents, rates times 100, the last invoice date as ddMMyyyy, the invoicing months as 12 digits.

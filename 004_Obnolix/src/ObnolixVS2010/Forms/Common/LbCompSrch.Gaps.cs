@@ -9,16 +9,19 @@ namespace Obnolix
 	{
 		internal static LbCompSrch DefInstance => My.MyProject.Forms.LbCompSrch;
 
-		// Refills the list when the screen comes back to the front after the company screen (Ergasia 0) closes.
+		// Fills the list when the screen first shows and refills it when it comes back to the front after the
+		// company screen closes (a print sets Reload off).
 		private void LbCompSrch_Activated(object eventSender, System.EventArgs eventArgs)
 		{
-			if (WindowState != FormWindowState.Minimized && Reload && Lbprog.Ergasia[0] != 0)
+			if (!(WindowState == FormWindowState.Minimized | AdoRslt == null))
 			{
-				Lbprog.Ergasia[0] = 0;
-				GetData();
-				FixGrd();
+				if (Reload)
+				{
+					GetData();
+					FixGrd();
+				}
+				Reload = true;
 			}
-			Reload = true;
 		}
 
 		// Opens the list of Company as IdxComp_DropDownClosed does, by the sort Lbmodule.CompSrt and the filter Lbprog.EnergComp.

@@ -9,6 +9,25 @@ namespace Obnolix
 {
 	public partial class ProDt
 	{
+		// The field that opened a search list (F3) is the one its choice goes back to (Activated reads ActiveControl):
+		// Mono's MDI forgets a child's ActiveControl while another child is in front, so it is kept here and put back.
+		private Control LastActive;
+
+		protected override void OnDeactivate(EventArgs e)
+		{
+			LastActive = ActiveControl;
+			base.OnDeactivate(e);
+		}
+
+		protected override void OnActivated(EventArgs e)
+		{
+			if (LastActive != null && !LastActive.IsDisposed && ActiveControl != LastActive)
+			{
+				ActiveControl = LastActive;
+			}
+			base.OnActivated(e);
+		}
+
 		// Opens for the job that ProSrch set (Lbprog.Ergasia[8]: 1 new, 2 change, 3 delete, 4 copy, 5 copy to another
 		// company) on the supplier Lbprog.Gcode[8] (company code padded to 10, then the supplier code); amounts are kept
 		// in cents and the withholding rate times 100.
