@@ -16,7 +16,8 @@ bash 004_Obnolix/db/load.sh || exit 1
 dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)
-LANG=el_GR.UTF-8 MONO_IOMAP=all timeout 1500 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noshadow 2>&1 | tee "$out"
+# under a window manager, as the program runs (Mono raises a form's Activated only under one)
+LANG=el_GR.UTF-8 MONO_IOMAP=all timeout 1500 xvfb-run -a sh -c "openbox & exec mono $runner tests/bin/Debug/Tests.dll -noshadow" 2>&1 | tee "$out"
 total=$(grep -oE "Total: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+")
 failed=$(( $(grep -oE "Failed: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+" || echo 0) + $(grep -oE "Errors: [0-9]+" "$out" | tail -1 | grep -oE "[0-9]+" || echo 0) ))
 total=${total:-0}

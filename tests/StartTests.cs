@@ -23,15 +23,16 @@ namespace Tests
 			Db.Execute("Delete From Kin Where Ccode='DEMO'");
 			try
 			{
-				for (int I = 1; I <= 61; I++)
+				int Others = System.Convert.ToInt32(Db.Value("Select Count(*) From Kin"));
+				for (int I = 1; I <= 60 - Others; I++)
 					Db.Execute("Insert Into Kin (Ccode,Kaa) Values ('DEMO'," + I + ")");
 				using (Dialogs Shown = new Dialogs())
 				{
+					Assert.True(Lbmodule.Demo());
+					Db.Execute("Insert Into Kin (Ccode,Kaa) Values ('DEMO',61)");
 					Assert.False(Lbmodule.Demo());
 					Assert.Equal(new[] { "Δεν επιτρέπονται περισσότερες εγγραφές." }, Shown.Texts);
 				}
-				Db.Execute("Delete From Kin Where Ccode='DEMO' And Kaa=61");
-				Assert.True(Lbmodule.Demo());
 			}
 			finally
 			{

@@ -530,7 +530,13 @@ create table oikkin (
 	ocode text,
 	odate text,
 	ofpa numeric,
-	olog text
+	olog text,
+	oaitio text,
+	oparcod text,
+	oparnum text,
+	oseira text,
+	oypo text,
+	opp text
 );
 
 create table pag (

@@ -14,7 +14,7 @@ namespace Obnolix
 			Activated += DelDiast_Activated;
 			Load += DelDiast_Load;
 			KeyDown += DelDiast_KeyDown;
-			RstRslt = (Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("00000535-0000-0010-8000-00AA006D2EA4")));
+			RstRslt = new ADODB.Recordset();
 			InitializeComponent();
 		}
 		private ADODB.Recordset RstRslt;
@@ -259,7 +259,7 @@ namespace Obnolix
 		}
 		private void DelKins()
 		{
-			ADODB.Recordset RstEl = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("00000535-0000-0010-8000-00AA006D2EA4")));
+			ADODB.Recordset RstEl = new ADODB.Recordset();
 			if (Operators.CompareString(Strings.Trim(Ccode.Text), "", false) != 0)
 			{
 				if (Interaction.MsgBox("Επιλεξατε την διαγραφή κινήσεων της επιλεγμένης εταρείας και στο συγκεκριμένο διάστημα.\r\n" + "Βεβαιωθείτε οτι κανείς χρήστης δεν εργάζεται στο πρόγραμμα και οτι έχετε backup των αρχείων σας. Συνέχεια;", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "ΠΡΟΧΟΣΗ") == MsgBoxResult.Yes)
@@ -307,7 +307,7 @@ namespace Obnolix
 
 		private void DelAadeKins()
 		{
-			ADODB.Recordset RstEl = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("00000535-0000-0010-8000-00AA006D2EA4")));
+			ADODB.Recordset RstEl = new ADODB.Recordset();
 			if (Operators.CompareString(Strings.Trim(Ccode.Text), "", false) != 0)
 			{
 				if (Interaction.MsgBox("Επιλεξατε την διαγραφή από την ΑΑΔΕ των κινήσεων ΕΣΟΔΩΝ της επιλεγμένης εταρείας και στο συγκεκριμένο διάστημα.\r\n" + "Βεβαιωθείτε οτι κανείς χρήστης δεν εργάζεται στο πρόγραμμα και οτι έχετε backup των αρχείων σας. Συνέχεια;", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "ΠΡΟΧΟΣΗ") == MsgBoxResult.Yes)

@@ -32,7 +32,7 @@ namespace Obnolix
         // when CalcAll is set) and, for a single month, stores them in row J - 1 of Esoda/Exoda.
         public static void CalcOne_OikAnaf(ADODB.Recordset Rslt0, ADODB.Recordset Rslt1, ADODB.Recordset Rslt2, ref int[,] Esoda, ref int[,] Exoda, short Etos, int ApogrAxia, int AposbAxia, int J, bool CalcAll)
         {
-            ADODB.Recordset ds = (ADODB.Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            ADODB.Recordset ds = new ADODB.Recordset();
             string str = "Select Glog.Gclasm,Glog.Gfpa,Glog.Gflags,KinDet.Kaxia,KinDet.Kfpa,(Select Cldfe From Clog Where Clog.Ccode=KinDet.Ccode And Clog.Clcode=KinDet.Klog) As Dfe,Kin.Kdate,Kin.Kypo,Kin.Kpp,Kin.Kflag From (KinDet Inner Join Glog On KinDet.Klog=Glog.Gcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Strings.Replace(Strings.Trim(Conversions.ToString(Rslt0.Fields[0].Value)), "'", "''");
             if (!CalcAll)
             {
@@ -146,7 +146,7 @@ namespace Obnolix
         // Sums the PagKin payments of type 0 for the client and year.
         public static void CalcAposb_OikAnaf(ADODB.Recordset Rslt0, short Etos, ref int AposbAxia)
         {
-            ADODB.Recordset ds = (ADODB.Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            ADODB.Recordset ds = new ADODB.Recordset();
             AposbAxia = 0;
             ds.Open("Select Sum(PaxiaT+PaxiaP) From PagKin Where Ptype=0 And Ccode='" + Strings.Replace(Strings.Trim(Conversions.ToString(Rslt0.Fields[0].Value)), "'", "''") + "' And Left(Pdate,4)=" + Conversions.ToString(Etos), Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
             if (!Information.IsDBNull(RuntimeHelpers.GetObjectValue(ds.Fields[0].Value)))

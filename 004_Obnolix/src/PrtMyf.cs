@@ -25,7 +25,7 @@ namespace Obnolix
             this.Click += PrtMyf_Click;
             this.Load += PrtMyf_Load;
             this.KeyDown += PrtMyf_KeyDown;
-            RstRslt = (Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            RstRslt = new Recordset();
 
             // This call is required by the designer.
             InitializeComponent();

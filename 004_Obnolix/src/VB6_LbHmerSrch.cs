@@ -954,7 +954,7 @@ public LbHmerSrch() : base()
 	FormClosing += LbHmerSrch_FormClosing;
 	Activated += LbHmerSrch_Activated;
 	KeyDown += LbHmerSrch_KeyDown;
-		AdoRslt = (ADODB.Recordset) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+		AdoRslt = new ADODB.Recordset();
 	//This call is required by the Windows Form Designer.
 	InitializeComponent();
 }

@@ -29,6 +29,7 @@ namespace AxMSFlexGridLib
 		private int mRow = 1;
 		private int mCol;
 		private int mRowSel = 1;
+		private int mTopRow = 1;
 		private int mColSel;
 		private bool mRedraw = true;
 		private int mGridLineWidth = 1;
@@ -83,7 +84,7 @@ namespace AxMSFlexGridLib
 		public int Row
 		{
 			get { return mRow; }
-			set { CheckIndex(value, mRows, "Row"); mRow = value; mRowSel = value; Repaint(); }
+			set { CheckIndex(value, mRows, "Row"); mRow = value; mRowSel = value; ShowRow(); Repaint(); }
 		}
 
 		public int Col
@@ -260,7 +261,29 @@ namespace AxMSFlexGridLib
 			mRowSel = Math.Min(mRowSel, Math.Max(mRows - 1, 0));
 			mCol = Math.Min(mCol, Math.Max(mCols - 1, 0));
 			mColSel = Math.Min(mColSel, Math.Max(mCols - 1, 0));
+			ShowRow();
 			Repaint();
+		}
+
+		// Scrolls, as MSFlexGrid does, so that the current row is in view when the grid is shorter than its rows.
+		private void ShowRow()
+		{
+			int Shown = Math.Max(Height / RowPixels() - FixedRows, 1);
+			if (mRow >= FixedRows && mRow < mTopRow)
+			{
+				mTopRow = mRow;
+			}
+			else if (mRow >= mTopRow + Shown)
+			{
+				mTopRow = mRow - Shown + 1;
+			}
+			mTopRow = Math.Max(Math.Min(mTopRow, mRows - Shown), FixedRows);
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			ShowRow();
+			base.OnResize(e);
 		}
 
 		private static void CheckIndex(int value, int count, string name)
@@ -305,7 +328,7 @@ namespace AxMSFlexGridLib
 			int Y = 0;
 			using (var LinePen = new Pen(SystemColors.ControlDark, mGridLineWidth))
 			{
-				for (int R = 0; R < mRows && Y < Height; R++)
+				for (int R = 0; R < mRows && Y < Height; R = (R == FixedRows - 1 ? mTopRow : R + 1))
 				{
 					int X = 0;
 					for (int C = 0; C < mCols && X < Width; C++)
@@ -353,6 +376,7 @@ namespace AxMSFlexGridLib
 		private void CellAt(int X, int Y, out int R, out int C)
 		{
 			R = Y / RowPixels();
+			R = R < FixedRows ? R : R - FixedRows + mTopRow;
 			C = 0;
 			int Left = 0;
 			while (C < mCols - 1 && X >= Left + ColPixels(C))

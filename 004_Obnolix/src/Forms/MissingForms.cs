@@ -48,10 +48,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class HelpShow : Form
-	{
-	}
-
 	public partial class ImpELP : Form
 	{
 	}

@@ -28,6 +28,8 @@ namespace Obnolix
 			Lbmodule.FixColors(ref FormToFix);
 			Lbmodule.CountCtrls(this, ref FldCnt);
 			Text = Text + " (" + Lbmodule.Codes[Lbmodule.CodeSelected].Ctitle + ")";
+			// the grey bar heads the line with the table's field titles (Ltitle), laid out at their FldStart columns
+			Lbl1.Text = Lbmodule.Codes[Lbmodule.CodeSelected].Ltitle;
 			Keypr = 0;
 			if (Lbprog.Ergasia[1] != 1)
 			{

@@ -18,7 +18,7 @@ namespace Obnolix
 			this.Click += LbCompMisSrch_Click;
 			Load += LbCompMisSrch_Load;
 			KeyDown += LbCompDt_KeyDown;
-			AdoRslt = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+			AdoRslt = new ADODB.Recordset();
 			RecNos = new object[14];
 			InitializeComponent();
 		}

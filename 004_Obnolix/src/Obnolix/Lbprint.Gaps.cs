@@ -46,6 +46,7 @@ namespace Obnolix
 			MdiParent = My.MyProject.Forms.Main;
 			Show();
 			FixForm();
+			FixScrollBars(); // the page gets its size (1090x762) before the fonts are measured on it
 			DeleteFonts();
 			CreateFonts();
 			PictHei = checked((short)Pict.Height);

@@ -1031,7 +1031,7 @@ namespace Obnolix
 				{
 					Height = checked(Lbmodule.MainClHei - 2 * this.Top);
 				}
-				Pict.Load(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Pnew.Jpg");
+				Pict.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Pnew.Jpg");
 			}
 			else
 			{
@@ -1051,7 +1051,7 @@ namespace Obnolix
 				{
 					Height = checked(Lbmodule.MainClHei - this.Top * 2);
 				}
-				Pict.Load(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Lnew.Jpg");
+				Pict.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Lnew.Jpg");
 			}
 			Form F = this;
 			Lbmodule.FixColors(ref F);
@@ -1425,7 +1425,7 @@ namespace Obnolix
 		private void PictTitles(bool DoAll)
 		{
 			MarkLin = -1;
-			Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.Color.Black));
+			Brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 			bool B;
 			short I;
 			if (DoAll)
@@ -1540,7 +1540,7 @@ namespace Obnolix
 		private void PictTitles_old(bool DoAll)
 		{
 			MarkLin = -1;
-			Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.Color.Black));
+			Brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 			byte V;
 			short K;
 			if (DoAll)
@@ -2154,11 +2154,11 @@ namespace Obnolix
 					{
 						if (Ln % 2 == 0)
 						{
-							Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.Color.White));
+							Brush = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 						}
 						else
 						{
-							Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.Color.White));
+							Brush = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 						}
 						Graphics.FromImage(Pict.Image).FillRectangle(Brush, OrizMar, CurrentY, checked(Pict.Width - 2 * OrizMar), PictChrHei);
 						Brush.Dispose();
@@ -2172,11 +2172,11 @@ namespace Obnolix
 				{
 					if (Ln % 2 == 0)
 					{
-						Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.ColorTranslator.FromHtml("#616060")));
+						Brush = new System.Drawing.SolidBrush(System.Drawing.ColorTranslator.FromHtml("#616060"));
 					}
 					else
 					{
-						Brush = new System.Drawing.SolidBrush(Graphics.FromImage(Pict.Image).GetNearestColor(System.Drawing.Color.Black));
+						Brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 					}
 				}
 				else

@@ -17,7 +17,7 @@ namespace Obnolix
 			this.Click += this.PrtAfm_Click;
 			this.Load += this.PrtAfm_Load;
 			this.KeyDown += this.PrtAfm_KeyDown;
-			this.RstRslt = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+			this.RstRslt = new Recordset();
 			this.InitializeComponent();
 		}
 

@@ -472,7 +472,7 @@ namespace Obnolix
         {
             if (WindowState != FormWindowState.Minimized)
             {
-                if (Keypr == (short)Keys.F3 & Operators.CompareString(ActiveControl.Name, "Ccode", false) == 0)
+                if (Keypr == (short)Keys.F3 && Operators.CompareString(ActiveControl.Name, "Ccode", false) == 0)
                 {
                     Ccode.Text = Strings.Trim(Lbprog.Gcode[0]);
                     Ccode_Leave(Ccode, new System.EventArgs());

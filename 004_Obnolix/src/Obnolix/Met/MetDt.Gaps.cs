@@ -86,6 +86,8 @@ namespace Obnolix
 				SaveBut.Text = "Διαγραφή";
 			}
 			MeidMet_leave(MeidMet, new EventArgs());
+			// the first field has the focus as the screen opens (Activated reads ActiveControl; Mono sets it only later)
+			ActiveControl = Ccode;
 		}
 
 		// The columns of Met that the screen keeps.

@@ -37,7 +37,7 @@ namespace Obnolix
 
 		public static void UpdatePP(ref string Ccode, ref string Pcode, ref string Plog, ref string Ppar, ref string Pypo, ref short Esodo)
 		{
-			ADODB.Recordset recordset = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+			ADODB.Recordset recordset = new ADODB.Recordset();
 			if (Esodo == 0)
 			{
 				recordset.Open("Select * From Pel Where Ccode='" + SqlText(Ccode) + "' And Pcode='" + SqlText(Pcode) + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
@@ -90,8 +90,8 @@ namespace Obnolix
 
 		public static void CloseAllParast(string Ccode, string Pcode, bool Pelaths)
 		{
-			ADODB.Recordset recordset = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
-			ADODB.Recordset recordset2 = (ADODB.Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+			ADODB.Recordset recordset = new ADODB.Recordset();
+			ADODB.Recordset recordset2 = new ADODB.Recordset();
 			if (Operators.CompareString(Pcode, "", false) != 0)
 			{
 				recordset.Open(Operators.ConcatenateObject(Operators.ConcatenateObject("Select Kaa,Kxreosh,Kpistosh From Kin Where Ccode='" + SqlText(Ccode) + "' And Kpp='" + SqlText(Pcode) + "' And Kxreosh<>Kpistosh And Kflag='", RuntimeHelpers.GetObjectValue(Interaction.IIf(Pelaths, "0", "1"))), "' And Kdate>='20141001'"), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);

@@ -397,6 +397,8 @@ namespace Obnolix
 			Lbl13 = new Label();
 			PagTab.TabPages.AddRange(new TabPage[] { PagTabTabPage0, PagTabTabPage1, PagTabTabPage2 });
 			PagTab.SetBounds(8, 40, 780, 470);
+			PagTab.Name = "PagTab";
+			Controls.Add(PagTab);
 			Place(PagTabTabPage2, PaxiaP36, "PaxiaP36");
 			Place(PagTabTabPage2, Pdate37, "Pdate37");
 			Place(PagTabTabPage2, PaxiaT37, "PaxiaT37");

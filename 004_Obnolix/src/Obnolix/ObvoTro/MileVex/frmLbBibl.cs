@@ -22,7 +22,7 @@ namespace Obnolix
 
         public static void PrtEsoBibl_MonBiblOriz(bool Theor, bool PrtComp, string Etos, string Mon, Lbprint Prt, Recordset Rslt, byte Maxsthles, short PrtSthl, byte PrtLen, ref int[,] Tot, ref byte GrpCnt)
         {
-            Recordset recordset = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            Recordset recordset = new ADODB.Recordset();
             PrtEsoTit_MonBiblOriz(Theor, PrtComp, Etos, Mon, Prt, Rslt, Maxsthles, PrtSthl, PrtLen, ref GrpCnt);
             PrtEsoMetaf_MonBiblOriz(Prt, Maxsthles, PrtSthl, PrtLen, ref Tot);
             string s;
@@ -99,7 +99,7 @@ namespace Obnolix
 
         public static void PrtExoBibl_MonBiblOriz(bool Theor, bool PrtComp, string Etos, string Mon, Lbprint Prt, Recordset Rslt, byte Maxsthles, short PrtSthl, byte PrtLen, ref int[,] Tot, ref byte GrpCnt)
         {
-            Recordset recordset = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            Recordset recordset = new ADODB.Recordset();
             PrtExoTit_MonBiblOriz(Theor, PrtComp, Etos, Mon, Prt, Rslt, Maxsthles, PrtSthl, PrtLen, ref GrpCnt);
             PrtExoMetaf_MonBiblOriz(Prt, Maxsthles, PrtSthl, PrtLen, ref Tot);
             string s;
@@ -176,8 +176,8 @@ namespace Obnolix
 
         public static void PrtEsoYpo_MonBiblOriz(string Sthles, string Etos, string Mon, Lbprint Prt, Recordset Rslt, byte Maxsthles, byte PrtLen, short PrtSthl, ref int[,] Tot)
         {
-            Recordset recordset = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
-            Recordset recordset2 = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            Recordset recordset = new ADODB.Recordset();
+            Recordset recordset2 = new ADODB.Recordset();
             bool flag;
             int[] array = new int[17];
             if (Lbmodule.Appl.AccSql == 0)
@@ -264,8 +264,8 @@ namespace Obnolix
 
         public static void PrtExoYpo_MonBiblOriz(string Sthles, string Etos, string Mon, Lbprint Prt, Recordset Rslt, byte Maxsthles, byte PrtLen, short PrtSthl, ref int[,] Tot)
         {
-            Recordset recordset = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
-            Recordset recordset2 = (Recordset)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00000535-0000-0010-8000-00AA006D2EA4")));
+            Recordset recordset = new ADODB.Recordset();
+            Recordset recordset2 = new ADODB.Recordset();
             bool flag;
             int[] array = new int[17];
             if (Lbmodule.Appl.AccSql == 0)

@@ -1,0 +1,147 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Obnolix;
+using Xunit;
+
+namespace Tests
+{
+	// Jobs 103 (PelDt) and 104 (ProDt): the record screens' own Load and SaveBut_Click, set up as PelSrch/ProSrch set
+	// them (Lbprog.Ergasia/Gcode [7] customers, [8] suppliers), with the controls' Text as a person types it.
+	public class PartnerTests
+	{
+		// The company CT with the fields LbCompDt writes and the record screens read (LoadFrmComp), and its tax office.
+		private static void Setup(string Table)
+		{
+			Db.Start();
+			Cleanup(Table);
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass) Values ('CT','ΕΤΑΙΡΕΙΑ CT','ΔΟΚΙΜΗ','0','0',1,'','0','','','')");
+			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('CT01','ΔΟΥ CT')");
+		}
+
+		private static void Cleanup(string Table)
+		{
+			Db.Execute("Delete From " + Table + "Myf Where Ccode='CT'");
+			Db.Execute("Delete From " + Table + " Where Ccode='CT'");
+			Db.Execute("Delete From Company Where Ccode='CT'");
+			Db.Execute("Delete From Doy Where Dcode='CT01'");
+		}
+
+		[Fact]
+		public void PelDtSavesACustomerReadsChangesAndDeletesItAndRefusesEmptyDuplicateAndWrongAfm()
+		{
+			Setup("Pel");
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					Lbprog.Ergasia[7] = 1;
+					Lbprog.Gcode[7] = "";
+					PelDt Screen = new PelDt();
+					Db.Run(Screen, "PelDt_Load");
+					Screen.Ccode.Text = "CT";
+					Db.Run(Screen, "Ccode_Leave");
+					Assert.Equal("ΕΤΑΙΡΕΙΑ CT ΔΟΚΙΜΗ", Screen.Cepon.Text);
+					Screen.Pname.Text = "ΠΕΛΑΤΗΣ ΔΟΚΙΜΗΣ ΕΝΑ";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Contains("Λανθασμένα ή ελλειπή στοιχεία.", Answers.Texts);
+					Screen.Pcode.Text = "CT01";
+					Screen.Pafm.Text = "123456789";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Contains("Λανθασμένο ΑΦΜ", Answers.Texts);
+					Screen.Pafm.Text = "094014201";
+					Screen.Paddr.Text = "ΟΔΟΣ 1";
+					Screen.Pdoy.Text = "CT01";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("ΟΔΟΣ 1", Db.Value("Select Paddr From Pel Where Ccode='CT' And Pcode='CT01'"));
+
+					Screen = new PelDt();
+					Db.Run(Screen, "PelDt_Load");
+					Screen.Ccode.Text = "CT";
+					Db.Run(Screen, "Ccode_Leave");
+					Screen.Pcode.Text = "CT01";
+					Screen.Pname.Text = "ΑΛΛΟΣ";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Contains("Η εγγραφή υπάρχει ήδη.", Answers.Texts);
+					Assert.Equal(1, Convert.ToInt32(Db.Value("Select Count(*) From Pel Where Ccode='CT'")));
+
+					Lbprog.Ergasia[7] = 2;
+					Lbprog.Gcode[7] = "CT        CT01";
+					Screen = new PelDt();
+					Db.Run(Screen, "PelDt_Load");
+					Assert.Equal("ΠΕΛΑΤΗΣ ΔΟΚΙΜΗΣ ΕΝΑ", Screen.Pname.Text);
+					Assert.Equal("094014201", Screen.Pafm.Text);
+					Assert.Equal("ΔΟΥ CT", Screen.PdoyName.Text);
+					Screen.Paddr.Text = "ΟΔΟΣ 2";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("ΟΔΟΣ 2", Db.Value("Select Paddr From Pel Where Ccode='CT' And Pcode='CT01'"));
+
+					Lbprog.Ergasia[7] = 3;
+					Screen = new PelDt();
+					Db.Run(Screen, "PelDt_Load");
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Null(Db.Value("Select Paddr From Pel Where Ccode='CT' And Pcode='CT01'"));
+				}
+			}
+			finally
+			{
+				Lbprog.Ergasia[7] = 0;
+				Cleanup("Pel");
+			}
+		}
+
+		[Fact]
+		public void ProDtSavesASupplierReadsChangesAndDeletesItAndRefusesADuplicateCode()
+		{
+			Setup("Pro");
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					Lbprog.Ergasia[8] = 1;
+					Lbprog.Gcode[8] = "";
+					ProDt Screen = new ProDt();
+					Db.Run(Screen, "ProDt_Load");
+					Screen.Ccode.Text = "CT";
+					Db.Run(Screen, "Ccode_Leave");
+					Screen.Pcode.Text = "CT01";
+					Screen.Pname.Text = "ΠΡΟΜΗΘΕΥΤΗΣ ΔΟΚΙΜΗΣ";
+					Screen.Pafm.Text = "123456783";
+					Screen.Pdoy.Text = "CT01";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("123456783", Db.Value("Select Pafm From Pro Where Ccode='CT' And Pcode='CT01'"));
+
+					Screen = new ProDt();
+					Db.Run(Screen, "ProDt_Load");
+					Screen.Ccode.Text = "CT";
+					Db.Run(Screen, "Ccode_Leave");
+					Screen.Pcode.Text = "CT01";
+					Screen.Pname.Text = "ΑΛΛΟΣ";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Contains("Η εγγραφή υπάρχει ήδη.", Answers.Texts);
+
+					Lbprog.Ergasia[8] = 2;
+					Lbprog.Gcode[8] = "CT        CT01";
+					Screen = new ProDt();
+					Db.Run(Screen, "ProDt_Load");
+					Assert.Equal("ΠΡΟΜΗΘΕΥΤΗΣ ΔΟΚΙΜΗΣ", Screen.Pname.Text);
+					Assert.Equal("ΔΟΥ CT", Screen.PdoyName.Text);
+					Screen.Ppolh.Text = "ΛΑΡΙΣΑ";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("ΛΑΡΙΣΑ", Db.Value("Select Ppolh From Pro Where Ccode='CT' And Pcode='CT01'"));
+
+					Lbprog.Ergasia[8] = 3;
+					Screen = new ProDt();
+					Db.Run(Screen, "ProDt_Load");
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Null(Db.Value("Select Ppolh From Pro Where Ccode='CT' And Pcode='CT01'"));
+				}
+			}
+			finally
+			{
+				Lbprog.Ergasia[8] = 0;
+				Cleanup("Pro");
+			}
+		}
+	}
+}
