@@ -73,7 +73,62 @@ namespace Microsoft.VisualBasic
 			DialogResult result = owner != null
 				? MessageBox.Show(owner, text, caption, buttons, icon, defaultButton, options)
 				: MessageBox.Show(text, caption, buttons, icon, defaultButton, options);
+			MdiReactivation.Expect(owner as Form);
 			return (MsgBoxResult)(int)result;
+		}
+
+		// When the box closes, Mono re-activates the MDI parent by setting its ActiveControl to the
+		// active child again, and its ContainerControl then raises Leave on the child's focused field
+		// (Windows raises nothing): a field whose Leave shows a box would show it for ever. So that
+		// activation (WM_ACTIVATE, posted or sent) is done as Windows does it: the parent is made
+		// active and the child's focused field gets the focus back. Only under Mono.
+		private sealed class MdiReactivation : IWindowTarget
+		{
+			private static readonly PropertyInfo IsActiveProperty = typeof(Form).GetProperty("IsActive", BindingFlags.Instance | BindingFlags.NonPublic);
+			private readonly Form parent;
+			private readonly IWindowTarget target;
+			private bool pending;
+
+			private MdiReactivation(Form parent)
+			{
+				this.parent = parent;
+				target = parent.WindowTarget;
+			}
+
+			public static void Expect(Form owner)
+			{
+				if (owner != null && owner.IsMdiChild)
+					owner = owner.MdiParent;
+				if (Type.GetType("Mono.Runtime") == null || IsActiveProperty == null || owner == null || !owner.IsMdiContainer)
+					return;
+				MdiReactivation reactivation = owner.WindowTarget as MdiReactivation;
+				if (reactivation == null) {
+					reactivation = new MdiReactivation(owner);
+					owner.WindowTarget = reactivation;
+				}
+				reactivation.pending = true;
+			}
+
+			public void OnHandleChange(IntPtr newHandle)
+			{
+				target.OnHandleChange(newHandle);
+			}
+
+			public void OnMessage(ref Message m)
+			{
+				if (m.Msg == 6 && m.WParam != IntPtr.Zero && pending && parent.Enabled) {
+					pending = false;
+					Control focused = parent.ActiveMdiChild;
+					while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+						focused = ((ContainerControl)focused).ActiveControl;
+					if (focused != null && !(focused is Form)) {
+						IsActiveProperty.SetValue(parent, true, null);
+						focused.Focus();
+						return;
+					}
+				}
+				target.OnMessage(ref m);
+			}
 		}
 
 		public static string InputBox(string Prompt, string Title = "", string DefaultResponse = "", int XPos = -1, int YPos = -1)

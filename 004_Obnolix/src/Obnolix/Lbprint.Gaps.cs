@@ -22,6 +22,8 @@ namespace Obnolix
 			PrtEpon = Epon;
 			PrtIcon = Icon;
 			FlLen = checked((byte)(PrtLen + 1));
+			// Layout 0 (the lines that name no title) is the whole line.
+			WinTitles.FldLen[0, 0] = checked((byte)PrtLen);
 			I = 1;
 			while (I <= checked(PrtTit - 1))
 			{
