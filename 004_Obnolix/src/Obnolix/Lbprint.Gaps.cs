@@ -152,8 +152,27 @@ namespace Obnolix
 		{
 		}
 		// minimal: should write the pages to a Pdf file through Pdf
+		// Every page of the print window, as it shows them, into a PDF file through the Pdf control.
 		private void ExportToPdf()
 		{
+			SaveFileDialog Dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf" };
+			if (Dlg.ShowDialog() != DialogResult.OK)
+				return;
+			string PageFile = System.IO.Path.GetTempFileName();
+			int Page = 0;
+			PictPageNo = 0;
+			PrtIndex = 0;
+			do
+			{
+				PictPages();
+				Page = checked(Page + 1);
+				Pict.Image.Save(PageFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+				Pdf.AddPage(Page);
+				Pdf.ApplyResource(Page, Pdf.AddImageFile(PageFile));
+			}
+			while (PrtIndex <= checked(PrtCount - 1) && PictPageNo != 9999);
+			Pdf.SaveToFile(Dlg.FileName);
+			System.IO.File.Delete(PageFile);
 		}
 	}
 }
