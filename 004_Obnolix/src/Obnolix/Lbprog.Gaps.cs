@@ -39,5 +39,41 @@ namespace Obnolix
 			}
 			Rslt.Close();
 		}
+
+		// The companies in C[0]..C[1] (C[2] a mask) to EntRec, and their form in Entypa (by EntSel), for the
+		// print screens that show a tax form, as PrtEpixAm does; message 18 when there is none.
+		public static void ShowEntypa(string[] C)
+		{
+			Lbprog.EntRec = "";
+			string sql = "Select Ccode From Company Where Ccode>='" + Strings.Trim(C[0]).Replace("'", "''") + "' And Ccode<='" + Strings.Trim(C[1]).Replace("'", "''") + "'";
+			if (Operators.CompareString(C[2], Strings.StrDup(10, "*"), false) != 0)
+			{
+				sql = sql + " And Ccode Like '" + Strings.Trim(C[2]).Replace("'", "''") + "'";
+			}
+			sql += " Order By Ccode";
+			Recordset Rst = new Recordset();
+			Rst.Open(sql, Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			if (Rst.RecordCount > 0)
+			{
+				Rst.MoveFirst();
+				do
+				{
+					string Cc = Strings.Trim(Conversions.ToString(Rst.Fields[0].Value));
+					Lbprog.EntRec += Cc + Strings.StrDup(10 - Strings.Len(Cc), " ");
+					Rst.MoveNext();
+				}
+				while (!Rst.EOF);
+			}
+			Rst.Close();
+			if (Operators.CompareString(Strings.Trim(Lbprog.EntRec), "", false) != 0)
+			{
+				Entypa entypa = new Entypa();
+				entypa.MdiParent = My.MyProject.Forms.Main;
+				entypa.Show();
+				return;
+			}
+			short msgcod = 18;
+			Lbmodule.ErrMess(ref msgcod);
+		}
 	}
 }

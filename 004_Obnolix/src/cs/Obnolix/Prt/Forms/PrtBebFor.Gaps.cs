@@ -8,10 +8,9 @@ namespace Obnolix
 {
 	public partial class PrtBebFor
 	{
-		// the form's choices to Lbprog.Ent* and the selected companies to Entypa (EntSel 27), as PrtEpixAm does
+		// the form's choices to Lbprog.Ent* and shows the selected companies' form (EntSel 27), as PrtEpixAm does
 		private void PrtData()
 		{
-			Entypa entypa = new Entypa();
 			string[] C = new string[] { this.Ccode[0].Text, this.Ccode[1].Text, this.Ccode[2].Text };
 			LbEktyp.FixOria(ref C[0], ref C[1], ref C[2], 10);
 			Lbprog.EntAnt = 1;
@@ -21,35 +20,7 @@ namespace Obnolix
 			Lbprog.EntApo = 1;
 			Lbprog.EntEos = 12;
 			Lbprog.EntSel = 27;
-			Lbprog.EntRec = "";
-			string sql = "Select Ccode From Company Where Ccode>='" + Strings.Trim(C[0]).Replace("'", "''") + "' And Ccode<='" + Strings.Trim(C[1]).Replace("'", "''") + "'";
-			if (Operators.CompareString(C[2], Strings.StrDup(10, "*"), false) != 0)
-			{
-				sql = sql + " And Ccode Like '" + Strings.Trim(C[2]).Replace("'", "''") + "'";
-			}
-			sql += " Order By Ccode";
-			Recordset Rst = new Recordset();
-			Rst.Open(sql, Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
-			if (Rst.RecordCount > 0)
-			{
-				Rst.MoveFirst();
-				do
-				{
-					string Cc = Strings.Trim(Conversions.ToString(Rst.Fields[0].Value));
-					Lbprog.EntRec += Cc + Strings.StrDup(10 - Strings.Len(Cc), " ");
-					Rst.MoveNext();
-				}
-				while (!Rst.EOF);
-			}
-			Rst.Close();
-			if (Operators.CompareString(Strings.Trim(Lbprog.EntRec), "", false) != 0)
-			{
-				entypa.MdiParent = My.MyProject.Forms.Main;
-				entypa.Show();
-				return;
-			}
-			short msgcod = 18;
-			Lbmodule.ErrMess(ref msgcod);
+			Lbprog.ShowEntypa(C);
 		}
 	}
 }
