@@ -43,7 +43,48 @@ namespace Obnolix.My
 		{
 			private static T Create__Instance__<T>(T Instance) where T : Form, new()
 			{
-				return Instance == null || Instance.IsDisposed ? new T() : Instance;
+				if (Instance == null || Instance.IsDisposed)
+					FocusKeeper.Keep(Instance = new T());
+				return Instance;
+			}
+
+			// Windows keeps a form's focused field while another MDI child (an F3 picker) is active, and
+			// the screen's Activated reads it (ActiveControl.Name) when the picker closes. Mono clears it
+			// when the other child is activated, so under Mono the field is kept at Deactivate and given
+			// back once the form has taken the focus again, before Mono raises its Activated.
+			private sealed class FocusKeeper : IWindowTarget
+			{
+				private static readonly System.Reflection.FieldInfo ActiveField = typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+				private readonly Form form;
+				private readonly IWindowTarget target;
+				private Control kept;
+
+				private FocusKeeper(Form form)
+				{
+					this.form = form;
+					target = form.WindowTarget;
+				}
+
+				public static void Keep(Form form)
+				{
+					if (Type.GetType("Mono.Runtime") == null || ActiveField == null)
+						return;
+					FocusKeeper keeper = new FocusKeeper(form);
+					form.WindowTarget = keeper;
+					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
+				}
+
+				public void OnHandleChange(IntPtr newHandle)
+				{
+					target.OnHandleChange(newHandle);
+				}
+
+				public void OnMessage(ref Message m)
+				{
+					target.OnMessage(ref m);
+					if (m.Msg == 7 && form.ActiveControl == null && kept != null && !kept.IsDisposed && form.Contains(kept))
+						ActiveField.SetValue(form, kept);
+				}
 			}
 		}
 	}
