@@ -802,7 +802,7 @@ namespace Obnolix
 			}
 		}
 
-		// The designer's layout is lost: every control of the screen is made and placed in reading order.
+		// The designer's layout is lost: every control of the screen is made, named and placed in a plain grid.
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
@@ -949,583 +949,100 @@ namespace Obnolix
 			KautTim = new CheckBox();
 			UserMark = new TextBox();
 			Lbl23 = new Label();
-			TamBut.Name = "TamBut";
-			TamBut.TabIndex = 0;
-			TamBut.SetBounds(8, 8, 120, 20);
-			Controls.Add(TamBut);
-			NextBut.Name = "NextBut";
-			NextBut.TabIndex = 1;
-			NextBut.SetBounds(134, 8, 120, 20);
-			Controls.Add(NextBut);
-			PrevBut.Name = "PrevBut";
-			PrevBut.TabIndex = 2;
-			PrevBut.SetBounds(260, 8, 120, 20);
-			Controls.Add(PrevBut);
-			Kpp.Name = "Kpp";
-			Kpp.TabIndex = 3;
-			Kpp.SetBounds(386, 8, 120, 20);
-			Controls.Add(Kpp);
-			DelBut.Name = "DelBut";
-			DelBut.TabIndex = 4;
-			DelBut.SetBounds(512, 8, 120, 20);
-			Controls.Add(DelBut);
-			Kmikth9.Name = "Kmikth9";
-			Kmikth9.TabIndex = 5;
-			Kmikth9.SetBounds(638, 8, 120, 20);
-			Controls.Add(Kmikth9);
-			Kaxia9.Name = "Kaxia9";
-			Kaxia9.TabIndex = 6;
-			Kaxia9.SetBounds(8, 32, 120, 20);
-			Controls.Add(Kaxia9);
-			Kfpa9.Name = "Kfpa9";
-			Kfpa9.TabIndex = 7;
-			Kfpa9.SetBounds(134, 32, 120, 20);
-			Controls.Add(Kfpa9);
-			Kmikth8.Name = "Kmikth8";
-			Kmikth8.TabIndex = 8;
-			Kmikth8.SetBounds(260, 32, 120, 20);
-			Controls.Add(Kmikth8);
-			Kaxia8.Name = "Kaxia8";
-			Kaxia8.TabIndex = 9;
-			Kaxia8.SetBounds(386, 32, 120, 20);
-			Controls.Add(Kaxia8);
-			Kfpa8.Name = "Kfpa8";
-			Kfpa8.TabIndex = 10;
-			Kfpa8.SetBounds(512, 32, 120, 20);
-			Controls.Add(Kfpa8);
-			Kmikth7.Name = "Kmikth7";
-			Kmikth7.TabIndex = 11;
-			Kmikth7.SetBounds(638, 32, 120, 20);
-			Controls.Add(Kmikth7);
-			Kaxia7.Name = "Kaxia7";
-			Kaxia7.TabIndex = 12;
-			Kaxia7.SetBounds(8, 56, 120, 20);
-			Controls.Add(Kaxia7);
-			Kfpa7.Name = "Kfpa7";
-			Kfpa7.TabIndex = 13;
-			Kfpa7.SetBounds(134, 56, 120, 20);
-			Controls.Add(Kfpa7);
-			Kmikth6.Name = "Kmikth6";
-			Kmikth6.TabIndex = 14;
-			Kmikth6.SetBounds(260, 56, 120, 20);
-			Controls.Add(Kmikth6);
-			Kaxia6.Name = "Kaxia6";
-			Kaxia6.TabIndex = 15;
-			Kaxia6.SetBounds(386, 56, 120, 20);
-			Controls.Add(Kaxia6);
-			Kfpa6.Name = "Kfpa6";
-			Kfpa6.TabIndex = 16;
-			Kfpa6.SetBounds(512, 56, 120, 20);
-			Controls.Add(Kfpa6);
-			Kmikth5.Name = "Kmikth5";
-			Kmikth5.TabIndex = 17;
-			Kmikth5.SetBounds(638, 56, 120, 20);
-			Controls.Add(Kmikth5);
-			Kaxia5.Name = "Kaxia5";
-			Kaxia5.TabIndex = 18;
-			Kaxia5.SetBounds(8, 80, 120, 20);
-			Controls.Add(Kaxia5);
-			Kfpa5.Name = "Kfpa5";
-			Kfpa5.TabIndex = 19;
-			Kfpa5.SetBounds(134, 80, 120, 20);
-			Controls.Add(Kfpa5);
-			Kaxia4.Name = "Kaxia4";
-			Kaxia4.TabIndex = 20;
-			Kaxia4.SetBounds(260, 80, 120, 20);
-			Controls.Add(Kaxia4);
-			EpilBut.Name = "EpilBut";
-			EpilBut.TabIndex = 21;
-			EpilBut.SetBounds(386, 80, 120, 20);
-			Controls.Add(EpilBut);
-			TypeBut.Name = "TypeBut";
-			TypeBut.TabIndex = 22;
-			TypeBut.SetBounds(512, 80, 120, 20);
-			Controls.Add(TypeBut);
-			LogBut.Name = "LogBut";
-			LogBut.TabIndex = 23;
-			LogBut.SetBounds(638, 80, 120, 20);
-			Controls.Add(LogBut);
-			SaveBut.Name = "SaveBut";
-			SaveBut.TabIndex = 24;
-			SaveBut.SetBounds(8, 104, 120, 20);
-			Controls.Add(SaveBut);
-			HlpImg.Name = "HlpImg";
-			HlpImg.TabIndex = 25;
-			HlpImg.SetBounds(134, 104, 120, 20);
-			Controls.Add(HlpImg);
-			Kmikth4.Name = "Kmikth4";
-			Kmikth4.TabIndex = 26;
-			Kmikth4.SetBounds(260, 104, 120, 20);
-			Controls.Add(Kmikth4);
-			Kfpa4.Name = "Kfpa4";
-			Kfpa4.TabIndex = 27;
-			Kfpa4.SetBounds(386, 104, 120, 20);
-			Controls.Add(Kfpa4);
-			Kmikth3.Name = "Kmikth3";
-			Kmikth3.TabIndex = 28;
-			Kmikth3.SetBounds(512, 104, 120, 20);
-			Controls.Add(Kmikth3);
-			Kaxia3.Name = "Kaxia3";
-			Kaxia3.TabIndex = 29;
-			Kaxia3.SetBounds(638, 104, 120, 20);
-			Controls.Add(Kaxia3);
-			Kfpa3.Name = "Kfpa3";
-			Kfpa3.TabIndex = 30;
-			Kfpa3.SetBounds(8, 128, 120, 20);
-			Controls.Add(Kfpa3);
-			Kmikth2.Name = "Kmikth2";
-			Kmikth2.TabIndex = 31;
-			Kmikth2.SetBounds(134, 128, 120, 20);
-			Controls.Add(Kmikth2);
-			Kaxia2.Name = "Kaxia2";
-			Kaxia2.TabIndex = 32;
-			Kaxia2.SetBounds(260, 128, 120, 20);
-			Controls.Add(Kaxia2);
-			Kfpa2.Name = "Kfpa2";
-			Kfpa2.TabIndex = 33;
-			Kfpa2.SetBounds(386, 128, 120, 20);
-			Controls.Add(Kfpa2);
-			Kmikth1.Name = "Kmikth1";
-			Kmikth1.TabIndex = 34;
-			Kmikth1.SetBounds(512, 128, 120, 20);
-			Controls.Add(Kmikth1);
-			Kaxia1.Name = "Kaxia1";
-			Kaxia1.TabIndex = 35;
-			Kaxia1.SetBounds(638, 128, 120, 20);
-			Controls.Add(Kaxia1);
-			Kfpa1.Name = "Kfpa1";
-			Kfpa1.TabIndex = 36;
-			Kfpa1.SetBounds(8, 152, 120, 20);
-			Controls.Add(Kfpa1);
-			ExitBut.Name = "ExitBut";
-			ExitBut.TabIndex = 37;
-			ExitBut.SetBounds(134, 152, 120, 20);
-			Controls.Add(ExitBut);
-			Kfpa0.Name = "Kfpa0";
-			Kfpa0.TabIndex = 38;
-			Kfpa0.SetBounds(260, 152, 120, 20);
-			Controls.Add(Kfpa0);
-			Kaxia0.Name = "Kaxia0";
-			Kaxia0.TabIndex = 39;
-			Kaxia0.SetBounds(386, 152, 120, 20);
-			Controls.Add(Kaxia0);
-			Kmikth0.Name = "Kmikth0";
-			Kmikth0.TabIndex = 40;
-			Kmikth0.SetBounds(512, 152, 120, 20);
-			Controls.Add(Kmikth0);
-			Klog0.Name = "Klog0";
-			Klog0.TabIndex = 41;
-			Klog0.SetBounds(638, 152, 120, 20);
-			Controls.Add(Klog0);
-			Find14.Name = "Find14";
-			Find14.TabIndex = 42;
-			Find14.SetBounds(8, 176, 120, 20);
-			Controls.Add(Find14);
-			Klog1.Name = "Klog1";
-			Klog1.TabIndex = 43;
-			Klog1.SetBounds(134, 176, 120, 20);
-			Controls.Add(Klog1);
-			Find13.Name = "Find13";
-			Find13.TabIndex = 44;
-			Find13.SetBounds(260, 176, 120, 20);
-			Controls.Add(Find13);
-			Klog2.Name = "Klog2";
-			Klog2.TabIndex = 45;
-			Klog2.SetBounds(386, 176, 120, 20);
-			Controls.Add(Klog2);
-			Find12.Name = "Find12";
-			Find12.TabIndex = 46;
-			Find12.SetBounds(512, 176, 120, 20);
-			Controls.Add(Find12);
-			Klog3.Name = "Klog3";
-			Klog3.TabIndex = 47;
-			Klog3.SetBounds(638, 176, 120, 20);
-			Controls.Add(Klog3);
-			Find11.Name = "Find11";
-			Find11.TabIndex = 48;
-			Find11.SetBounds(8, 200, 120, 20);
-			Controls.Add(Find11);
-			Klog4.Name = "Klog4";
-			Klog4.TabIndex = 49;
-			Klog4.SetBounds(134, 200, 120, 20);
-			Controls.Add(Klog4);
-			Find10.Name = "Find10";
-			Find10.TabIndex = 50;
-			Find10.SetBounds(260, 200, 120, 20);
-			Controls.Add(Find10);
-			Klog5.Name = "Klog5";
-			Klog5.TabIndex = 51;
-			Klog5.SetBounds(386, 200, 120, 20);
-			Controls.Add(Klog5);
-			Find5.Name = "Find5";
-			Find5.TabIndex = 52;
-			Find5.SetBounds(512, 200, 120, 20);
-			Controls.Add(Find5);
-			Find6.Name = "Find6";
-			Find6.TabIndex = 53;
-			Find6.SetBounds(638, 200, 120, 20);
-			Controls.Add(Find6);
-			Find7.Name = "Find7";
-			Find7.TabIndex = 54;
-			Find7.SetBounds(8, 224, 120, 20);
-			Controls.Add(Find7);
-			Klog6.Name = "Klog6";
-			Klog6.TabIndex = 55;
-			Klog6.SetBounds(134, 224, 120, 20);
-			Controls.Add(Klog6);
-			Klog7.Name = "Klog7";
-			Klog7.TabIndex = 56;
-			Klog7.SetBounds(260, 224, 120, 20);
-			Controls.Add(Klog7);
-			Klog8.Name = "Klog8";
-			Klog8.TabIndex = 57;
-			Klog8.SetBounds(386, 224, 120, 20);
-			Controls.Add(Klog8);
-			Find8.Name = "Find8";
-			Find8.TabIndex = 58;
-			Find8.SetBounds(512, 224, 120, 20);
-			Controls.Add(Find8);
-			Klog9.Name = "Klog9";
-			Klog9.TabIndex = 59;
-			Klog9.SetBounds(638, 224, 120, 20);
-			Controls.Add(Klog9);
-			Find9.Name = "Find9";
-			Find9.TabIndex = 60;
-			Find9.SetBounds(8, 248, 120, 20);
-			Controls.Add(Find9);
-			KtroPlhr.Name = "KtroPlhr";
 			// the designer's list is lost: the five ways of payment that Kin.KtroPlhr keeps (0 cash ... 4 on credit, the default).
 			KtroPlhr.DropDownStyle = ComboBoxStyle.DropDownList;
 			KtroPlhr.Items.AddRange(new object[] { "Μετρητά", "Επιταγή", "Τράπεζα", "Κάρτα", "Επί Πιστώσει" });
-			KtroPlhr.TabIndex = 61;
-			KtroPlhr.SetBounds(134, 248, 120, 20);
-			Controls.Add(KtroPlhr);
-			Keispr.Name = "Keispr";
-			Keispr.TabIndex = 62;
-			Keispr.SetBounds(260, 248, 120, 20);
-			Controls.Add(Keispr);
-			Sfpa.Name = "Sfpa";
-			Sfpa.TabIndex = 63;
-			Sfpa.SetBounds(386, 248, 120, 20);
-			Controls.Add(Sfpa);
-			Saxia.Name = "Saxia";
-			Saxia.TabIndex = 64;
-			Saxia.SetBounds(512, 248, 120, 20);
-			Controls.Add(Saxia);
-			Smikth.Name = "Smikth";
-			Smikth.TabIndex = 65;
-			Smikth.SetBounds(638, 248, 120, 20);
-			Controls.Add(Smikth);
-			KparCod.Name = "KparCod";
-			KparCod.TabIndex = 66;
-			KparCod.SetBounds(8, 272, 120, 20);
-			Controls.Add(KparCod);
-			Find4.Name = "Find4";
-			Find4.TabIndex = 67;
-			Find4.SetBounds(134, 272, 120, 20);
-			Controls.Add(Find4);
-			Kparast.Name = "Kparast";
-			Kparast.TabIndex = 68;
-			Kparast.SetBounds(260, 272, 120, 20);
-			Controls.Add(Kparast);
-			Kparnum.Name = "Kparnum";
-			Kparnum.TabIndex = 69;
-			Kparnum.SetBounds(386, 272, 120, 20);
-			Controls.Add(Kparnum);
-			Kaitio.Name = "Kaitio";
-			Kaitio.TabIndex = 70;
-			Kaitio.SetBounds(512, 272, 120, 20);
-			Controls.Add(Kaitio);
-			Kypo.Name = "Kypo";
-			Kypo.TabIndex = 71;
-			Kypo.SetBounds(638, 272, 120, 20);
-			Controls.Add(Kypo);
-			Find3.Name = "Find3";
-			Find3.TabIndex = 72;
-			Find3.SetBounds(8, 296, 120, 20);
-			Controls.Add(Find3);
-			Find2.Name = "Find2";
-			Find2.TabIndex = 73;
-			Find2.SetBounds(134, 296, 120, 20);
-			Controls.Add(Find2);
-			Kafm.Name = "Kafm";
-			Kafm.TabIndex = 74;
-			Kafm.SetBounds(260, 296, 120, 20);
-			Controls.Add(Kafm);
-			Find1.Name = "Find1";
-			Find1.TabIndex = 75;
-			Find1.SetBounds(386, 296, 120, 20);
-			Controls.Add(Find1);
-			Kdate.Name = "Kdate";
-			Kdate.TabIndex = 76;
-			Kdate.SetBounds(512, 296, 120, 20);
-			Controls.Add(Kdate);
-			Cal.Name = "Cal";
-			Cal.TabIndex = 77;
-			Cal.SetBounds(638, 296, 120, 20);
-			Controls.Add(Cal);
-			Kaa.Name = "Kaa";
-			Kaa.TabIndex = 78;
-			Kaa.SetBounds(8, 320, 120, 20);
-			Controls.Add(Kaa);
-			Find0.Name = "Find0";
-			Find0.TabIndex = 79;
-			Find0.SetBounds(134, 320, 120, 20);
-			Controls.Add(Find0);
-			Ccode.Name = "Ccode";
-			Ccode.TabIndex = 80;
-			Ccode.SetBounds(260, 320, 120, 20);
-			Controls.Add(Ccode);
-			Lbl0.Name = "Lbl0";
-			Lbl0.TabIndex = 81;
-			Lbl0.SetBounds(386, 320, 120, 20);
-			Controls.Add(Lbl0);
-			Sxreosh.Name = "Sxreosh";
-			Sxreosh.TabIndex = 82;
-			Sxreosh.SetBounds(512, 320, 120, 20);
-			Controls.Add(Sxreosh);
-			Lbl18.Name = "Lbl18";
-			Lbl18.TabIndex = 83;
-			Lbl18.SetBounds(638, 320, 120, 20);
-			Controls.Add(Lbl18);
-			L2859.Name = "L2859";
-			L2859.TabIndex = 84;
-			L2859.SetBounds(8, 344, 120, 20);
-			Controls.Add(L2859);
-			Lbl7.Name = "Lbl7";
-			Lbl7.TabIndex = 85;
-			Lbl7.SetBounds(134, 344, 120, 20);
-			Controls.Add(Lbl7);
-			Lbl14.Name = "Lbl14";
-			Lbl14.TabIndex = 86;
-			Lbl14.SetBounds(260, 344, 120, 20);
-			Controls.Add(Lbl14);
-			Lbl13.Name = "Lbl13";
-			Lbl13.TabIndex = 87;
-			Lbl13.SetBounds(386, 344, 120, 20);
-			Controls.Add(Lbl13);
-			Lbl12.Name = "Lbl12";
-			Lbl12.TabIndex = 88;
-			Lbl12.SetBounds(512, 344, 120, 20);
-			Controls.Add(Lbl12);
-			Kdesc0.Name = "Kdesc0";
-			Kdesc0.TabIndex = 89;
-			Kdesc0.SetBounds(638, 344, 120, 20);
-			Controls.Add(Kdesc0);
-			Kdesc1.Name = "Kdesc1";
-			Kdesc1.TabIndex = 90;
-			Kdesc1.SetBounds(8, 368, 120, 20);
-			Controls.Add(Kdesc1);
-			Kdesc2.Name = "Kdesc2";
-			Kdesc2.TabIndex = 91;
-			Kdesc2.SetBounds(134, 368, 120, 20);
-			Controls.Add(Kdesc2);
-			Kdesc3.Name = "Kdesc3";
-			Kdesc3.TabIndex = 92;
-			Kdesc3.SetBounds(260, 368, 120, 20);
-			Controls.Add(Kdesc3);
-			Kdesc4.Name = "Kdesc4";
-			Kdesc4.TabIndex = 93;
-			Kdesc4.SetBounds(386, 368, 120, 20);
-			Controls.Add(Kdesc4);
-			Kdesc5.Name = "Kdesc5";
-			Kdesc5.TabIndex = 94;
-			Kdesc5.SetBounds(512, 368, 120, 20);
-			Controls.Add(Kdesc5);
-			Kdesc6.Name = "Kdesc6";
-			Kdesc6.TabIndex = 95;
-			Kdesc6.SetBounds(638, 368, 120, 20);
-			Controls.Add(Kdesc6);
-			Kdesc7.Name = "Kdesc7";
-			Kdesc7.TabIndex = 96;
-			Kdesc7.SetBounds(8, 392, 120, 20);
-			Controls.Add(Kdesc7);
-			Kdesc8.Name = "Kdesc8";
-			Kdesc8.TabIndex = 97;
-			Kdesc8.SetBounds(134, 392, 120, 20);
-			Controls.Add(Kdesc8);
-			Kdesc9.Name = "Kdesc9";
-			Kdesc9.TabIndex = 98;
-			Kdesc9.SetBounds(260, 392, 120, 20);
-			Controls.Add(Kdesc9);
-			Lbl10.Name = "Lbl10";
-			Lbl10.TabIndex = 99;
-			Lbl10.SetBounds(386, 392, 120, 20);
-			Controls.Add(Lbl10);
-			Lbl6.Name = "Lbl6";
-			Lbl6.TabIndex = 100;
-			Lbl6.SetBounds(512, 392, 120, 20);
-			Controls.Add(Lbl6);
-			Lbl5.Name = "Lbl5";
-			Lbl5.TabIndex = 101;
-			Lbl5.SetBounds(638, 392, 120, 20);
-			Controls.Add(Lbl5);
-			KypoLekt.Name = "KypoLekt";
-			KypoLekt.TabIndex = 102;
-			KypoLekt.SetBounds(8, 416, 120, 20);
-			Controls.Add(KypoLekt);
-			Kepag.Name = "Kepag";
-			Kepag.TabIndex = 103;
-			Kepag.SetBounds(134, 416, 120, 20);
-			Controls.Add(Kepag);
-			Kaddr.Name = "Kaddr";
-			Kaddr.TabIndex = 104;
-			Kaddr.SetBounds(260, 416, 120, 20);
-			Controls.Add(Kaddr);
-			Kname.Name = "Kname";
-			Kname.TabIndex = 105;
-			Kname.SetBounds(386, 416, 120, 20);
-			Controls.Add(Kname);
-			Lbl4.Name = "Lbl4";
-			Lbl4.TabIndex = 106;
-			Lbl4.SetBounds(512, 416, 120, 20);
-			Controls.Add(Lbl4);
-			Lbl2.Name = "Lbl2";
-			Lbl2.TabIndex = 107;
-			Lbl2.SetBounds(638, 416, 120, 20);
-			Controls.Add(Lbl2);
-			Lbl3.Name = "Lbl3";
-			Lbl3.TabIndex = 108;
-			Lbl3.SetBounds(8, 440, 120, 20);
-			Controls.Add(Lbl3);
-			Lbl1.Name = "Lbl1";
-			Lbl1.TabIndex = 109;
-			Lbl1.SetBounds(134, 440, 120, 20);
-			Controls.Add(Lbl1);
-			Cepon.Name = "Cepon";
-			Cepon.TabIndex = 110;
-			Cepon.SetBounds(260, 440, 120, 20);
-			Controls.Add(Cepon);
-			Spistosh.Name = "Spistosh";
-			Spistosh.TabIndex = 111;
-			Spistosh.SetBounds(386, 440, 120, 20);
-			Controls.Add(Spistosh);
-			Lbl19.Name = "Lbl19";
-			Lbl19.TabIndex = 112;
-			Lbl19.SetBounds(512, 440, 120, 20);
-			Controls.Add(Lbl19);
-			KparNo.Name = "KparNo";
-			KparNo.TabIndex = 113;
-			KparNo.SetBounds(638, 440, 120, 20);
-			Controls.Add(KparNo);
-			Lbl20.Name = "Lbl20";
-			Lbl20.TabIndex = 114;
-			Lbl20.SetBounds(8, 464, 120, 20);
-			Controls.Add(Lbl20);
-			MyfAxia.Name = "MyfAxia";
-			MyfAxia.TabIndex = 115;
-			MyfAxia.SetBounds(134, 464, 120, 20);
-			Controls.Add(MyfAxia);
-			MyfFpa.Name = "MyfFpa";
-			MyfFpa.TabIndex = 116;
-			MyfFpa.SetBounds(260, 464, 120, 20);
-			Controls.Add(MyfFpa);
-			AadeBut.Name = "AadeBut";
-			AadeBut.TabIndex = 117;
-			AadeBut.SetBounds(386, 464, 120, 20);
-			Controls.Add(AadeBut);
-			Lxora.Name = "Lxora";
-			Lxora.TabIndex = 118;
-			Lxora.SetBounds(512, 464, 120, 20);
-			Controls.Add(Lxora);
-			Lisot.Name = "Lisot";
-			Lisot.TabIndex = 119;
-			Lisot.SetBounds(638, 464, 120, 20);
-			Controls.Add(Lisot);
-			Find15.Name = "Find15";
-			Find15.TabIndex = 120;
-			Find15.SetBounds(8, 488, 120, 20);
-			Controls.Add(Find15);
-			Kisot.Name = "Kisot";
-			Kisot.TabIndex = 121;
-			Kisot.SetBounds(134, 488, 120, 20);
-			Controls.Add(Kisot);
-			Lmark.Name = "Lmark";
-			Lmark.TabIndex = 122;
-			Lmark.SetBounds(260, 488, 120, 20);
-			Controls.Add(Lmark);
-			Ksheld.Name = "Ksheld";
-			Ksheld.TabIndex = 123;
-			Ksheld.SetBounds(386, 488, 120, 20);
-			Controls.Add(Ksheld);
-			Lheld.Name = "Lheld";
-			Lheld.TabIndex = 124;
-			Lheld.SetBounds(512, 488, 120, 20);
-			Controls.Add(Lheld);
-			Ksotax.Name = "Ksotax";
-			Ksotax.TabIndex = 125;
-			Ksotax.SetBounds(638, 488, 120, 20);
-			Controls.Add(Ksotax);
-			Lotax.Name = "Lotax";
-			Lotax.TabIndex = 126;
-			Lotax.SetBounds(8, 512, 120, 20);
-			Controls.Add(Lotax);
-			Ksfee.Name = "Ksfee";
-			Ksfee.TabIndex = 127;
-			Ksfee.SetBounds(134, 512, 120, 20);
-			Controls.Add(Ksfee);
-			Lfee.Name = "Lfee";
-			Lfee.TabIndex = 128;
-			Lfee.SetBounds(260, 512, 120, 20);
-			Controls.Add(Lfee);
-			Ksduty.Name = "Ksduty";
-			Ksduty.TabIndex = 129;
-			Ksduty.SetBounds(386, 512, 120, 20);
-			Controls.Add(Ksduty);
-			Lduty.Name = "Lduty";
-			Lduty.TabIndex = 130;
-			Lduty.SetBounds(512, 512, 120, 20);
-			Controls.Add(Lduty);
-			Ksdeduc.Name = "Ksdeduc";
-			Ksdeduc.TabIndex = 131;
-			Ksdeduc.SetBounds(638, 512, 120, 20);
-			Controls.Add(Ksdeduc);
-			Ldeduc.Name = "Ldeduc";
-			Ldeduc.TabIndex = 132;
-			Ldeduc.SetBounds(8, 536, 120, 20);
-			Controls.Add(Ldeduc);
-			Lbl21.Name = "Lbl21";
-			Lbl21.TabIndex = 133;
-			Lbl21.SetBounds(134, 536, 120, 20);
-			Controls.Add(Lbl21);
-			Kseira.Name = "Kseira";
-			Kseira.TabIndex = 134;
-			Kseira.SetBounds(260, 536, 120, 20);
-			Controls.Add(Kseira);
-			Lbl22.Name = "Lbl22";
-			Lbl22.TabIndex = 135;
-			Lbl22.SetBounds(386, 536, 120, 20);
-			Controls.Add(Lbl22);
-			Smark.Name = "Smark";
-			Smark.TabIndex = 136;
-			Smark.SetBounds(512, 536, 120, 20);
-			Controls.Add(Smark);
-			SynMark.Name = "SynMark";
-			SynMark.TabIndex = 137;
-			SynMark.SetBounds(638, 536, 120, 20);
-			Controls.Add(SynMark);
-			Find16.Name = "Find16";
-			Find16.TabIndex = 138;
-			Find16.SetBounds(8, 560, 120, 20);
-			Controls.Add(Find16);
-			KautTim.Name = "KautTim";
-			KautTim.TabIndex = 139;
-			KautTim.SetBounds(134, 560, 120, 20);
-			Controls.Add(KautTim);
-			UserMark.Name = "UserMark";
-			UserMark.TabIndex = 140;
-			UserMark.SetBounds(260, 560, 120, 20);
-			Controls.Add(UserMark);
-			Lbl23.Name = "Lbl23";
-			Lbl23.TabIndex = 141;
-			Lbl23.SetBounds(386, 560, 120, 20);
-			Controls.Add(Lbl23);
-			ClientSize = new System.Drawing.Size(764, 592);
+			// The designer's layout is lost: the fields stand in the order the code walks them (Ccode, Kaa, Kdate, the
+			// partner's ΑΦΜ, the reason, the branch, the document, then the ten lines of account, gross, net and VAT),
+			// numbered from 0 as Lbmodule.KeyDown moves through them on Enter; what the screen only shows comes after.
+			Control[] Fields = Ctls("Ccode,Kaa,Kdate,Kafm,Kaitio,Kypo,KparCod,Kparnum,Kseira,Klog0,Kmikth0,Kaxia0,Kfpa0,Klog1,Kmikth1,Kaxia1,Kfpa1,Klog2,Kmikth2,Kaxia2,Kfpa2,Klog3,Kmikth3,Kaxia3,Kfpa3,Klog4,Kmikth4,Kaxia4,Kfpa4,Klog5,Kmikth5,Kaxia5,Kfpa5,Klog6,Kmikth6,Kaxia6,Kfpa6,Klog7,Kmikth7,Kaxia7,Kfpa7,Klog8,Kmikth8,Kaxia8,Kfpa8,Klog9,Kmikth9,Kaxia9,Kfpa9,KtroPlhr,Keispr,KparNo,Kisot,Smark,KautTim,UserMark,Kparast,Kpp,Smikth,Saxia,Sfpa,MyfAxia,MyfFpa,Ksheld,Ksotax,Ksduty,Ksfee,Ksdeduc");
+			Control[] Shown = Ctls("Kparast,Kpp,Smikth,Saxia,Sfpa,MyfAxia,MyfFpa,Ksheld,Ksotax,Ksduty,Ksfee,Ksdeduc");
+			Control[] Others = Ctls("Cepon,Kname,Kaddr,Kepag,KypoLekt,Kdesc0,Kdesc1,Kdesc2,Kdesc3,Kdesc4,Kdesc5,Kdesc6,Kdesc7,Kdesc8,Kdesc9,Lmark,Lxora,Lisot,SynMark,Sxreosh,Spistosh,L2859,Lbl18,Lheld,Lotax,Lduty,Lfee,Ldeduc,Lbl23,SaveBut,DelBut,TypeBut,LogBut,EpilBut,PrevBut,NextBut,TamBut,AadeBut,ExitBut,HlpImg,Cal,Find0,Find1,Find2,Find3,Find4,Find5,Find6,Find7,Find8,Find9,Find10,Find11,Find12,Find13,Find14,Find15,Find16,Lbl0,Lbl1,Lbl2,Lbl3,Lbl4,Lbl5,Lbl6,Lbl7,Lbl10,Lbl12,Lbl13,Lbl14,Lbl19,Lbl20,Lbl21,Lbl22");
+			for (int J = 0; J < Fields.Length; J++)
+			{
+				Fields[J].TabIndex = Array.IndexOf(Shown, Fields[J]) < 0 ? J : 200 + J;
+				Fields[J].TabStop = Array.IndexOf(Shown, Fields[J]) < 0;
+			}
+			for (int J = 0; J < Others.Length; J++)
+				Others[J].TabIndex = 100 + J;
+			foreach (Control C in Fields)
+				Controls.Add(C);
+			foreach (Control C in Others)
+				Controls.Add(C);
+			Put(8, 8, 100, Ccode, Find0, 300, Cepon, 0, null);
+			Put(8, 32, 100, Kaa, Find1, 100, Kdate, 0, Cal);
+			Put(8, 56, 100, Kafm, Find2, 300, Kname, 100, Kpp);
+			Put(8, 80, 0, null, null, 300, Kaddr, 300, Kepag);
+			Put(8, 104, 420, Kaitio, null, 0, null, 0, null);
+			Put(8, 128, 100, Kypo, Find4, 300, KypoLekt, 0, null);
+			Put(8, 152, 40, KparCod, Find3, 220, Kparast, 100, Kparnum);
+			Put(480, 152, 60, Kseira, null, 0, null, 0, null);
+			for (int J = 0; J <= 9; J++)
+			{
+				Control[] Line = Ctls("Klog" + J + ",Find" + (5 + J) + ",Kdesc" + J + ",Kmikth" + J + ",Kaxia" + J + ",Kfpa" + J);
+				Put(8, 184 + J * 22, 100, Line[0], Line[1], 250, Line[2], 100, Line[3]);
+				Put(502, 184 + J * 22, 100, Line[4], null, 100, Line[5], 0, null);
+			}
+			Put(8, 410, 40, PrevBut, null, 40, NextBut, 100, Smikth);
+			Put(502, 410, 100, Saxia, null, 100, Sfpa, 0, null);
+			Put(8, 436, 120, KtroPlhr, null, 100, Keispr, 60, KparNo);
+			Put(320, 436, 80, Kisot, Find15, 200, Lisot, 0, null);
+			Put(8, 460, 100, Smark, Find16, 200, SynMark, 120, KautTim);
+			Put(460, 460, 100, UserMark, null, 200, Lmark, 0, null);
+			Put(8, 484, 100, MyfAxia, null, 100, MyfFpa, 100, Sxreosh);
+			Put(350, 484, 100, Spistosh, null, 100, L2859, 120, Lxora);
+			Put(8, 508, 80, Lheld, null, 80, Ksheld, 80, Lotax);
+			Put(272, 508, 80, Ksotax, null, 80, Lduty, 80, Ksduty);
+			Put(536, 508, 80, Lfee, null, 80, Ksfee, 0, null);
+			Put(8, 532, 80, Ldeduc, null, 80, Ksdeduc, 100, Lbl18);
+			Put(8, 560, 90, SaveBut, null, 90, DelBut, 90, TypeBut);
+			Put(296, 560, 90, LogBut, null, 90, EpilBut, 90, TamBut);
+			Put(584, 560, 90, AadeBut, HlpImg, 90, ExitBut, 0, Lbl23);
+			DelBut.Text = "Διαγραφή";
+			EpilBut.Text = "Επιλογές";
+			TamBut.Text = "Ταμείο";
+			AadeBut.Text = "Α.Α.Δ.Ε.";
+			ExitBut.Text = "Έξοδος";
+			PrevBut.Text = "<";
+			NextBut.Text = ">";
+			LogBut.Text = "Λ.Σχ.Ετ.";
+			TypeBut.Text = "Έσοδα";
+			KautTim.Text = "Αυτοτιμολόγηση";
+			UserMark.Visible = false;
+			Lbl23.Visible = false;
+			ClientSize = new System.Drawing.Size(750, 592);
 			KeyPreview = true;
 			Name = "KinDt";
 			Text = "Κινήσεις Εσόδων-Εξόδων";
 			ResumeLayout(false);
 			PerformLayout();
+		}
+
+		// The screen's controls by their names, each given its name.
+		private Control[] Ctls(string Names)
+		{
+			return Array.ConvertAll(Names.Split(','), N =>
+			{
+				Control C = (Control)GetType().GetProperty(N, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this, null);
+				C.Name = N;
+				return C;
+			});
+		}
+
+		// Places up to three controls on a row from X (a search icon, 16 wide, after the first), 20 high (a button 26).
+		private static void Put(int X, int Y, int W1, Control C1, Control Find, int W2, Control C2, int W3, Control C3)
+		{
+			if (C1 != null)
+				C1.SetBounds(X, Y, W1, C1 is Button ? 26 : 20);
+			X = X + W1 + 4;
+			if (Find != null)
+				Find.SetBounds(X, Y + 2, 16, 16);
+			X = X + 20;
+			if (C2 != null)
+				C2.SetBounds(X, Y, W2, C2 is Button ? 26 : 20);
+			X = X + W2 + 4;
+			if (C3 != null)
+				C3.SetBounds(X, Y, W3 == 0 ? 16 : W3, C3 is Button ? 26 : 20);
 		}
 
 		// Finds the document type (Parast) of the company whose code is in KparCod.
@@ -1567,15 +1084,46 @@ namespace Obnolix
 			}
 		}
 
-		// The customer (KinType 0) or supplier of the movement, by its code Kpp.
+		// The customer (KinType 0) or supplier of the movement: by the ΑΦΜ typed in Kafm or, when Kafm is empty (a picker
+		// or a loaded movement set Kpp), by its code Kpp; fills Kpp, Kafm, the name, address, occupation and country.
 		private void LoadPel()
 		{
-			Lbmodule.LoadPelCod(Ccode, Kpp, Kname);
+			LoadPp("Pel");
 		}
 
 		private void LoadPro()
 		{
-			Lbmodule.LoadProCod(Ccode, Kpp, Kname);
+			LoadPp("Pro");
+		}
+
+		private void LoadPp(string Table)
+		{
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			string Where = Strings.Trim(Kafm.Text) != "" ? "Pafm='" + SqlStr(Strings.Trim(Kafm.Text)) + "'" : "Pcode='" + SqlStr(Strings.Trim(Kpp.Text)) + "'";
+			Kname.Text = "";
+			Kaddr.Text = "";
+			Kepag.Text = "";
+			Lbprog.Gcode[1] = "";
+			if (Strings.Trim(Ccode.Text) != "" & (Strings.Trim(Kafm.Text) != "" | Strings.Trim(Kpp.Text) != ""))
+			{
+				Rs.Open("Select Pcode,Pname1,Pname2,Paddr,Ppolh,Pafm,Pepag,Pxora From " + Table + " Where Ccode='" + SqlStr(Strings.Trim(Ccode.Text)) + "' And " + Where + " Order By Pcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				if (Rs.RecordCount > 0)
+				{
+					Kpp.Text = Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
+					Kname.Text = Strings.Trim(Conversions.ToString(Rs.Fields[1].Value)) + " " + Strings.Trim(Conversions.ToString(Rs.Fields[2].Value));
+					Kaddr.Text = Strings.Trim(Conversions.ToString(Rs.Fields[3].Value)) + " " + Strings.Trim(Conversions.ToString(Rs.Fields[4].Value));
+					Kafm.Text = Strings.Trim(Conversions.ToString(Rs.Fields[5].Value));
+					Kepag.Text = Strings.Trim(Conversions.ToString(Rs.Fields[6].Value));
+					Lbprog.Gcode[1] = Strings.Trim(Conversions.ToString(Rs.Fields[7].Value));
+				}
+				Rs.Close();
+			}
+			if (Kname.Text == "")
+			{
+				Kpp.Text = "";
+			}
+			Okpp = Kpp.Text;
+			LoadXora(0);
 		}
 
 		// The account's description and its data (VAT rate, kinds) from the company's plan (Clog, LogType 0) or the general one (Glog).
@@ -1623,6 +1171,7 @@ namespace Obnolix
 				Kdate.Text = Strings.Mid(D, 7, 2) + "/" + Strings.Mid(D, 5, 2) + "/" + Strings.Mid(D, 1, 4);
 				Kypo.Text = Strings.Trim(Conversions.ToString(Rs.Fields[2].Value));
 				Kpp.Text = Strings.Trim(Conversions.ToString(Rs.Fields[3].Value));
+				Kafm.Text = "";
 				if (KinType == 0)
 					LoadPel();
 				else

@@ -60,10 +60,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class KinSrch : Form
-	{
-	}
-
 	public partial class LbLock : Form
 	{
 	}

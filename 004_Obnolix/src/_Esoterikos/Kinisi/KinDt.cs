@@ -527,6 +527,7 @@ namespace Obnolix
 				
 				if (SumLoaded)
 				{
+					FldChng = true; // the sum SumAx wrote into the first line's gross amount is split into net and VAT
 					I = 0;
 					do
 					{
