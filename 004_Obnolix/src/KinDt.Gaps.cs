@@ -1762,9 +1762,26 @@ namespace Obnolix
 			Kname.Text = "";
 		}
 
-		// minimal: should send the movement to myDATA (a web service not reached here).
+		// Sends the movement on screen, as it is saved, to myDATA (AadeSendPar.SendKin); the mark it gets is shown and kept.
 		private void AadeBut_Click(object eventSender, EventArgs eventArgs)
 		{
+			string ErrTxt = "";
+			if (KinSended != 0)
+				ErrTxt = "Η κίνηση έχει ήδη σταλεί (Μ.ΑΡ.Κ.: " + Strings.Trim(UserMark.Text) + ").";
+			else if (Lbprog.Ergasia[18] != 2 | DatChng)
+				ErrTxt = "Καταχωρήστε πρώτα την κίνηση.";
+			else
+			{
+				string Mark = AadeSendPar.SendKin(Strings.Trim(Ccode.Text), Conversions.ToString(Conversion.Val(Kaa.Text)), ref ErrTxt);
+				if (Mark != "")
+				{
+					UserMark.Text = Mark;
+					Lmark.Text = "Μ.ΑΡ.Κ.: " + Mark;
+					KinSended = 1;
+					return;
+				}
+			}
+			Interaction.MsgBox(ErrTxt, MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ");
 		}
 	}
 }

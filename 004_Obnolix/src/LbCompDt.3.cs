@@ -10,7 +10,7 @@ namespace Obnolix
 	public partial class LbCompDt : Form
 	{
 
-		private void FixParAade()
+		internal void FixParAade()
 		{
 			this.Paade = "";
 			this.Wacod[0] = "1.1";

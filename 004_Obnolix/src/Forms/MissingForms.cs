@@ -4,14 +4,6 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class Aade : Form
-	{
-	}
-
-	public partial class AadeSendPar : Form
-	{
-	}
-
 	public partial class BackRestCmp : Form
 	{
 	}

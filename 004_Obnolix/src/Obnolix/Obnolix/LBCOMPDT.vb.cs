@@ -438,7 +438,7 @@ namespace Obnolix
 		string[] Wper;
 		string[] Wacod;
 		string[] Waper;
-		string Paade;
+		internal string Paade;
 		string Flds;
 		byte O2859;
 		bool Chg2859;

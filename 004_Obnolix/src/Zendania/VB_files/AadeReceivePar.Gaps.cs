@@ -1,15 +1,61 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace Obnolix
 {
 	public partial class AadeReceivePar
 	{
-		// Ηλεκτρονική Παραλαβή: the documents received (GetXml1, read by GetDets1) or transmitted (GetXml2,
-		// read by GetDets2) in myDATA; the request goes to the tax office's web service, which is not reached here.
+		// Ηλεκτρονική Παραλαβή: the documents received in myDATA (RequestDocs, each read by GetDets1 as an expense)
+		// or transmitted (RequestTransmittedDocs, read whole by GetDets2), from the mark on the screen on, for the
+		// company's VAT number with its myDATA user (AadeCode, AadePass); the last mark read is left on the screen.
 		private void GetXml1()
 		{
+			string Answer = GetXml("RequestDocs");
+			string MaxMark = Strings.Trim(Mark.Text);
+			int P = Strings.InStr(Answer, "<invoice>");
+			while (P != 0)
+			{
+				int E = Strings.InStr(P, Answer, "</invoice>");
+				InvTxt = Strings.Mid(Answer, P, E - P + 10);
+				Lbprog.Xflag = "1";
+				GetDets1(ref MaxMark);
+				if (Lbprog.Xdiak)
+					break;
+				P = Strings.InStr(E, Answer, "<invoice>");
+			}
+			EndXml(Answer, MaxMark);
 		}
 
 		private void GetXml2()
 		{
+			InvTxt = GetXml("RequestTransmittedDocs");
+			string MaxMark = Strings.Trim(Mark.Text);
+			GetDets2(ref MaxMark);
+			EndXml(InvTxt, MaxMark);
+		}
+
+		private string GetXml(string Op)
+		{
+			ParErr.Text = "";
+			if (Strings.Trim(Ccode.Text) == "")
+			{
+				short MsgNo = 11;
+				Lbmodule.ErrMess(ref MsgNo);
+				return "";
+			}
+			string ErrTxt = "";
+			string Answer = AadeSendPar.AadeCall(Op, "?mark=" + Strings.Trim(Mark.Text) + "&entityVatNumber=" + Afm, null, AadeCode, AadePass, ref ErrTxt);
+			if (ErrTxt != "")
+				Interaction.MsgBox(ErrTxt, MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ");
+			return Answer;
+		}
+
+		private void EndXml(string Answer, string MaxMark)
+		{
+			if (Answer == "")
+				return;
+			Mark.Text = MaxMark;
+			ParErr.Text = ParErr.Text + "Παραλαβή έως Μ.ΑΡ.Κ. " + MaxMark + ": " + Conversions.ToString((Strings.Len(Answer) - Strings.Len(Answer.Replace("<invoice>", ""))) / 9) + " παραστατικά.\r\n";
 		}
 	}
 }
