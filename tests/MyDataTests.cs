@@ -35,8 +35,8 @@ namespace Tests
 				Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,ParAuto,ParEis,ParEpis,LastUpd,Ptheor,Ptaxis,Pseira,Ptype) Values ('" + C + "','TPY','1.1 ΤΙΜΟΛΟΓΙΟ','',0,0,0,0,'01/01/2024',0,'','','1.1')");
 				Db.Execute("Insert Into Ypo (Ccode,Ycode,Ymhtroo) Values ('" + C + "','1','0')");
 			}
-			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pname2,Pafm) Values ('MD1','P1','ΑΓΟΡΑΣΤΗΣ','','094019245')");
-			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pname2,Pafm) Values ('MD2','S1','ΠΩΛΗΤΗΣ','','094014201')");
+			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pname2,Pafm,Paddr,Ppolh,Pepag,Pxora) Values ('MD1','P1','ΑΓΟΡΑΣΤΗΣ','','094019245','','','','')");
+			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pname2,Pafm,Paddr,Ppolh,Pepag,Pxora) Values ('MD2','S1','ΠΩΛΗΤΗΣ','','094014201','','','','')");
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gdesc2,Gfpa,Gflags,Gdfe,Gchar,Gkat) Values ('MD70','ΠΩΛΗΣΕΙΣ','',2400,'0000','1',1,'561_001 Πωλήσεις')");
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gdesc2,Gfpa,Gflags,Gdfe,Gchar,Gkat) Values ('MD54','ΦΠΑ','',0,'0000','',0,'')");
 			Kin("MD1", 1, "0", "P1", "MD70");
