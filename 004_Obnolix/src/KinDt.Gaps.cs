@@ -1557,6 +1557,12 @@ namespace Obnolix
 				{
 					Kparast.Text = Lbprog.GlComp.Parast[ParNo - 1].Pmin;
 				}
+				// Automatic numbering (as IntDt's LoadParData, for the documents Kparnum_Leave counts): the next number.
+				if (Lbprog.GlComp.Parast[ParNo - 1].Pauto == 1 && (Lbprog.Ergasia[18] == 1 | Lbprog.Ergasia[18] == 4) && (KinType == 0 || Lbprog.GlComp.Parast[ParNo - 1].Pcode == "AG" || Lbprog.GlComp.Parast[ParNo - 1].Pcode == "BG") && Strings.Trim(Kparnum.Text) == "")
+				{
+					Lbprog.GlComp.Parast[ParNo - 1].Pnum = Lbprog.GlComp.Parast[ParNo - 1].Pnum + 1;
+					Kparnum.Text = Conversions.ToString(Lbprog.GlComp.Parast[ParNo - 1].Pnum);
+				}
 			}
 			else
 			{
@@ -1731,9 +1737,11 @@ namespace Obnolix
 					J = (short)(J + 1);
 				}
 				while (J <= 29);
-				if (ParNo != 0 && Lbprog.GlComp.Parast[ParNo - 1].Pauto == 1 & Lbprog.GlComp.Parast[ParNo - 1].Pnum < Conversion.Val(Kparnum.Text))
+				// Kparnum_Leave has already set Pnum to the number typed; SaveParast stores it when it passes the stored counter.
+				if (ParNo != 0 && Lbprog.GlComp.Parast[ParNo - 1].Pauto == 1)
 				{
-					Lbprog.GlComp.Parast[ParNo - 1].Pnum = (int)Math.Round(Conversion.Val(Kparnum.Text));
+					if (Lbprog.GlComp.Parast[ParNo - 1].Pnum < Conversion.Val(Kparnum.Text))
+						Lbprog.GlComp.Parast[ParNo - 1].Pnum = (int)Math.Round(Conversion.Val(Kparnum.Text));
 					Lbprog.SaveParast(Ccode.Text, ref Lbprog.GlComp, (byte)(ParNo - 1), false);
 				}
 			}

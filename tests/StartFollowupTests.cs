@@ -1,0 +1,102 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Obnolix;
+using Xunit;
+
+namespace Tests
+{
+	// Issue 21: what running the start, the master data and the movements showed (the F3 pickers, the
+	// movements' document numbers, the search lists' column widths, the buttons' captions, the help editor).
+	public class StartFollowupTests
+	{
+		// Lets the window system deliver what is pending (activation, focus) for a while.
+		private static void Pump()
+		{
+			for (int I = 0; I < 20; I++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(25);
+			}
+		}
+
+		[Fact]
+		public void AnF3PickerHandsItsCodeToTheFieldThatHadTheFocus()
+		{
+			Db.Start();
+			Db.Execute("Delete From Doy Where Dcode='T901'");
+			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T901','ΔΟΥ ΔΟΚΙΜΗΣ')");
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800 };
+			try
+			{
+				Parent.Show();
+				Lbprog.Ergasia[0] = 1;
+				LbCompDt Screen = Obnolix.My.MyProject.Forms.LbCompDt;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Pump();
+				Screen.Cdoy.Focus();
+				Pump();
+				// F3 in the field (LbCompDt_KeyDown keeps the key and opens the tax offices' list).
+				typeof(LbCompDt).GetField("KeyPr", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Screen, Keys.F3);
+				DoySrch Picker = Obnolix.My.MyProject.Forms.DoySrch;
+				Picker.MdiParent = Parent;
+				Picker.Show();
+				Pump();
+				Lbprog.Gcode[2] = "T901";
+				Picker.Close();
+				Pump();
+				Assert.Equal("T901", Screen.Cdoy.Text);
+				Assert.Equal("ΔΟΥ ΔΟΚΙΜΗΣ", Screen.Cdoyname.Text);
+				Screen.Dispose();
+			}
+			finally
+			{
+				Lbprog.Ergasia[0] = 0;
+				Parent.Dispose();
+				Db.Execute("Delete From Doy Where Dcode='T901'");
+			}
+		}
+
+		[Fact]
+		public void AMovementTakesTheNextDocumentNumberAndStoresTheCounter()
+		{
+			Db.Start();
+			Db.Execute("Delete From Parast Where Ccode='AT5'");
+			Db.Execute("Delete From Kin Where Ccode='AT5'");
+			Db.Execute("Delete From KinDet Where Ccode='AT5'");
+			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,ParAuto,ParEis,ParEpis,LastUpd,Ptheor,Ptaxis,Pseira,Ptype) Values ('AT5','TP','ΤΙΜ','ΤΙΜ',5,1,0,0,'10/12/2026 10:00:00',0,'','','')");
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					Lbprog.Ergasia[18] = 1;
+					Lbprog.Gcode[18] = "";
+					KinDt Screen = new KinDt();
+					Db.Run(Screen, "KinDt_Load");
+					Screen.Ccode.Text = "AT5";
+					Screen.KparCod.Text = "TP";
+					Db.Run(Screen, "KparCod_Leave");
+					Assert.Equal("6", Screen.Kparnum.Text);
+					Db.Run(Screen, "Kparnum_Leave");
+					Screen.Kaa.Text = "1";
+					Screen.Kdate.Text = "10/12/2026";
+					Screen.Kpp.Text = "P1";
+					Screen.Klog0.Text = "70.00";
+					Screen.Kaxia0.Text = "100,00";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("6", Db.Value("Select Kparnum From Kin Where Ccode='AT5' And Kaa=1"));
+					Assert.Equal(6, Convert.ToInt32(Db.Value("Select ParNum From Parast Where Ccode='AT5' And ParCod='TP'")));
+				}
+			}
+			finally
+			{
+				Lbprog.Ergasia[18] = 0;
+				Db.Execute("Delete From Parast Where Ccode='AT5'");
+				Db.Execute("Delete From Kin Where Ccode='AT5'");
+				Db.Execute("Delete From KinDet Where Ccode='AT5'");
+			}
+		}
+	}
+}
