@@ -98,5 +98,26 @@ namespace Tests
 				Db.Execute("Delete From KinDet Where Ccode='AT5'");
 			}
 		}
+
+		[Fact]
+		public void TheCustomersListSizesItsColumnsByTheDeclaredLengthsOnAnEmptyTable()
+		{
+			Db.Start();
+			string Scomp = Lbprog.Scomp;
+			try
+			{
+				Lbprog.Scomp = "AT6";
+				PelSrch Screen = new PelSrch();
+				Db.Run(Screen, "PelSrch_Load");
+				Db.Run(Screen, "PelSrch_Activated");
+				Assert.Equal(10 * 148, Screen.Grd.get_ColWidth(1));
+				Assert.Equal((10 + 30) * 148, Screen.Grd.get_ColWidth(2));
+				Assert.Equal(14 * 148, Screen.Grd.get_ColWidth(3));
+			}
+			finally
+			{
+				Lbprog.Scomp = Scomp;
+			}
+		}
 	}
 }

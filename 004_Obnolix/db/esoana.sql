@@ -627,16 +627,17 @@ create table parast (
 	primary key (ccode, parcod)
 );
 
+-- Pel and Pro: code, name and ΑΦΜ have their screens' lengths (the search lists size their columns by them).
 create table pel (
 	ccode text,
-	pcode text,
-	pname1 text,
-	pname2 text,
+	pcode varchar(10),
+	pname1 varchar(10),
+	pname2 varchar(30),
 	paddr text,
 	ppolh text,
 	ptk text,
 	pthl text,
-	pafm text,
+	pafm varchar(14),
 	pdoy text,
 	plog text,
 	ppar text,
@@ -725,14 +726,14 @@ create table printer (
 
 create table pro (
 	ccode text,
-	pcode text,
-	pname1 text,
-	pname2 text,
+	pcode varchar(10),
+	pname1 varchar(10),
+	pname2 varchar(30),
 	paddr text,
 	ppolh text,
 	ptk text,
 	pthl text,
-	pafm text,
+	pafm varchar(14),
 	pdoy text,
 	plog text,
 	ppar text,
