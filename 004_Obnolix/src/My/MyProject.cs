@@ -15,6 +15,12 @@ namespace Obnolix.My
 		{
 			// The program is written for Greek regional settings (dates dd/MM/yyyy, decimal comma, code page 1253).
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("el-GR");
+			// Under Mono the screens' font (Tahoma, which FixColors sets) is fontconfig's stand-in, whose 9-point
+			// line is too tall for a 22-pixel button: Mono then draws no caption (Windows draws it clipped).
+			// The program's fonts.conf names a stand-in that fits; it is read once GDI+ starts.
+			string Fonts = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonts.conf");
+			if (Type.GetType("Mono.Runtime") != null && Environment.GetEnvironmentVariable("FONTCONFIG_FILE") == null && System.IO.File.Exists(Fonts))
+				Environment.SetEnvironmentVariable("FONTCONFIG_FILE", Fonts);
 			System.Windows.Forms.Application.EnableVisualStyles();
 			System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 			System.Windows.Forms.Application.Run(MyProject.Forms.Main);
