@@ -119,5 +119,25 @@ namespace Tests
 				Lbprog.Scomp = Scomp;
 			}
 		}
+
+		[Fact]
+		public void HelpEditOpensWithTheScreensHelpText()
+		{
+			Lbmodule.HlpFlName = "EHelpTest";
+			Lbmodule.HlpScrName = "Διαχείριση Δοκιμής";
+			string FlName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(HelpEdit).Assembly.Location), "EHelpTest.rtf");
+			System.IO.File.WriteAllText(FlName, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 F3 \u949?\u960?\u953?\u955?\u959?\u947?\u942?\par}", System.Text.Encoding.ASCII);
+			try
+			{
+				HelpEdit Edit = Obnolix.My.MyProject.Forms.HelpEdit;
+				Edit.Show();
+				Assert.Equal("F3 επιλογή", Edit.Rhelp.Text.TrimEnd('\n'));
+				Edit.Close();
+			}
+			finally
+			{
+				System.IO.File.Delete(FlName);
+			}
+		}
 	}
 }

@@ -512,6 +512,11 @@ namespace Obnolix
 				Rwidth.Items.Add(i);
 				i++;
 			} while (i <= 300);
+			// the screen's help text, as HelpShow shows it (Exodos asks to save the changes made to it)
+			string FlName = My.MyProject.Application.Info.DirectoryPath + "\\" + Lbmodule.HlpFlName + ".rtf";
+			if (Operators.CompareString(FileSystem.Dir(FlName), "", false) != 0) {
+				Rhelp.LoadFile(FlName, RichTextBoxStreamType.RichText);
+			}
 
 			KeimChng = false;
 			Bold = false;
