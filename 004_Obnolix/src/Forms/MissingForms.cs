@@ -84,10 +84,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class ParDt : Form
-	{
-	}
-
 	public partial class SendMonth : Form
 	{
 	}
