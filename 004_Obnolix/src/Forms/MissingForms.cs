@@ -72,10 +72,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class ParDt : Form
-	{
-	}
-
 	public partial class SendMonth : Form
 	{
 	}
