@@ -27,13 +27,298 @@ namespace Obnolix
 
 		public static void PrtApo(string Ccode0, string Ccode1, string Ccode2, string YpoCod0, string YpoCod1, string YpoCod2, string Acode0, string Acode1, string Acode2, string Akat0, string Akat1, short Etos, short Taxin, short Emfan) { }
 
-		public static void PrtMhtroo(string Ccode0, string Ccode1, string Ccode2, string Ycode0, string Ycode1, string Ycode2, string Acode0, string Acode1, string Acode2, string Adate, string Edate, bool Theor, byte DuplexPrt) { }
+		// The register of fixed assets: per company the assets of the accounts Acode0..Acode1 (Acode2 a mask) and branches
+		// Ycode0..Ycode1 bought Adate..Edate (yyyyMMdd), each on one line through PrtOne_PrtMhtroo.
+		public static void PrtMhtroo(string Ccode0, string Ccode1, string Ccode2, string Ycode0, string Ycode1, string Ycode2, string Acode0, string Acode1, string Acode2, string Adate, string Edate, bool Theor, byte DuplexPrt)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtMhtroo", "Μητρώο Παγίων");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				ADODB.Recordset Rs = OpenPag(Cc, "Pagor", Acode0, Acode1, Acode2, Adate, Edate, Ycode0, Ycode1, Ycode2);
+				if (Rs.RecordCount > 0)
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 179) + "3    ", Cc);
+				double Sum = 0;
+				while (!Rs.EOF)
+				{
+					Lin = Fld(Rs.Fields[0].Value, 6) + Fld(Rs.Fields[1].Value, 40) + Fld(PagDate(Rs.Fields[4].Value), 10) + Fld(Rs.Fields[2].Value, 15) + Fld(Rs.Fields[11].Value, 10) + Fld(Rs.Fields[12].Value, 5) + Fld(Rs.Fields[13].Value, 10) + Amt(Num(Rs.Fields[3].Value), 13) + Amt(Num(Rs.Fields[6].Value), 6) + Fld(Rs.Fields[10].Value, 4) + Fld(Rs.Fields[14].Value, 25) + Fld(PagDate(Rs.Fields[8].Value), 10);
+					PrtOne_PrtMhtroo(Prt, Theor, Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)));
+					Sum += Num(Rs.Fields[3].Value);
+					Rs.MoveNext();
+				}
+				if (Rs.RecordCount > 0)
+				{
+					Prt.PutLine(Strings.StrDup(179, ' ') + "2^   ");
+					Lin = Fld("", 6) + Fld("Σύνολο Εταιρείας", 98) + Amt(Sum, 13);
+					PrtOne_PrtMhtroo(Prt, Theor, Cc);
+				}
+				Rs.Close();
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Μητρώο Παγίων", 0, false, new byte[] { });
+			string Tit = "Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Λογαριασμός    |Προμηθ.   |Παρ. |Αριθμός   |   Αξία Κτήσης|Συντ. |Υπ. |Τόπος                    |Ημ.Λήξης  |";
+			Prt.FixTitles(Tit, 1, true, new byte[] { });
+			Prt.FixTitles(Tit, 2, !Theor, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(179, ' ') + "|", 3, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = Theor;
+			Prt.Initprint(180, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void PrtKatAposb1(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, bool Anaposb, string Ykey0, string Ykey1, string Ykey2) { }
+		// The statement of depreciation: per company and account (Lkey0..Lkey1, Lkey2 a mask) the assets bought Sdate0..Sdate1
+		// with their value, the depreciation of the years before Sdate2, that of Sdate2's year up to its month (CalcPrtAposb) and
+		// what is left; Anaposb false leaves out the assets depreciated in full. Sums per account and company through PrtSumAposb1.
+		public static void PrtKatAposb1(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, bool Anaposb, string Ykey0, string Ykey1, string Ykey2)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtKatAposb", "Κατάσταση Αποσβέσεων");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				ADODB.Recordset Rs = OpenPag(Cc, "Pagor", Lkey0, Lkey1, Lkey2, Sdate0, Sdate1, Ykey0, Ykey1, Ykey2);
+				int[] Lsums = new int[5];
+				int[] Csums = new int[5];
+				string Olog = null;
+				bool Any = false;
+				while (!Rs.EOF)
+				{
+					int[] Ax = PagAposb(Cc, Rs, Sdate2, 0);
+					if (Anaposb | Ax[4] != 0)
+					{
+						string Log = Strings.Trim(Conversions.ToString(Rs.Fields[2].Value));
+						if (!Any)
+							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 135) + "3    ", Cc);
+						if (Olog != null && Olog != Log)
+							PrtAposbSums(Prt, Lsums, Csums, "Σύνολα Λογαριασμού " + Olog);
+						if (Olog != Log)
+							Prt.PutLine(Fld(Log + " " + OneValue("Select Cldesc1 From Clog Where Ccode='" + SqlText(Cc) + "' And Clcode='" + SqlText(Log) + "'"), 135) + "3    ", Cc);
+						Olog = Log;
+						Any = true;
+						Lin = Fld(Rs.Fields[0].Value, 6) + Fld(Rs.Fields[1].Value, 40) + Fld(PagDate(Rs.Fields[4].Value), 10) + Amt(Num(Rs.Fields[6].Value), 6) + Fld(Rs.Fields[10].Value, 4) + Fld("", 3);
+						Lin = Lin + Strings.Right(Strings.StrDup(8, ' ') + Strings.Format(Num(Rs.Fields[9].Value), "#,###,##0"), 8) + " " + Amt(Ax[0], 12) + Amt(Ax[1], 12) + Amt(Ax[2], 12) + Amt(Ax[4], 12);
+						Prt.PutLine(Lin + Strings.StrDup(Math.Max(135 - Strings.Len(Lin), 0), ' ') + "1    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)));
+						Lsums[0] += (int)Num(Rs.Fields[9].Value);
+						Lsums[1] += Ax[0];
+						Lsums[2] += Ax[1];
+						Lsums[3] += Ax[2];
+						Lsums[4] += Ax[4];
+					}
+					Rs.MoveNext();
+				}
+				Rs.Close();
+				if (Any)
+				{
+					PrtAposbSums(Prt, Lsums, Csums, "Σύνολα Λογαριασμού " + Olog);
+					PrtSumAposb1(ref Lin, Csums);
+					Prt.PutLine(Strings.StrDup(135, ' ') + "1^   ");
+					Prt.PutLine("Σύνολα Εταιρείας" + Strings.Mid(Lin, 17) + "1#   ", Cc);
+				}
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Κατάσταση Αποσβέσεων από " + PagDate(Sdate0) + " έως " + PagDate(Sdate1) + ", αποσβέσεις έως " + PagDate(Sdate2), 0, false, new byte[] { });
+			Prt.FixTitles("Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Συντ. |Υπ. |   |  Ποσότ.|  Αξία Κτήσης|  Αποσβ.Προηγ| Αποσβ.Χρήσης| Αναπόσβεστη|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(135, ' ') + "|", 3, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(135, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(136, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void PrtKatAposb2(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, bool Theor, bool Anaposb, string Ykey0, string Ykey1, string Ykey2) { }
+		// The analytic statement of depreciation: each asset (as PrtKatAposb1 selects them) with its depreciation rows up to
+		// Sdate2's year, each with its months, ordinary and extra depreciation, their running sum and what is left.
+		public static void PrtKatAposb2(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, bool Theor, bool Anaposb, string Ykey0, string Ykey1, string Ykey2)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtKatAposb", "Αναλυτική Κατάσταση Αποσβέσεων");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			string L = Theor ? "1" : "2";
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				ADODB.Recordset Rs = OpenPag(Cc, "Pagor", Lkey0, Lkey1, Lkey2, Sdate0, Sdate1, Ykey0, Ykey1, Ykey2);
+				int[] Csums = new int[4];
+				bool Any = false;
+				while (!Rs.EOF)
+				{
+					int[] Ax = PagAposb(Cc, Rs, Sdate2, 0);
+					if (Anaposb | Ax[4] != 0)
+					{
+						string Keys = Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
+						if (!Any)
+							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 119) + "3    ", Cc);
+						Any = true;
+						Prt.PutLine(Fld(Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)) + " " + Conversions.ToString(Rs.Fields[1].Value) + "  Λογ.: " + Strings.Trim(Conversions.ToString(Rs.Fields[2].Value)) + "  Κτήση: " + PagDate(Rs.Fields[4].Value) + "  Αξία: " + Strings.Trim(Amt(Num(Rs.Fields[3].Value), 0)) + "  Συντ.: " + Strings.Trim(Amt(Num(Rs.Fields[6].Value), 0)) + "%", 119) + "3^   ", Keys);
+						int Sofar = 0;
+						for (int I = 0; I <= 35; I++)
+						{
+							if (Lbprog.GlAposb.Pdate[I] == "" | Conversion.Val(Strings.Right(Lbprog.GlAposb.Pdate[I], 4)) > Conversion.Val(Strings.Left(Sdate2, 4)))
+								break;
+							int Row = Lbprog.GlAposb.PaxiaT[I] + Lbprog.GlAposb.PaxiaP[I];
+							Sofar += Row;
+							Lin = Fld(Strings.Left(Lbprog.GlAposb.Pdate[I], 2) + "/" + Strings.Mid(Lbprog.GlAposb.Pdate[I], 3, 2) + "/" + Strings.Right(Lbprog.GlAposb.Pdate[I], 4), 10) + Strings.Right("    " + Conversions.ToString(Lbprog.GlAposb.Pmons[I]), 4) + " " + Amt(Lbprog.GlAposb.PaxiaT[I], 13) + Amt(Lbprog.GlAposb.PaxiaP[I], 13) + Amt(Row, 13) + Amt(Sofar, 13) + Amt(Num(Rs.Fields[3].Value) - Sofar, 13);
+							Prt.PutLine(Lin + Strings.StrDup(Math.Max(119 - Strings.Len(Lin), 0), ' ') + L + "    ", Keys);
+						}
+						Csums[0] += Ax[0];
+						Csums[1] += Ax[1];
+						Csums[2] += Ax[2];
+						Csums[3] += Ax[4];
+					}
+					Rs.MoveNext();
+				}
+				Rs.Close();
+				if (Any)
+				{
+					Lin = Fld("Σύνολα Εταιρείας", 16) + "Αξία " + Amt(Csums[0], 13) + "Προηγ. " + Amt(Csums[1], 13) + "Χρήσης " + Amt(Csums[2], 13) + "Αναπόσβεστη " + Amt(Csums[3], 13);
+					Prt.PutLine(Lin + Strings.StrDup(Math.Max(119 - Strings.Len(Lin), 0), ' ') + "3^#  ", Cc);
+				}
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Αναλυτική Κατάσταση Αποσβέσεων έως " + PagDate(Sdate2), 0, false, new byte[] { });
+			string Tit = "Ημερομηνία|Μήνες|      Τακτική|    Πρόσθετη|   Απόσβεση|    Σωρευμένη|  Αναπόσβεστη|";
+			Prt.FixTitles(Tit, 1, true, new byte[] { });
+			Prt.FixTitles(Tit, 2, !Theor, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(119, ' ') + "|", 3, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = Theor;
+			Prt.Initprint(120, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void PrtSygAposb(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, byte PagEpil, string Ykey0, string Ykey1, string Ykey2, short EpilType) { }
+		// The summary of depreciation per account: EpilType 0 the tax depreciation (Pagor, rows 0-35), 1 the accounting one
+		// (PlogLog, rows 36-71); PagEpil 0 every asset, 1 those disposed of by Sdate2, 2 those still in use. The pieces
+		// PrtOne_/PrtTot_PrtSygAposb print the accounts, the sums and the values of the assets in use and disposed of.
+		public static void PrtSygAposb(string Ccode0, string Ccode1, string Ccode2, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Sdate2, byte PagEpil, string Ykey0, string Ykey1, string Ykey2, short EpilType)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtKatAposb", "Συγκεντρωτική Κατάσταση Αποσβέσεων");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			string LogFld = EpilType == 1 ? "PlogLog" : "Pagor";
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				ADODB.Recordset Rs = OpenPag(Cc, LogFld, Lkey0, Lkey1, Lkey2, Sdate0, Sdate1, Ykey0, Ykey1, Ykey2);
+				int[] KathAx = new int[5];
+				int[] Gtot = new int[5];
+				int[] Laxia = new int[2];
+				string Olog = null;
+				while (!Rs.EOF)
+				{
+					string Lhxh = Strings.Trim(Conversions.ToString(Rs.Fields[8].Value));
+					bool Metab = Lhxh != "" && Operators.CompareString(Lhxh, Sdate2, false) <= 0;
+					if (PagEpil == 0 | (PagEpil == 1 & Metab) | (PagEpil == 2 & !Metab))
+					{
+						string Log = Strings.Trim(Conversions.ToString(Rs.Fields[EpilType == 1 ? 15 : 2].Value));
+						if (Olog != null && Olog != Log)
+						{
+							if (KathAx[0] != 0 && Gtot[0] == 0)
+								Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 126) + "3    ", Cc);
+							PrtOne_PrtSygAposb(Prt, Cc, ref KathAx, ref Gtot, Olog, OneValue("Select Cldesc1 From Clog Where Ccode='" + SqlText(Cc) + "' And Clcode='" + SqlText(Olog) + "'"));
+						}
+						Olog = Log;
+						int[] Ax = PagAposb(Cc, Rs, Sdate2, EpilType == 1 ? 36 : 0);
+						KathAx[0] += Ax[0];
+						KathAx[1] += Ax[1];
+						KathAx[2] += Ax[2];
+						KathAx[3] += Ax[3];
+						KathAx[4] += Ax[4];
+						Laxia[Metab ? 1 : 0] += Ax[0];
+					}
+					Rs.MoveNext();
+				}
+				Rs.Close();
+				if (Olog != null)
+				{
+					if (KathAx[0] != 0 && Gtot[0] == 0)
+						Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 126) + "3    ", Cc);
+					PrtOne_PrtSygAposb(Prt, Cc, ref KathAx, ref Gtot, Olog, OneValue("Select Cldesc1 From Clog Where Ccode='" + SqlText(Cc) + "' And Clcode='" + SqlText(Olog) + "'"));
+					PrtTot_PrtSygAposb(Prt, ref Gtot, new string[] { "Αξία Εν Ενεργεία", "Αξία Μεταβιβασθέντων" }, Laxia);
+				}
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Συγκεντρωτική Κατάσταση " + (EpilType == 1 ? "Λογιστικών" : "Φορολογικών") + " Αποσβέσεων έως " + PagDate(Sdate2), 0, false, new byte[] { });
+			Prt.FixTitles("Λογαριασμός     |Περιγραφή                                |  Αξία Κτήσης| Αποσβ.Προηγ.| Αποσβ.Χρήσης| Σύνολο Αποσβ|  Αναπόσβεστη|", 2, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(126, ' ') + "|", 1, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(126, ' ') + "|", 3, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(127, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
+
+		// The assets of company Cc whose account (LogFld) is Lkey0..Lkey1 (Lkey2 a mask), bought Sdate0..Sdate1 (yyyyMMdd,
+		// empty for any), of the branches Ykey0..Ykey1 (Ykey2 a mask), by account and code.
+		private static ADODB.Recordset OpenPag(string Cc, string LogFld, string Lkey0, string Lkey1, string Lkey2, string Sdate0, string Sdate1, string Ykey0, string Ykey1, string Ykey2)
+		{
+			string Sqls = "Select Pcode,Rtrim(Pdesc1)+Rtrim(Pdesc2)," + LogFld + ",Paxia,Pstart,PapoMeth,PaposbT,Penarxh,Plhxh,Pposot,Pypo,Pprom,Pparast1,Pparast2,Ptopos,PlogLog From Pag Where Ccode='" + SqlText(Cc) + "' And " + LogFld + ">='" + SqlText(Strings.Trim(Lkey0)) + "'";
+			if (Strings.Trim(Lkey1) != "")
+				Sqls = Sqls + " And " + LogFld + "<='" + SqlText(Strings.Trim(Lkey1)) + "'";
+			if (Strings.Trim(Lkey2) != "" & Strings.Trim(Lkey2).Replace("*", "") != "")
+				Sqls = Sqls + " And " + LogFld + " Like '" + SqlText(Strings.Trim(Lkey2).Replace("*", "%")) + "'";
+			if (Strings.Trim(Sdate0) != "")
+				Sqls = Sqls + " And Pstart>='" + SqlText(Sdate0) + "'";
+			if (Strings.Trim(Sdate1) != "")
+				Sqls = Sqls + " And Pstart<='" + SqlText(Sdate1) + "'";
+			if (Strings.Trim(Ykey0) != "")
+				Sqls = Sqls + " And Pypo>='" + SqlText(Strings.Trim(Ykey0)) + "'";
+			if (Strings.Trim(Ykey1) != "")
+				Sqls = Sqls + " And Pypo<='" + SqlText(Strings.Trim(Ykey1)) + "'";
+			if (Strings.Trim(Ykey2) != "" & Strings.Trim(Ykey2).Replace("*", "") != "")
+				Sqls = Sqls + " And Pypo Like '" + SqlText(Strings.Trim(Ykey2).Replace("*", "%")) + "'";
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			Rs.Open(Sqls + " Order By " + LogFld + ",Pcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			return Rs;
+		}
+
+		// The asset of Rs (an OpenPag row) at Sd (yyyyMMdd): its value, the depreciation of the years before Sd's, that of Sd's
+		// year up to Sd's month, their sum and what is left, from its rows First..First+35 in Lbprog.GlAposb.
+		private static int[] PagAposb(string Cc, ADODB.Recordset Rs, string Sd, int First)
+		{
+			int[] Ax = new int[5];
+			Ax[0] = (int)Num(Rs.Fields[3].Value);
+			Lbprog.LoadAposb(Cc, Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)), ref Lbprog.GlAposb);
+			double Etos = Conversion.Val(Strings.Left(Sd, 4));
+			for (int I = First; I <= First + 35; I++)
+			{
+				if (Lbprog.GlAposb.Pdate[I] == "")
+					break;
+				double Y = Conversion.Val(Strings.Right(Lbprog.GlAposb.Pdate[I], 4));
+				if (Y < Etos)
+					Ax[1] += Lbprog.GlAposb.PaxiaT[I] + Lbprog.GlAposb.PaxiaP[I];
+				else if (Y == Etos)
+				{
+					CalcPrtAposb((long)Num(Rs.Fields[6].Value), (byte)Num(Rs.Fields[5].Value), Sd, (byte)I);
+					Ax[2] += Lbprog.GlAposb.PaxiaT[I] + Lbprog.GlAposb.PaxiaP[I];
+				}
+			}
+			Ax[3] = Ax[1] + Ax[2];
+			Ax[4] = Ax[0] - Ax[3];
+			return Ax;
+		}
+
+		// The sums of an account (Lsums) as PrtSumAposb1 lays them out, added to the company's (Csums).
+		private static void PrtAposbSums(Lbprint Prt, int[] Lsums, int[] Csums, string Desc)
+		{
+			for (int J = 0; J <= 4; J++)
+				Csums[J] += Lsums[J];
+			PrtSumAposb1(ref Lin, Lsums);
+			Prt.PutLine(Strings.StrDup(135, ' ') + "1^   ");
+			Prt.PutLine(Fld(Desc, 74) + Strings.Mid(Lin, 76) + "1    ");
+		}
+
+		private static string PagDate(object D)
+		{
+			string S = Information.IsDBNull(D) ? "" : Strings.Trim(Conversions.ToString(D));
+			return Strings.Len(S) == 8 ? Strings.Mid(S, 7, 2) + "/" + Strings.Mid(S, 5, 2) + "/" + Strings.Left(S, 4) : "";
+		}
 
 		public static void PrtOikBiblio(string Ccode0, string Ccode1, string Ccode2, string Ocode0, string Ocode1, string Ocode2, string Adate, string Edate, short Theor, short Energ) { }
 

@@ -395,6 +395,10 @@ namespace Obnolix
 			Lbl19 = new Label();
 			Lbl18 = new Label();
 			Lbl13 = new Label();
+			PapoMeth.DropDownStyle = ComboBoxStyle.DropDownList;
+			PapoMeth.Items.AddRange(new object[] { "Σταθερή", "Φθίνουσα", "Ανά Έτος" });
+			Pkost.DropDownStyle = ComboBoxStyle.DropDownList;
+			Pkost.Items.AddRange(new object[] { "Παραγωγής", "Διοίκησης", "Διάθεσης", "Έρευνας" });
 			PagTab.TabPages.AddRange(new TabPage[] { PagTabTabPage0, PagTabTabPage1, PagTabTabPage2 });
 			PagTab.SetBounds(8, 40, 780, 470);
 			PagTab.Name = "PagTab";
@@ -825,14 +829,28 @@ namespace Obnolix
 		}
 
 		private int PlaceCnt;
+		private readonly System.Collections.Generic.Dictionary<Control, int> PlaceCnts = new System.Collections.Generic.Dictionary<Control, int>();
 
+		// The plain grid: the form's own controls in a row above the tabs, each page's fields and value labels six to a
+		// row; the captions (Lbl*) and the picker pictures keep no place.
 		private void Place(Control Parent, Control Ctl, string Name)
 		{
 			Ctl.Name = Name;
 			if (Ctl is Label | Ctl is PictureBox) Ctl.TabStop = false;
-			Ctl.SetBounds(8 + PlaceCnt % 6 * 128, 8 + PlaceCnt / 6 % 18 * 24, 120, 20);
-			PlaceCnt++;
 			Parent.Controls.Add(Ctl);
+			PlaceCnt++;
+			if (Ctl is PictureBox | Strings.Left(Name, 3) == "Lbl")
+			{
+				Ctl.SetBounds(0, 0, 0, 0);
+				return;
+			}
+			int N;
+			PlaceCnts.TryGetValue(Parent, out N);
+			PlaceCnts[Parent] = N + 1;
+			if (Parent == this)
+				Ctl.SetBounds(8 + N * 112, 8, 106, 22);
+			else
+				Ctl.SetBounds(8 + N % 6 * 128, 8 + N / 6 * 28, 120, 22);
 		}
 
 		private static System.Collections.Generic.IEnumerable<Control> AllControls(Control Parent)
@@ -844,38 +862,145 @@ namespace Obnolix
 			}
 		}
 
+		// Opens for the job that PagSrch set (Lbprog.Ergasia[12]: 1 new, 2 change, 3 delete, 4 copy) on the asset
+		// Lbprog.Gcode[12] (company code padded to 10, then the asset code). Dates are kept as yyyyMMdd, amounts in
+		// cents and rates in hundredths; the description is kept in two halves of 40 (Pdesc1, Pdesc2).
 		private void PagDt_Load(object eventSender, EventArgs eventArgs)
 		{
 			Pos = 255;
 			FldCnt = 246;
 			KeyPr = 0;
 			AskAposb = true;
+			RunAposb = Lbprog.Ergasia[12] == 1 | Lbprog.Ergasia[12] == 4;
+			PapoMeth.SelectedIndex = 0;
+			Pkost.SelectedIndex = 0;
 			Ccode.Text = Lbprog.Scomp;
 			if (Lbprog.Ergasia[12] != 1)
 			{
 				Ccode.Text = Strings.Trim(Strings.Mid(Lbprog.Gcode[12], 1, 10));
 				Pcode.Text = Strings.Trim(Strings.Mid(Lbprog.Gcode[12], 11));
+				LoadPag();
 			}
 			LoadComp();
 			Lbprog.LoadAposb(Ccode.Text, Pcode.Text, ref Lbprog.DtAposb);
-			if (Strings.Trim(Paxia.Text) == "") Paxia.Text = "0";
+			foreach (TextBox Num in new TextBox[] { Paxia, Pposot, PaposbT, PaposbP, PaposbN, Pefarm, Pepix, Pkerdos })
+			{
+				if (Strings.Trim(Num.Text) == "") Num.Text = "0";
+			}
 			ShowAposb();
 			Ccode.Enabled = Lbprog.Ergasia[12] == 1 & Lbprog.Scomp == "";
 			Pcode.Enabled = Lbprog.Ergasia[12] == 1;
+			if (Lbprog.Ergasia[12] == 3)
+			{
+				foreach (Control Ctl in AllControls(this))
+				{
+					if (!(Ctl is Button | Ctl is TabControl | Ctl is TabPage)) Ctl.Enabled = false;
+				}
+				SaveBut.Text = "Διαγραφή";
+			}
+			if (Lbprog.Ergasia[12] == 4) Pcode.Text = "";
 		}
 
+		private static string ShowDate(object D)
+		{
+			string S = Information.IsDBNull(D) ? "" : Strings.Trim(Conversions.ToString(D));
+			return Strings.Len(S) == 8 ? Strings.Mid(S, 7, 2) + "/" + Strings.Mid(S, 5, 2) + "/" + Strings.Mid(S, 1, 4) : "";
+		}
+
+		private static string KeepDate(string D)
+		{
+			return Strings.Len(Strings.Trim(D)) == 10 ? Strings.Mid(D, 7, 4) + Strings.Mid(D, 4, 2) + Strings.Mid(D, 1, 2) : "";
+		}
+
+		private static string Cents(string V, double Mul)
+		{
+			return Conversions.ToString(Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Strings.Trim(V), ".", ""), ",", ".")) * Mul));
+		}
+
+		private static string Shown(object V, double Div, short Dec)
+		{
+			return Information.IsDBNull(V) ? "0" : Strings.Format(Conversion.Val(V) / Div, Dec == 0 ? "#,##0" : "#,##0.00");
+		}
+
+		private void LoadPag()
+		{
+			AdoRslt = new ADODB.Recordset();
+			AdoRslt.Open("Select Pdesc1,Pdesc2,Pagor,Pprom,Pparast1,Pparast2,Psynd,Pypo,Ptopos,Pposot,Paxia,Pstart,Penarxh,Plhxh,Padrania,Paitia,PapoMeth,PaposbT,PaposbP,PaposbN,Pnomos,Pkost,Pefarm,PlogEnarxh,PlogLog,PlogEpix,Pepix,PlogKerd,Pkerdos From Pag Where Ccode='" + Ccode.Text.Replace("'", "''") + "' And Pcode='" + Pcode.Text.Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			if (!AdoRslt.EOF)
+			{
+				ADODB.Fields F = AdoRslt.Fields;
+				Pdesc.Text = Conversions.ToString(F[0].Value) + Strings.RTrim(Conversions.ToString(F[1].Value));
+				TextBox[] Txt = new TextBox[] { Pagor, Pprom, Pparast1, Pparast2, Psynd, Pypo, Ptopos };
+				for (int J = 0; J <= 6; J++) Txt[J].Text = Information.IsDBNull(F[J + 2].Value) ? "" : Conversions.ToString(F[J + 2].Value);
+				Pposot.Text = Shown(F[9].Value, 1, 0);
+				Paxia.Text = Shown(F[10].Value, 100, 2);
+				Pstart.Text = ShowDate(F[11].Value);
+				Penarxh.Text = ShowDate(F[12].Value);
+				Plhxh.Text = ShowDate(F[13].Value);
+				Padrania.Text = ShowDate(F[14].Value);
+				Paitia.Text = Information.IsDBNull(F[15].Value) ? "" : Conversions.ToString(F[15].Value);
+				PapoMeth.SelectedIndex = (int)Math.Round(Conversion.Val(F[16].Value));
+				PaposbT.Text = Shown(F[17].Value, 100, 2);
+				PaposbP.Text = Shown(F[18].Value, 100, 2);
+				PaposbN.Text = Shown(F[19].Value, 100, 2);
+				Pnomos.Text = Information.IsDBNull(F[20].Value) ? "" : Conversions.ToString(F[20].Value);
+				Pkost.SelectedIndex = (int)Math.Round(Conversion.Val(F[21].Value));
+				Pefarm.Text = Shown(F[22].Value, 1, 0);
+				PlogEnarxh.Text = ShowDate(F[23].Value);
+				PlogLog.Text = Information.IsDBNull(F[24].Value) ? "" : Conversions.ToString(F[24].Value);
+				PlogEpix.Text = Information.IsDBNull(F[25].Value) ? "" : Conversions.ToString(F[25].Value);
+				Pepix.Text = Shown(F[26].Value, 100, 2);
+				PlogKerd.Text = Information.IsDBNull(F[27].Value) ? "" : Conversions.ToString(F[27].Value);
+				Pkerdos.Text = Shown(F[28].Value, 100, 2);
+			}
+			AdoRslt.Close();
+			Pagor_Leave(Pagor, EventArgs.Empty);
+			PlogLog_Leave(PlogLog, EventArgs.Empty);
+			PlogEpix_Leave(PlogEpix, EventArgs.Empty);
+			PLogKerd_Leave(PlogKerd, EventArgs.Empty);
+			Lbmodule.LoadPagCod(Ccode, Psynd, PsyndLekt);
+			Lbmodule.LoadProCod(Ccode, Pprom, PpromEpon);
+			Lbmodule.LoadYpoCod(Ccode, Pypo, PypoLekt, false, false);
+		}
+
+		// Writes the asset to Pag (new, changed or deleted) with its depreciation rows (PagKin), and closes.
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
 		{
-			if (Strings.Trim(Ccode.Text) == "" | Strings.Trim(Pcode.Text) == "")
+			string Comp = Strings.Trim(Ccode.Text).Replace("'", "''");
+			string Cod = Strings.Trim(Pcode.Text).Replace("'", "''");
+			short ErrNo;
+			object Dum;
+			if (Lbprog.Ergasia[12] == 3)
 			{
-				short ErrNo = 1;
+				Lbmodule.EsoCon.Execute("Delete From PagKin Where Ccode='" + Comp + "' And Pcode='" + Cod + "'", out Dum, 1);
+				Lbmodule.EsoCon.Execute("Delete From Pag Where Ccode='" + Comp + "' And Pcode='" + Cod + "'", out Dum, 1);
+				Close();
+				return;
+			}
+			if (Comp == "" | Cod == "" | Strings.Trim(Pdesc.Text) == "")
+			{
+				ErrNo = 11;
 				Lbmodule.ErrMess(ref ErrNo);
 				return;
 			}
-			if (Lbprog.Ergasia[12] != 3)
+			string Vals = "Pdesc1='" + Strings.Mid(Pdesc.Text, 1, 40).Replace("'", "''") + "',Pdesc2='" + Strings.Mid(Pdesc.Text, 41, 40).Replace("'", "''") + "',Pagor='" + Pagor.Text.Replace("'", "''") + "',Pprom='" + Pprom.Text.Replace("'", "''") + "',Pparast1='" + Pparast1.Text.Replace("'", "''") + "',Pparast2='" + Pparast2.Text.Replace("'", "''") + "',Psynd='" + Psynd.Text.Replace("'", "''") + "',Pypo='" + Pypo.Text.Replace("'", "''") + "',Ptopos='" + Ptopos.Text.Replace("'", "''") + "',Pposot=" + Cents(Pposot.Text, 1) + ",Paxia=" + Cents(Paxia.Text, 100) + ",Pstart='" + KeepDate(Pstart.Text) + "',Penarxh='" + KeepDate(Penarxh.Text) + "',Plhxh='" + KeepDate(Plhxh.Text) + "',Padrania='" + KeepDate(Padrania.Text) + "',Paitia='" + Paitia.Text.Replace("'", "''") + "',PapoMeth=" + Conversions.ToString(Math.Max(PapoMeth.SelectedIndex, 0)) + ",PaposbT=" + Cents(PaposbT.Text, 100) + ",PaposbP=" + Cents(PaposbP.Text, 100) + ",PaposbN=" + Cents(PaposbN.Text, 100) + ",Pnomos='" + Pnomos.Text.Replace("'", "''") + "',Pkost=" + Conversions.ToString(Math.Max(Pkost.SelectedIndex, 0)) + ",Pefarm=" + Cents(Pefarm.Text, 1) + ",PlogEnarxh='" + KeepDate(PlogEnarxh.Text) + "',PlogLog='" + PlogLog.Text.Replace("'", "''") + "',PlogEpix='" + PlogEpix.Text.Replace("'", "''") + "',Pepix=" + Cents(Pepix.Text, 100) + ",PlogKerd='" + PlogKerd.Text.Replace("'", "''") + "',Pkerdos=" + Cents(Pkerdos.Text, 100);
+			if (Lbprog.Ergasia[12] != 2)
 			{
-				Lbprog.SaveAposb(Strings.Trim(Ccode.Text), Strings.Trim(Pcode.Text), ref Lbprog.DtAposb);
+				ADODB.Recordset Rs = new ADODB.Recordset();
+				Rs.Open("Select Count(*) From Pag Where Ccode='" + Comp + "' And Pcode='" + Cod + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				bool Used = Conversion.Val(Rs.Fields[0].Value) > 0;
+				Rs.Close();
+				if (Used)
+				{
+					ErrNo = 7;
+					Lbmodule.ErrMess(ref ErrNo);
+					Pcode.Focus();
+					return;
+				}
+				Lbmodule.EsoCon.Execute("Insert Into Pag (Ccode,Pcode) Values ('" + Comp + "','" + Cod + "')", out Dum, 1);
 			}
+			Lbmodule.EsoCon.Execute("Update Pag Set " + Vals + " Where Ccode='" + Comp + "' And Pcode='" + Cod + "'", out Dum, 1);
+			Lbprog.SaveAposb(Strings.Trim(Ccode.Text), Strings.Trim(Pcode.Text), ref Lbprog.DtAposb);
 			Close();
 		}
 	}
