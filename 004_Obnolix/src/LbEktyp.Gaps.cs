@@ -39,7 +39,7 @@ namespace Obnolix
 				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
 				ADODB.Recordset Rs = OpenPag(Cc, "Pagor", Acode0, Acode1, Acode2, Adate, Edate, Ycode0, Ycode1, Ycode2);
 				if (Rs.RecordCount > 0)
-					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 179) + "3    ", Cc);
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 165) + "3    ", Cc);
 				double Sum = 0;
 				while (!Rs.EOF)
 				{
@@ -50,8 +50,9 @@ namespace Obnolix
 				}
 				if (Rs.RecordCount > 0)
 				{
-					Prt.PutLine(Strings.StrDup(179, ' ') + "2^   ");
-					Lin = Fld("", 6) + Fld("Σύνολο Εταιρείας", 98) + Amt(Sum, 13);
+					Prt.PutLine(Strings.StrDup(166, ' ') + "2^   ");
+					Lin = Fld("", 6) + Fld("Σύνολο Εταιρείας", 95) + Amt(Sum, 13);
+					Lin = Lin + Strings.StrDup(166 - Strings.Len(Lin), ' ');
 					PrtOne_PrtMhtroo(Prt, Theor, Cc);
 				}
 				Rs.Close();
@@ -59,13 +60,13 @@ namespace Obnolix
 			}
 			RsCom.Close();
 			Prt.FixTitles("Μητρώο Παγίων", 0, false, new byte[] { });
-			string Tit = "Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Λογαριασμός    |Προμηθ.   |Παρ. |Αριθμός   |   Αξία Κτήσης|Συντ. |Υπ. |Τόπος                    |Ημ.Λήξης  |";
+			string Tit = "Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Λογαριασμός    |Προμηθ.   |Παρ. |Αριθμός   |  Αξία Κτήσης|Συντ. |Υπ. |Τόπος                    |Ημ.Λήξης  |";
 			Prt.FixTitles(Tit, 1, true, new byte[] { });
-			Prt.FixTitles(Tit, 2, !Theor, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(179, ' ') + "|", 3, false, new byte[] { });
+			Prt.FixTitles(Tit, 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(165, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = Theor;
-			Prt.Initprint(180, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.Initprint(166, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
 			Prt.PictPages();
 		}
 
@@ -115,14 +116,14 @@ namespace Obnolix
 				{
 					PrtAposbSums(Prt, Lsums, Csums, "Σύνολα Λογαριασμού " + Olog);
 					PrtSumAposb1(ref Lin, Csums);
-					Prt.PutLine(Strings.StrDup(135, ' ') + "1^   ");
+					Prt.PutLine(Strings.StrDup(136, ' ') + "1^   ");
 					Prt.PutLine("Σύνολα Εταιρείας" + Strings.Mid(Lin, 17) + "1#   ", Cc);
 				}
 				RsCom.MoveNext();
 			}
 			RsCom.Close();
 			Prt.FixTitles("Κατάσταση Αποσβέσεων από " + PagDate(Sdate0) + " έως " + PagDate(Sdate1) + ", αποσβέσεις έως " + PagDate(Sdate2), 0, false, new byte[] { });
-			Prt.FixTitles("Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Συντ. |Υπ. |   |  Ποσότ.|  Αξία Κτήσης|  Αποσβ.Προηγ| Αποσβ.Χρήσης| Αναπόσβεστη|", 1, true, new byte[] { });
+			Prt.FixTitles("Κωδ.  |Περιγραφή                               |Ημ.Κτήσης |Συντ. |Υπ. |   |  Ποσότ.| Αξία Κτήσης|Αποσβ.Προηγ.|Αποσβ.Χρήσης| Αναπόσβεστη|", 1, true, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(135, ' ') + "|", 3, false, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(135, ' ') + "|", 2, false, new byte[] { });
 			byte PrtSel = 0;
@@ -152,9 +153,9 @@ namespace Obnolix
 					{
 						string Keys = Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
 						if (!Any)
-							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 119) + "3    ", Cc);
+							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 85) + "3    ", Cc);
 						Any = true;
-						Prt.PutLine(Fld(Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)) + " " + Conversions.ToString(Rs.Fields[1].Value) + "  Λογ.: " + Strings.Trim(Conversions.ToString(Rs.Fields[2].Value)) + "  Κτήση: " + PagDate(Rs.Fields[4].Value) + "  Αξία: " + Strings.Trim(Amt(Num(Rs.Fields[3].Value), 0)) + "  Συντ.: " + Strings.Trim(Amt(Num(Rs.Fields[6].Value), 0)) + "%", 119) + "3^   ", Keys);
+						Prt.PutLine(Fld(Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)) + " " + Conversions.ToString(Rs.Fields[1].Value) + "  Λογ.: " + Strings.Trim(Conversions.ToString(Rs.Fields[2].Value)) + "  Κτήση: " + PagDate(Rs.Fields[4].Value) + "  Αξία: " + Strings.Trim(Amt(Num(Rs.Fields[3].Value), 0)) + "  Συντ.: " + Strings.Trim(Amt(Num(Rs.Fields[6].Value), 0)) + "%", 85) + "3^   ", Keys);
 						int Sofar = 0;
 						for (int I = 0; I <= 35; I++)
 						{
@@ -163,7 +164,7 @@ namespace Obnolix
 							int Row = Lbprog.GlAposb.PaxiaT[I] + Lbprog.GlAposb.PaxiaP[I];
 							Sofar += Row;
 							Lin = Fld(Strings.Left(Lbprog.GlAposb.Pdate[I], 2) + "/" + Strings.Mid(Lbprog.GlAposb.Pdate[I], 3, 2) + "/" + Strings.Right(Lbprog.GlAposb.Pdate[I], 4), 10) + Strings.Right("    " + Conversions.ToString(Lbprog.GlAposb.Pmons[I]), 4) + " " + Amt(Lbprog.GlAposb.PaxiaT[I], 13) + Amt(Lbprog.GlAposb.PaxiaP[I], 13) + Amt(Row, 13) + Amt(Sofar, 13) + Amt(Num(Rs.Fields[3].Value) - Sofar, 13);
-							Prt.PutLine(Lin + Strings.StrDup(Math.Max(119 - Strings.Len(Lin), 0), ' ') + L + "    ", Keys);
+							Prt.PutLine(Lin + L + "    ", Keys);
 						}
 						Csums[0] += Ax[0];
 						Csums[1] += Ax[1];
@@ -175,20 +176,20 @@ namespace Obnolix
 				Rs.Close();
 				if (Any)
 				{
-					Lin = Fld("Σύνολα Εταιρείας", 16) + "Αξία " + Amt(Csums[0], 13) + "Προηγ. " + Amt(Csums[1], 13) + "Χρήσης " + Amt(Csums[2], 13) + "Αναπόσβεστη " + Amt(Csums[3], 13);
-					Prt.PutLine(Lin + Strings.StrDup(Math.Max(119 - Strings.Len(Lin), 0), ' ') + "3^#  ", Cc);
+					Lin = Fld("Σύνολα", 6) + "Αξία" + Amt(Csums[0], 12) + "Προηγ" + Amt(Csums[1], 12) + "Χρήσης" + Amt(Csums[2], 12) + "Υπόλ" + Amt(Csums[3], 12);
+					Prt.PutLine(Lin + Strings.StrDup(Math.Max(86 - Strings.Len(Lin), 0), ' ') + "3^#  ", Cc);
 				}
 				RsCom.MoveNext();
 			}
 			RsCom.Close();
 			Prt.FixTitles("Αναλυτική Κατάσταση Αποσβέσεων έως " + PagDate(Sdate2), 0, false, new byte[] { });
-			string Tit = "Ημερομηνία|Μήνες|      Τακτική|    Πρόσθετη|   Απόσβεση|    Σωρευμένη|  Αναπόσβεστη|";
+			string Tit = "Ημερομηνία|Μήν.|      Τακτική|     Πρόσθετη|     Απόσβεση|    Σωρευμένη|  Αναπόσβεστη|";
 			Prt.FixTitles(Tit, 1, true, new byte[] { });
-			Prt.FixTitles(Tit, 2, !Theor, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(119, ' ') + "|", 3, false, new byte[] { });
+			Prt.FixTitles(Tit, 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(85, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = Theor;
-			Prt.Initprint(120, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.Initprint(86, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
 			Prt.PictPages();
 		}
 
@@ -245,7 +246,7 @@ namespace Obnolix
 			}
 			RsCom.Close();
 			Prt.FixTitles("Συγκεντρωτική Κατάσταση " + (EpilType == 1 ? "Λογιστικών" : "Φορολογικών") + " Αποσβέσεων έως " + PagDate(Sdate2), 0, false, new byte[] { });
-			Prt.FixTitles("Λογαριασμός     |Περιγραφή                                |  Αξία Κτήσης| Αποσβ.Προηγ.| Αποσβ.Χρήσης| Σύνολο Αποσβ|  Αναπόσβεστη|", 2, true, new byte[] { });
+			Prt.FixTitles("Λογαριασμός    |Περιγραφή                               |  Αξία Κτήσης| Αποσβ.Προηγ.| Αποσβ.Χρήσης| Σύνολο Αποσβ|  Αναπόσβεστη|", 2, true, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(126, ' ') + "|", 1, false, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(126, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
@@ -310,7 +311,7 @@ namespace Obnolix
 			for (int J = 0; J <= 4; J++)
 				Csums[J] += Lsums[J];
 			PrtSumAposb1(ref Lin, Lsums);
-			Prt.PutLine(Strings.StrDup(135, ' ') + "1^   ");
+			Prt.PutLine(Strings.StrDup(136, ' ') + "1^   ");
 			Prt.PutLine(Fld(Desc, 74) + Strings.Mid(Lin, 76) + "1    ");
 		}
 
