@@ -163,57 +163,173 @@ create table doy (
 	primary key (dcode)
 );
 
+-- E14, E15, E17, E1Rest, E1Fld (the E1 form's annexes) are read and written whole by position only
+-- (Lbe1e2.LoadE1/SaveE1, Select * and Fields(n)): column fN is Fields(N).
 create table e14 (
 	ccode text,
 	mcode text,
+	f2 integer default 0, f3 integer default 0, f4 integer default 0, f5 integer default 0, f6 integer default 0, f7 integer default 0,
+	f8 integer default 0, f9 integer default 0, f10 integer default 0, f11 integer default 0, f12 integer default 0, f13 integer default 0,
+	f14 integer default 0, f15 integer default 0, f16 integer default 0, f17 integer default 0, f18 integer default 0, f19 integer default 0,
+	f20 integer default 0, f21 integer default 0, f22 integer default 0, f23 integer default 0, f24 integer default 0, f25 integer default 0,
+	f26 integer default 0, f27 integer default 0, f28 integer default 0, f29 integer default 0, f30 integer default 0, f31 integer default 0,
+	f32 integer default 0, f33 integer default 0, f34 integer default 0, f35 integer default 0, f36 integer default 0, f37 integer default 0,
+	f38 integer default 0, f39 integer default 0, f40 integer default 0, f41 integer default 0, f42 integer default 0, f43 integer default 0,
+	f44 integer default 0, f45 integer default 0, f46 integer default 0, f47 integer default 0, f48 integer default 0, f49 integer default 0,
+	f50 integer default 0, f51 integer default 0, f52 integer default 0, f53 integer default 0, f54 integer default 0, f55 integer default 0,
+	f56 integer default 0, f57 integer default 0, f58 integer default 0, f59 integer default 0, f60 integer default 0, f61 integer default 0,
+	f62 integer default 0, f63 integer default 0, f64 integer default 0, f65 integer default 0, f66 integer default 0, f67 integer default 0,
+	f68 integer default 0, f69 integer default 0, f70 integer default 0, f71 integer default 0, f72 integer default 0, f73 integer default 0,
+	f74 integer default 0, f75 integer default 0, f76 integer default 0, f77 integer default 0, f78 integer default 0, f79 integer default 0,
+	f80 integer default 0, f81 integer default 0, f82 integer default 0, f83 integer default 0, f84 integer default 0, f85 integer default 0,
+	f86 integer default 0, f87 integer default 0, f88 integer default 0, f89 integer default 0, f90 integer default 0, f91 integer default 0,
+	f92 integer default 0, f93 integer default 0, f94 integer default 0, f95 integer default 0, f96 integer default 0, f97 integer default 0,
+	f98 integer default 0, f99 integer default 0, f100 integer default 0, f101 integer default 0, f102 integer default 0, f103 integer default 0,
+	f104 integer default 0, f105 integer default 0, f106 integer default 0, f107 integer default 0, f108 integer default 0, f109 integer default 0,
+	f110 integer default 0, f111 integer default 0, f112 integer default 0, f113 integer default 0, f114 integer default 0, f115 integer default 0,
+	f116 integer default 0, f117 integer default 0, f118 integer default 0, f119 integer default 0, f120 integer default 0, f121 integer default 0,
+	f122 integer default 0, f123 integer default 0, f124 integer default 0, f125 integer default 0,
 	primary key (ccode, mcode)
 );
 
 create table e15 (
 	ccode text,
 	mcode text,
+	f2 text default '', f3 text default '', f4 text default '', f5 text default '', f6 integer default 0, f7 integer default 0,
+	f8 integer default 0, f9 integer default 0, f10 integer default 0, f11 integer default 0, f12 integer default 0, f13 integer default 0,
+	f14 integer default 0, f15 integer default 0, f16 integer default 0, f17 integer default 0, f18 integer default 0, f19 integer default 0,
+	f20 integer default 0, f21 integer default 0, f22 integer default 0, f23 integer default 0, f24 integer default 0, f25 integer default 0,
+	f26 integer default 0, f27 integer default 0, f28 integer default 0, f29 integer default 0, f30 integer default 0, f31 integer default 0,
+	f32 integer default 0, f33 integer default 0, f34 integer default 0, f35 integer default 0, f36 integer default 0, f37 integer default 0,
+	f38 integer default 0, f39 integer default 0, f40 integer default 0, f41 integer default 0, f42 integer default 0, f43 integer default 0,
+	f44 integer default 0, f45 integer default 0, f46 integer default 0, f47 integer default 0, f48 integer default 0, f49 integer default 0,
+	f50 integer default 0, f51 integer default 0, f52 integer default 0, f53 integer default 0, f54 integer default 0, f55 integer default 0,
+	f56 integer default 0, f57 text default '', f58 text default '', f59 integer default 0, f60 integer default 0, f61 integer default 0,
+	f62 integer default 0, f63 integer default 0, f64 integer default 0, f65 integer default 0, f66 integer default 0, f67 integer default 0,
+	f68 integer default 0, f69 integer default 0, f70 integer default 0, f71 integer default 0, f72 integer default 0, f73 integer default 0,
+	f74 integer default 0, f75 text default '', f76 text default '', f77 text default '', f78 text default '', f79 text default '',
+	f80 integer default 0, f81 integer default 0, f82 integer default 0, f83 integer default 0, f84 integer default 0, f85 integer default 0,
+	f86 text default '', f87 text default '', f88 text default '', f89 text default '', f90 integer default 0, f91 integer default 0,
+	f92 integer default 0, f93 integer default 0, f94 integer default 0, f95 integer default 0, f96 integer default 0, f97 integer default 0,
+	f98 integer default 0, f99 integer default 0, f100 integer default 0, f101 integer default 0, f102 text default '', f103 integer default 0,
+	f104 integer default 0, f105 integer default 0, f106 integer default 0, f107 integer default 0, f108 integer default 0, f109 integer default 0,
+	f110 integer default 0, f111 integer default 0, f112 integer default 0, f113 integer default 0,
 	primary key (ccode, mcode)
 );
 
 create table e17 (
 	ccode text,
 	mcode text,
+	f2 integer default 0, f3 integer default 0, f4 integer default 0, f5 integer default 0, f6 integer default 0, f7 integer default 0,
+	f8 integer default 0, f9 integer default 0, f10 integer default 0, f11 integer default 0, f12 integer default 0, f13 integer default 0,
+	f14 integer default 0, f15 integer default 0, f16 integer default 0, f17 integer default 0, f18 integer default 0, f19 text default '',
+	f20 text default '', f21 text default '', f22 integer default 0, f23 integer default 0, f24 integer default 0, f25 integer default 0,
+	f26 integer default 0, f27 integer default 0, f28 integer default 0, f29 integer default 0, f30 integer default 0, f31 integer default 0,
+	f32 integer default 0, f33 integer default 0, f34 integer default 0, f35 integer default 0, f36 integer default 0, f37 integer default 0,
+	f38 integer default 0, f39 integer default 0, f40 integer default 0, f41 integer default 0, f42 integer default 0, f43 integer default 0,
+	f44 integer default 0, f45 integer default 0, f46 integer default 0, f47 integer default 0, f48 integer default 0, f49 integer default 0,
+	f50 integer default 0, f51 integer default 0, f52 integer default 0, f53 integer default 0, f54 integer default 0, f55 integer default 0,
+	f56 integer default 0, f57 integer default 0, f58 integer default 0, f59 integer default 0, f60 integer default 0, f61 text default '',
+	f62 integer default 0, f63 integer default 0, f64 integer default 0, f65 integer default 0, f66 integer default 0,
 	primary key (ccode, mcode)
 );
 
 create table e1fld (
 	ccode text,
 	mcode text,
+	f2 integer default 0, f3 integer default 0, f4 integer default 0, f5 integer default 0, f6 integer default 0, f7 integer default 0,
+	f8 integer default 0, f9 integer default 0, f10 integer default 0, f11 integer default 0, f12 integer default 0, f13 integer default 0,
+	f14 integer default 0, f15 integer default 0, f16 integer default 0, f17 integer default 0, f18 integer default 0, f19 integer default 0,
+	f20 integer default 0, f21 integer default 0, f22 integer default 0, f23 integer default 0, f24 integer default 0, f25 integer default 0,
+	f26 integer default 0, f27 integer default 0, f28 integer default 0, f29 integer default 0, f30 integer default 0, f31 integer default 0,
+	f32 integer default 0, f33 integer default 0, f34 integer default 0, f35 integer default 0, f36 integer default 0, f37 integer default 0,
+	f38 integer default 0, f39 integer default 0, f40 integer default 0, f41 integer default 0, f42 integer default 0, f43 integer default 0,
+	f44 integer default 0, f45 integer default 0, f46 integer default 0, f47 integer default 0, f48 integer default 0, f49 integer default 0,
+	f50 integer default 0, f51 integer default 0, f52 integer default 0, f53 integer default 0, f54 integer default 0, f55 integer default 0,
+	f56 integer default 0, f57 integer default 0, f58 integer default 0, f59 integer default 0, f60 integer default 0, f61 integer default 0,
+	f62 integer default 0, f63 integer default 0, f64 integer default 0, f65 integer default 0, f66 integer default 0, f67 integer default 0,
+	f68 integer default 0, f69 integer default 0, f70 integer default 0, f71 integer default 0, f72 integer default 0, f73 integer default 0,
+	f74 integer default 0, f75 integer default 0, f76 integer default 0, f77 integer default 0, f78 integer default 0, f79 integer default 0,
+	f80 integer default 0, f81 integer default 0, f82 integer default 0, f83 integer default 0, f84 integer default 0, f85 integer default 0,
+	f86 integer default 0, f87 integer default 0, f88 integer default 0, f89 integer default 0, f90 integer default 0, f91 integer default 0,
+	f92 integer default 0, f93 integer default 0, f94 integer default 0, f95 integer default 0, f96 integer default 0, f97 integer default 0,
+	f98 integer default 0, f99 integer default 0, f100 integer default 0, f101 integer default 0, f102 integer default 0, f103 integer default 0,
+	f104 integer default 0, f105 integer default 0, f106 integer default 0, f107 integer default 0, f108 integer default 0, f109 integer default 0,
+	f110 integer default 0, f111 integer default 0, f112 integer default 0, f113 integer default 0, f114 integer default 0, f115 integer default 0,
+	f116 integer default 0, f117 integer default 0, f118 integer default 0, f119 integer default 0, f120 integer default 0, f121 integer default 0,
+	f122 integer default 0, f123 integer default 0, f124 integer default 0, f125 integer default 0, f126 integer default 0, f127 integer default 0,
+	f128 integer default 0, f129 integer default 0, f130 integer default 0, f131 integer default 0, f132 integer default 0, f133 integer default 0,
+	f134 integer default 0, f135 integer default 0, f136 integer default 0, f137 integer default 0, f138 integer default 0, f139 integer default 0,
+	f140 integer default 0, f141 integer default 0, f142 integer default 0, f143 integer default 0, f144 integer default 0, f145 integer default 0,
+	f146 integer default 0, f147 integer default 0, f148 integer default 0, f149 integer default 0, f150 integer default 0, f151 integer default 0,
+	f152 integer default 0, f153 integer default 0, f154 integer default 0, f155 integer default 0, f156 integer default 0, f157 integer default 0,
+	f158 integer default 0, f159 integer default 0, f160 integer default 0, f161 integer default 0, f162 integer default 0, f163 integer default 0,
+	f164 integer default 0, f165 integer default 0, f166 integer default 0, f167 integer default 0, f168 integer default 0, f169 integer default 0,
+	f170 integer default 0, f171 integer default 0, f172 integer default 0, f173 integer default 0, f174 integer default 0, f175 integer default 0,
+	f176 integer default 0, f177 integer default 0, f178 integer default 0, f179 integer default 0, f180 integer default 0, f181 integer default 0,
+	f182 integer default 0, f183 integer default 0, f184 integer default 0, f185 integer default 0, f186 integer default 0, f187 integer default 0,
+	f188 integer default 0, f189 integer default 0, f190 integer default 0, f191 integer default 0, f192 integer default 0, f193 integer default 0,
+	f194 integer default 0, f195 integer default 0, f196 integer default 0, f197 integer default 0, f198 integer default 0, f199 integer default 0,
+	f200 integer default 0, f201 integer default 0, f202 integer default 0, f203 integer default 0, f204 integer default 0, f205 integer default 0,
+	f206 integer default 0, f207 integer default 0, f208 integer default 0, f209 integer default 0, f210 integer default 0, f211 integer default 0,
+	f212 integer default 0, f213 integer default 0,
 	primary key (ccode, mcode)
 );
 
 create table e1rest (
 	ccode text,
 	mcode text,
+	f2 text default '', f3 text default '', f4 text default '', f5 integer default 0, f6 integer default 0, f7 integer default 0,
+	f8 integer default 0, f9 text default '', f10 text default '', f11 integer default 0, f12 integer default 0, f13 integer default 0,
+	f14 integer default 0, f15 integer default 0, f16 integer default 0, f17 integer default 0, f18 integer default 0, f19 integer default 0,
+	f20 integer default 0, f21 integer default 0, f22 integer default 0, f23 integer default 0, f24 integer default 0, f25 integer default 0,
+	f26 integer default 0, f27 integer default 0, f28 integer default 0, f29 integer default 0, f30 integer default 0, f31 integer default 0,
+	f32 integer default 0, f33 integer default 0, f34 integer default 0, f35 integer default 0, f36 integer default 0, f37 integer default 0,
+	f38 text default '', f39 text default '', f40 integer default 0, f41 integer default 0, f42 integer default 0, f43 integer default 0,
+	f44 integer default 0, f45 text default '', f46 text default '', f47 text default '', f48 text default '', f49 integer default 0,
+	f50 integer default 0, f51 text default '', f52 text default '', f53 integer default 0, f54 integer default 0, f55 integer default 0,
+	f56 integer default 0, f57 integer default 0, f58 integer default 0, f59 integer default 0, f60 integer default 0, f61 integer default 0,
+	f62 integer default 0, f63 integer default 0, f64 integer default 0, f65 integer default 0, f66 integer default 0, f67 integer default 0,
+	f68 integer default 0, f69 integer default 0, f70 integer default 0, f71 integer default 0, f72 integer default 0, f73 integer default 0,
+	f74 integer default 0, f75 integer default 0, f76 integer default 0, f77 integer default 0, f78 integer default 0, f79 integer default 0,
+	f80 integer default 0, f81 integer default 0, f82 integer default 0, f83 integer default 0, f84 integer default 0, f85 integer default 0,
+	f86 integer default 0, f87 integer default 0, f88 integer default 0, f89 integer default 0, f90 integer default 0, f91 integer default 0,
+	f92 integer default 0, f93 integer default 0, f94 integer default 0, f95 integer default 0, f96 integer default 0, f97 integer default 0,
+	f98 integer default 0, f99 integer default 0, f100 integer default 0, f101 integer default 0, f102 integer default 0, f103 integer default 0,
+	f104 integer default 0, f105 integer default 0, f106 integer default 0, f107 integer default 0, f108 integer default 0, f109 integer default 0,
+	f110 integer default 0, f111 integer default 0, f112 integer default 0, f113 integer default 0, f114 integer default 0, f115 text default '',
+	f116 integer default 0, f117 integer default 0, f118 integer default 0, f119 integer default 0, f120 integer default 0, f121 integer default 0,
+	f122 integer default 0, f123 integer default 0, f124 integer default 0,
 	primary key (ccode, mcode)
 );
 
 create table e21 (
 	ccode text,
-	aa integer,
 	mcode text,
 	yposyz numeric,
+	aa integer,
+	aaddr text default '', aorofos text default '', axrhsh text default '', aepif integer default 0, aepon text default '', aafm text default '',
+	apodat integer default 0, apomhn integer default 0, aeosdat integer default 0, aeosmhn integer default 0, aenoikio integer default 0, apossyn integer default 0,
+	atype integer default 0, aeisod integer default 0, adeh text default '', asymb text default '', aaneis integer default 0,
 	primary key (ccode, mcode, yposyz, aa)
 );
 
 create table e22 (
 	ccode text,
-	aa integer,
 	mcode text,
 	yposyz numeric,
+	aa integer,
+	baddr1 text default '', borofos text default '', bxrhsh text default '', bepif integer default 0, bepon text default '', bafm text default '',
+	baddr2 text default '', bpossyn integer default 0, beisod integer default 0, bdeh text default '', beidos text default '',
 	primary key (ccode, mcode, yposyz, aa)
 );
 
 create table e23 (
 	ccode text,
-	aa integer,
 	mcode text,
 	yposyz numeric,
+	aa integer,
+	gaddr text default '', gorofos text default '', gxrhsh text default '', gepif integer default 0, gtitlos text default '', gdeh text default '',
 	primary key (ccode, mcode, yposyz, aa)
 );
 

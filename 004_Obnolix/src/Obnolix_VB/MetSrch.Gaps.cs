@@ -4,12 +4,15 @@ namespace Obnolix
 {
 	public partial class MetSrch
 	{
-		// Refills the list when the screen comes back to the front after its record screen (Ergasia 17) closes.
+		// Fills the list when the screen comes to the front: on opening, and after its record screen (Ergasia 17) closes.
 		private void MetSrch_Activated(object eventSender, System.EventArgs eventArgs)
 		{
-			if (WindowState != FormWindowState.Minimized && Reload && Lbprog.Ergasia[17] != 0 && AdoRslt != null)
+			if (WindowState != FormWindowState.Minimized && Reload && AdoRslt != null)
 			{
-				Lbprog.Ergasia[17] = 0;
+				if (AdoRslt.State == 0)
+				{
+					AdoRslt.Open("Select * From Met Where 1=0", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				}
 				Index = 255;
 				IdxComp_SelectedIndexChanged(IdxComp, new System.EventArgs());
 			}

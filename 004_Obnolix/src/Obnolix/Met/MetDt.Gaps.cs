@@ -81,6 +81,8 @@ namespace Obnolix
 					Mcode.Enabled = false;
 				}
 			}
+			// the shareholder's E1 data, which the E1 screens show and save (a new one starts empty)
+			Lbe1e2.LoadE1(Code, Mcod, ref Lbe1e2.DtE1);
 			if (Lbprog.Ergasia[17] == 3)
 			{
 				SaveBut.Text = "Διαγραφή";
