@@ -7,6 +7,15 @@ namespace Obnolix
 {
 	public partial class E1Pin5A
 	{
+		// the constructor that no file holds: the designer's controls and the form's own events, as E1Pin5B has them
+		public E1Pin5A()
+		{
+			InitializeComponent();
+			this.Click += E1Pin5A_Click;
+			this.Load += E1Pin5A_Load;
+			this.KeyDown += E1Pin5A_KeyDown;
+		}
+
 		// shows Lbe1e2.DtE1 on the screen: the reverse of SaveData (FrstTm holds back the recalculations while it fills)
 		private void LoadData()
 		{

@@ -5,6 +5,16 @@ namespace Obnolix
 {
 	public partial class E22
 	{
+		// the constructor that no file holds: the designer's controls and the form's own events, as E23 has them
+		public E22()
+		{
+			Activated += E22_Activated;
+			Click += E22_Click;
+			Load += E22_Load;
+			KeyDown += E22_KeyDown;
+			InitializeComponent();
+		}
+
 		public virtual TextBox Baddr110 {
 			get {
 				return this._Baddr110;
