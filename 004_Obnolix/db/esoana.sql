@@ -756,6 +756,28 @@ create table pro (
 	primary key (ccode, pcode)
 );
 
+-- ProEkt: the pre-printing parameters of a company/branch for its book (ProSel 1), invoices (2) or stock book (3).
+create table proekt (
+	ccode text,
+	ycode text,
+	prosel integer,
+	plin0 text,
+	plin1 text,
+	plin2 text,
+	plin3 text,
+	plin4 text,
+	plin5 text,
+	plin6 text,
+	plin7 text,
+	plin8 text,
+	plin9 text,
+	pstart integer,
+	pend integer,
+	pnolin integer,
+	pnopos integer,
+	primary key (ccode, ycode, prosel)
+);
+
 create table promyf (
 	ccode text,
 	pcode text,

@@ -9,15 +9,200 @@ namespace Obnolix
 	// Each should print its report for the companies Ccode0..Ccode1 (Ccode2 a mask) and the other ranges given.
 	internal sealed partial class LbEktyp
 	{
-		public static void YpoKart(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, string Ycode0, string Ycode1, string Ycode2, string Lcode) { }
+		// The card of the branch Ycode0 (its address Ycode1, city Ycode2, of the company named Lcode): its movements Adate..Edate
+		// as income or expense, with their sums and the result, as YpoSrch prints it for the chosen row.
+		public static void YpoKart(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, string Ycode0, string Ycode1, string Ycode2, string Lcode)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("YpoKart", "Καρτέλα Υποκαταστήματος");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			ADODB.Recordset RsKin = new ADODB.Recordset();
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				RsKin.Open("Select Kdate,Kaa,Kflag,KparCod,Kparnum,Kaitio,Kaxia,Kfpa From Kin Where Ccode='" + SqlText(Cc) + "' And Kypo='" + SqlText(Strings.Trim(Ycode0)) + "' And Kdate>='" + KinDate(Adate, "00000000") + "' And Kdate<='" + KinDate(Edate, "99999999") + "' Order By Kdate,Kaa", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				Prt.PutLine(Fld(Strings.Trim(Ycode0) + " " + Strings.Trim(Ycode1) + " " + Strings.Trim(Ycode2) + "  (" + Strings.Trim(Lcode) + ")", 121) + "2    ", Cc);
+				double[] Sums = new double[4];
+				while (!RsKin.EOF)
+				{
+					string Kd = Conversions.ToString(RsKin.Fields[0].Value);
+					int F = Conversion.Val(RsKin.Fields[2].Value) == 0 ? 0 : 2;
+					double[] One = new double[4];
+					One[F] = Num(RsKin.Fields[6].Value);
+					One[F + 1] = Num(RsKin.Fields[7].Value);
+					Lin = Strings.Mid(Kd, 7, 2) + "/" + Strings.Mid(Kd, 5, 2) + "/" + Strings.Left(Kd, 4) + " " + Strings.Right("      " + Conversions.ToString(RsKin.Fields[1].Value), 6) + " " + Fld(RsKin.Fields[3].Value, 5) + Fld(RsKin.Fields[4].Value, 10) + Fld(RsKin.Fields[5].Value, 30);
+					for (int J = 0; J <= 3; J++)
+					{
+						Lin = Lin + Amt(One[J], 13);
+						Sums[J] += One[J];
+					}
+					Prt.PutLine(Lin + "1    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Conversions.ToString(RsKin.Fields[1].Value));
+					RsKin.MoveNext();
+				}
+				RsKin.Close();
+				Prt.PutLine(Strings.StrDup(121, ' ') + "1^   ");
+				Lin = Strings.StrDup(35, ' ') + Fld("Σύνολα", 30);
+				for (int J = 0; J <= 3; J++)
+					Lin = Lin + Amt(Sums[J], 13);
+				Prt.PutLine(Lin + "1    ");
+				Prt.PutLine(Strings.StrDup(35, ' ') + Fld("Αποτέλεσμα (Έσοδα-Έξοδα)", 30) + Amt(Sums[0] - Sums[2], 13) + "1    ");
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Καρτέλα Υποκαταστήματος από " + Adate + " έως " + Edate, 0, false, new byte[] { });
+			Prt.FixTitles("Ημερομηνία|   Α/Α|Παρ. |Αριθμός   |Αιτιολογία                    |   Έσοδα Αξία|    Έσοδα ΦΠΑ|   Έξοδα Αξία|    Έξοδα ΦΠΑ|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(121, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(122, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void AnalKin(string Ccode0, string Ccode1, string Ccode2, string Lcode0, string Lcode1, string Lcode2, string Adate, string Edate, string Ycode) { }
+		// The movement of the company's accounts Lcode0..Lcode1 (Lcode2 a mask), in the order of the book's columns: carried over
+		// from the year's start to Adate, the net value and VAT of Adate..Edate, and the year's total to Edate; sums by PrtSums_AnalKin.
+		public static void AnalKin(string Ccode0, string Ccode1, string Ccode2, string Lcode0, string Lcode1, string Lcode2, string Adate, string Edate, string Ycode)
+		{
+			string Ad = KinDate(Adate, "00000000");
+			string Ed = KinDate(Edate, "99999999");
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("AnalKin", "Ανάλυση Κίνησης Στηλών");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			ADODB.Recordset RsLog = new ADODB.Recordset();
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				string Kins = "From KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode And Kin.Kdate>='" + Strings.Left(Ad, 4) + "0101' And Kin.Kdate<='" + Ed + "'" + (Strings.Trim(Ycode) != "" ? " And Kin.Kypo='" + SqlText(Strings.Trim(Ycode)) + "'" : "");
+				string Sqls = "Select Clcode,Cldesc1,(Select Sum(KinDet.Kaxia) " + Kins + " And Kin.Kdate<'" + Ad + "'),(Select Sum(KinDet.Kaxia) " + Kins + " And Kin.Kdate>='" + Ad + "'),(Select Sum(KinDet.Kfpa) " + Kins + " And Kin.Kdate>='" + Ad + "') From Clog Where Ccode='" + SqlText(Cc) + "' And Clcode>='" + SqlText(Strings.Trim(Lcode0)) + "'";
+				if (Strings.Trim(Lcode1) != "")
+					Sqls = Sqls + " And Clcode<='" + SqlText(Strings.Trim(Lcode1)) + "'";
+				if (Strings.Trim(Lcode2) != "" & Strings.Trim(Lcode2).Replace("*", "") != "")
+					Sqls = Sqls + " And Clcode Like '" + SqlText(Strings.Trim(Lcode2)) + "'";
+				RsLog.Open(Sqls + " Order By Clsthlh,Clcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				int[] Sums = new int[4];
+				bool Any = false;
+				while (!RsLog.EOF)
+				{
+					int Met = (int)Num(RsLog.Fields[2].Value);
+					int Axia = (int)Num(RsLog.Fields[3].Value);
+					int Fpa = (int)Num(RsLog.Fields[4].Value);
+					if (Met != 0 | Axia != 0 | Fpa != 0)
+					{
+						if (!Any)
+							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 113) + "2    ", Cc);
+						Any = true;
+						Lin = Fld(RsLog.Fields[0].Value, 15) + Fld(RsLog.Fields[1].Value, 40) + Amt(Met, 13) + Amt(Axia, 13) + Amt(Fpa, 13) + Amt(Met + Axia, 13);
+						Prt.PutLine(Lin + "1    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(RsLog.Fields[0].Value)));
+						Sums[0] += Met;
+						Sums[1] += Axia;
+						Sums[2] += Fpa;
+						Sums[3] += Met + Axia;
+					}
+					RsLog.MoveNext();
+				}
+				RsLog.Close();
+				if (Any)
+					PrtSums_AnalKin(Prt, Sums);
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Ανάλυση Κίνησης Στηλών από " + Adate + " έως " + Edate, 0, false, new byte[] { });
+			Prt.FixTitles("Λογαριασμός    |Περιγραφή                                | Εκ Μεταφοράς|  Καθαρή Αξία|          ΦΠΑ|  Προοδευτικά|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(56, ' ') + "|" + Strings.Replace(Strings.Space(4), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(114, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void CompView(string Ccode0, string Ccode1, string Ccode2, short Etos, byte Mon, short ApogrPos, int ApogrAxia, int AposbAxia, byte Paposb) { }
+		// The picture of each company for the year Etos up to month Mon: its VAT, E3 and accounting figures by CalcOne_/PrtOne_CompView.
+		public static void CompView(string Ccode0, string Ccode1, string Ccode2, short Etos, byte Mon, short ApogrPos, int ApogrAxia, int AposbAxia, byte Paposb)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("CompView", "Εικόνα Επιχείρησης");
+			ADODB.Recordset Rslt0 = OpenE3Comps(Ccode0, Ccode1, Ccode2, "");
+			string[] Mskk = new string[40];
+			int[] LogBase = new int[40];
+			int[] ForBase = new int[40];
+			while (!Rslt0.EOF)
+			{
+				CalcOne_CompView(Rslt0, Etos, Mon, ref Mskk, ApogrPos, ApogrAxia, AposbAxia, Paposb, ref LogBase, ref ForBase);
+				PrtOne_CompView(Rslt0, Etos, Prt, Mskk, LogBase, ForBase);
+				Rslt0.MoveNext();
+			}
+			Rslt0.Close();
+			Prt.FixTitles("Εικόνα Επιχείρησης " + Conversions.ToString(Mon) + "/" + Conversions.ToString(Etos), 0, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 1, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(107, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void OikAnaf(string Ccode0, string Ccode1, string Ccode2, short Etos, byte Mon, int ApogrAxia, int AposbAxia, byte Paposb) { }
+		// The monthly financial report of each company with its E3 of Etos: income and expenses of months 1..Mon by CalcOne_OikAnaf, the year
+		// to Mon with the stock (ApogrAxia) and depreciation (AposbAxia, read from the fixed assets when Paposb is 0), printed by PrtOne_OikAnaf.
+		public static void OikAnaf(string Ccode0, string Ccode1, string Ccode2, short Etos, byte Mon, int ApogrAxia, int AposbAxia, byte Paposb)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("OikAnaf", "Μηνιαία Οικονομική Αναφορά");
+			ADODB.Recordset Rslt0 = OpenE3Comps(Ccode0, Ccode1, Ccode2, " And Exists (Select * From E31 Where E31.Ccode=Company.Ccode And E3Etos=" + Conversions.ToString(Etos) + ")");
+			ADODB.Recordset Rslt1 = new ADODB.Recordset();
+			ADODB.Recordset Rslt2 = new ADODB.Recordset();
+			while (!Rslt0.EOF)
+			{
+				string Cc = SqlText(Strings.Trim(Conversions.ToString(Rslt0.Fields[0].Value)));
+				Rslt1.Open("Select * From E31 Where Ccode='" + Cc + "' And E3Etos=" + Conversions.ToString(Etos), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				Rslt2.Open("Select * From E32 Where Ccode='" + Cc + "' And E3Etos=" + Conversions.ToString(Etos), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				int[,] Esoda = new int[12, 6];
+				int[,] Exoda = new int[12, 13];
+				int Aposb = AposbAxia;
+				if (Paposb == 0)
+					CalcAposb_OikAnaf(Rslt0, Etos, ref Aposb);
+				for (int J = 1; J <= Mon; J++)
+				{
+					LbForol.InitE3();
+					CalcOne_OikAnaf(Rslt0, Rslt1, Rslt2, ref Esoda, ref Exoda, Etos, ApogrAxia, Aposb, J, false);
+				}
+				LbForol.InitE3();
+				CalcOne_OikAnaf(Rslt0, Rslt1, Rslt2, ref Esoda, ref Exoda, Etos, ApogrAxia, Aposb, Mon, true);
+				PrtOne_OikAnaf(Rslt0, Esoda, Exoda, Prt, Etos);
+				Rslt1.Close();
+				Rslt2.Close();
+				Rslt0.MoveNext();
+			}
+			Rslt0.Close();
+			Prt.FixTitles("Μηνιαία Οικονομική Αναφορά " + Conversions.ToString(Mon) + "/" + Conversions.ToString(Etos), 0, false, new byte[] { });
+			Prt.FixTitles("                            |Ιανουάριος |Φεβρουάριος|  Μάρτιος  | Απρίλιος  |   Μάιος   |  Ιούνιος  |  Ιούλιος  | Αύγουστος |Σεπτέμβριος| Οκτώβριος | Νοέμβριος | Δεκέμβριος|   Σύνολο  |", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(183, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(184, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
-		public static void CompStats(string Ccode, short Etos0, short Etos1) { }
+		// The statistics of the company Ccode over the years Etos0..Etos1: its E3 figures by CalcOne_/PrtOne_CompStats.
+		public static void CompStats(string Ccode, short Etos0, short Etos1)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("CompStats", "Εκτύπωση Στατιστικών");
+			ADODB.Recordset Rslt0 = OpenE3Comps(Ccode, Ccode, "", "");
+			while (!Rslt0.EOF)
+			{
+				int AposbAxia = 0;
+				Prt.PutLine(Fld(Strings.Trim(Conversions.ToString(Rslt0.Fields[0].Value)) + " " + Strings.Trim(Conversions.ToString(Rslt0.Fields[1].Value)) + " " + Strings.Trim(Conversions.ToString(Rslt0.Fields[2].Value)), 106) + "1^   ", Conversions.ToString(Rslt0.Fields[0].Value));
+				CalcOne_CompStats(Rslt0, Etos0, Etos1, ref AposbAxia);
+				PrtOne_CompStats(Prt);
+				Rslt0.MoveNext();
+			}
+			Rslt0.Close();
+			Prt.FixTitles("Στατιστικά Στοιχεία " + Conversions.ToString(Etos0) + " - " + Conversions.ToString(Etos1), 0, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 1, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(107, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
 		public static void PrtAnam(string Ccode0, string Ccode1, string Ccode2, short Etos) { }
 
@@ -39,7 +224,98 @@ namespace Obnolix
 
 		public static void PrtIntra(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, bool Eidh, byte IntType) { }
 
-		public static void Hmerol(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, string Ycode) { }
+		// The journal of income and expenses: per company the movements Adate..Edate by date, each with its account lines (KinDet),
+		// the net value and VAT in the income or the expense columns; the sums of each day and of the company.
+		public static void Hmerol(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, string Ycode)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("Hmerol", "Ημερολόγιο Εσόδων-Εξόδων");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			ADODB.Recordset RsKin = new ADODB.Recordset();
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				string Sqls = "Select Kin.Kdate,Kin.Kaa,Kin.Kflag,Kin.KparCod,Kin.Kparnum,Kin.Kpp,KinDet.Klog,(Select Cldesc1 From Clog Where Clog.Ccode=KinDet.Ccode And Clog.Clcode=KinDet.Klog),KinDet.Kaxia,KinDet.Kfpa From KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where Kin.Ccode='" + SqlText(Cc) + "' And Kin.Kdate>='" + KinDate(Adate, "00000000") + "' And Kin.Kdate<='" + KinDate(Edate, "99999999") + "'";
+				if (Strings.Trim(Ycode) != "")
+					Sqls = Sqls + " And Kin.Kypo='" + SqlText(Strings.Trim(Ycode)) + "'";
+				RsKin.Open(Sqls + " Order By Kin.Kdate,Kin.Kaa", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				if (RsKin.RecordCount > 0)
+				{
+					double[] Sums = new double[4];
+					double[] Day = new double[4];
+					string OldDate = "";
+					string OldAa = "";
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 155) + "2    ", Cc);
+					while (!RsKin.EOF)
+					{
+						string Kd = Conversions.ToString(RsKin.Fields[0].Value);
+						string Aa = Conversions.ToString(RsKin.Fields[1].Value);
+						int F = Conversion.Val(RsKin.Fields[2].Value) == 0 ? 0 : 2;
+						if (OldDate != "" & Kd != OldDate)
+						{
+							HmerolSums(Prt, "Σύνολα " + Strings.Mid(OldDate, 7, 2) + "/" + Strings.Mid(OldDate, 5, 2), Day);
+							Day = new double[4];
+						}
+						if (Aa != OldAa | Kd != OldDate)
+						{
+							string Pname = OneValue("Select Pname1 From " + (F == 0 ? "Pel" : "Pro") + " Where Ccode='" + SqlText(Cc) + "' And Pcode='" + SqlText(Strings.Trim(Conversions.ToString(RsKin.Fields[5].Value))) + "'");
+							Lin = Strings.Mid(Kd, 7, 2) + "/" + Strings.Mid(Kd, 5, 2) + "/" + Strings.Left(Kd, 4) + " " + Strings.Right("      " + Aa, 6) + " " + Fld(RsKin.Fields[3].Value, 5) + Fld(RsKin.Fields[4].Value, 10) + Fld(Pname, 25);
+						}
+						else
+							Lin = Strings.StrDup(61, ' ');
+						double[] One = new double[4];
+						One[F] = Num(RsKin.Fields[8].Value);
+						One[F + 1] = Num(RsKin.Fields[9].Value);
+						Lin = Lin + Fld(RsKin.Fields[6].Value, 12) + Fld(RsKin.Fields[7].Value, 25);
+						for (int J = 0; J <= 3; J++)
+						{
+							Lin = Lin + Amt(One[J], 13);
+							Day[J] += One[J];
+							Sums[J] += One[J];
+						}
+						Prt.PutLine(Lin + "1    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Aa);
+						OldDate = Kd;
+						OldAa = Aa;
+						RsKin.MoveNext();
+					}
+					HmerolSums(Prt, "Σύνολα " + Strings.Mid(OldDate, 7, 2) + "/" + Strings.Mid(OldDate, 5, 2), Day);
+					HmerolSums(Prt, "Γεν.Σύνολα", Sums);
+				}
+				RsKin.Close();
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Ημερολόγιο Εσόδων-Εξόδων από " + Adate + " έως " + Edate, 0, false, new byte[] { });
+			Prt.FixTitles("Ημερομηνία|   Α/Α|Παρ. |Αριθμός   |Επωνυμία                 |Λογαριασμός |Περιγραφή                |   Έσοδα Αξία|    Έσοδα ΦΠΑ|   Έξοδα Αξία|    Έξοδα ΦΠΑ|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(155, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(156, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
+
+		private static void HmerolSums(Lbprint Prt, string Title, double[] Sums)
+		{
+			Prt.PutLine(Strings.StrDup(155, ' ') + "1^   ");
+			Lin = Strings.StrDup(61, ' ') + Fld(Title, 38);
+			for (int J = 0; J <= 3; J++)
+				Lin = Lin + Amt(Sums[J], 13);
+			Prt.PutLine(Lin + "1    ");
+		}
+
+		// The companies Ccode0..Ccode1 (Ccode2 a mask) as the E3 pieces read them: 0 Ccode, 1-2 name, 3 book kind (C41), 4 legal form (Cface),
+		// 5 VAT kind (C43), 6 end of the year (DtLhxh); Cond narrows them.
+		private static ADODB.Recordset OpenE3Comps(string Ccode0, string Ccode1, string Ccode2, string Cond)
+		{
+			string Sqls = "Select Ccode,Cepon,Conoma,Val(C41),Cface,Val(C43),DtLhxh From Company Where Ccode>='" + SqlText(Strings.Trim(Ccode0)) + "'";
+			if (Strings.Trim(Ccode1) != "")
+				Sqls = Sqls + " And Ccode<='" + SqlText(Strings.Trim(Ccode1)) + "'";
+			if (Strings.Trim(Ccode2) != "" & Strings.Trim(Ccode2).Replace("*", "") != "")
+				Sqls = Sqls + " And Ccode Like '" + SqlText(Strings.Trim(Ccode2)) + "'";
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			Rs.Open(Sqls + Cond + " Order By Ccode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			return Rs;
+		}
 
 		// The companies Ccode0..Ccode1 (Ccode2 a mask, all asterisks for any), as PrtDhmot selects them.
 		private static ADODB.Recordset OpenComps(string Ccode0, string Ccode1, string Ccode2)
@@ -200,7 +476,7 @@ namespace Obnolix
 			RsCom.Close();
 			Prt.FixTitles(Pel ? "Καρτέλες Πελατών από " + Adate + " έως " + Edate : "Καρτέλες Προμηθευτών από " + Adate + " έως " + Edate, 0, false, new byte[] { });
 			Prt.FixTitles("Ημερομηνία|   Α/Α|Παρ. |Αριθμός   |Αιτιολογία                                     |   Μικτή Αξία|  Καθαρή Αξία|          ΦΠΑ|" + (PrtFull ? "  Παρακράτηση| Λοιποί Φόροι|    Χαρτόσημο|         Τέλη|   Εισπράξεις|" : ""), 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.StrDup(8, Strings.StrDup(13, ' ') + "|"), 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.Replace(Strings.Space(8), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(Wid - 1, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
@@ -423,7 +699,7 @@ namespace Obnolix
 			RsCom.Close();
 			Prt.FixTitles("Καρτέλες Λογαριασμών από " + Adate + " έως " + Edate, 0, false, new byte[] { });
 			Prt.FixTitles("Ημερομηνία|   Α/Α|Παρ. |Αριθμός   |Αιτιολογία                                     |   Μικτή Αξία|  Καθαρή Αξία|          ΦΠΑ|", 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.StrDup(3, Strings.StrDup(13, ' ') + "|") + Strings.StrDup(5, Strings.StrDup(10, ' ') + "|"), 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.Replace(Strings.Space(3), " ", Strings.Space(13) + "|") + Strings.Replace(Strings.Space(5), " ", Strings.Space(10) + "|"), 2, false, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(179, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
