@@ -103,7 +103,7 @@ namespace Obnolix
 			Rs.Close();
 			Prt.FixTitles("Προϋπολογισμός Εσόδων " + Etos, 0, false, new byte[] { });
 			Prt.FixTitles("                                         | Καθ.Έσοδα|       ΦΠΑ|    Σύνολο|     Έξοδα|   Διαφορά|", 1, true, new byte[] { });
-			Prt.FixTitles(new string(' ', 95) + "|", 2, false, new byte[] { });
+			Prt.FixTitles(new string(' ', 41) + "|" + Strings.Replace(Strings.Space(5), " ", Strings.Space(10) + "|"), 2, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
 			Prt.Initprint(96, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");

@@ -73,7 +73,7 @@ namespace Obnolix
             }
             RsCom.Close();
             Prt.FixTitles("Έλεγχος Θεώρησης Παραστατικών " + Etos, 0, false, new byte[] { });
-            Prt.FixTitles("Κωδ. |Παραστατικό                   |Έλεγχος                                |Ημερομηνία|   Α/Α|          |", 1, true, new byte[] { });
+            Prt.FixTitles("Κωδ. |Παραστατικό                   |Έλεγχος                                |Ημερομηνία|   Α/Α|", 1, true, new byte[] { });
             Prt.FixTitles(new string(' ', 99) + "|", 2, false, new byte[] { });
             byte PrtSel = 0;
             bool PrtCancel = false;
