@@ -1,71 +1,333 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using ADODB;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using SHDocVw;
 
 namespace Obnolix
 {
 	public partial class Entypa
 	{
-		// minimal: should close the open recordsets and the browser windows
 		private void Entypa_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (RstRslt1.State != 0)
+			{
+				RstRslt1.Close();
+			}
+			if (RstRslt2.State != 0)
+			{
+				RstRslt2.Close();
+			}
+			if (RstRslt3.State != 0)
+			{
+				RstRslt3.Close();
+			}
 		}
-		// minimal: should handle the screen's keys (page up/down, F10 print)
 		private void Entypa_KeyDown(object sender, KeyEventArgs e)
 		{
+			switch (e.KeyCode)
+			{
+				case Keys.PageUp:
+					ShowPage(checked((byte)Math.Max(CurPage - 1, 0)));
+					e.Handled = true;
+					break;
+				case Keys.PageDown:
+					ShowPage(checked((byte)Math.Min(CurPage + 1, TotPage)));
+					e.Handled = true;
+					break;
+				case Keys.F10:
+					PrtPict();
+					e.Handled = true;
+					break;
+			}
 		}
 		private void Entypa_Click(object sender, EventArgs e)
 		{
 			Activate();
 		}
-		// minimal: should fill the control arrays (Pict, PgBut) and draw the selected forms (LoadData)
+		// the choices that the print screen left in Lbprog.Ent*, then the first company's form
 		private void Entypa_Load(object sender, EventArgs e)
 		{
 			Top = 5;
 			Left = 5;
+			Pict = new PictureBox[] { Pict0, Pict1, Pict2, Pict3, Pict4, Pict5, Pict6, Pict7, Pict8 };
+			PgBut = new Button[] { PgBut0, PgBut1, PgBut2, PgBut3, PgBut4, PgBut5, PgBut6, PgBut7, PgBut8 };
+			Lsel = Lbprog.EntSel;
+			Lant = Lbprog.EntAnt;
+			Lshow = Lbprog.EntShow;
+			Lpdf = Lbprog.EntPdf;
+			Lrec = Lbprog.EntRec;
+			Letos = checked((short)Lbprog.EntEtos);
+			Lapo = Lbprog.EntApo;
+			Leos = Lbprog.EntEos;
+			Lpros = Lbprog.EntPros;
+			Lprost = Lbprog.EntProst;
+			Loik = Lbprog.EntOik;
+			Lzero = Lbprog.EntZero == 1;
+			Ldosh = Lbprog.EntDosh == 1;
+			Lfarmak = Lbprog.EntFarmak;
+			LOldFpa = Lbprog.EntOldFpa;
+			Array.Copy(Lbprog.EntLog, Llog, Llog.Length);
+			RecCnt = 1;
+			Lbprog.GlComp.Initialize();
+			Form f = this;
+			Lbmodule.FixColors(ref f);
+			LoadData();
+			if (!Lshow)
+			{
+				PrtPict();
+			}
 		}
-		// minimal: should lay out the pictures and the scroll bars
+		// lays out the pictures' frame, the scroll bars and the page buttons under them
 		private void Entypa_Resize(object sender, EventArgs e)
 		{
+			if (WindowState == FormWindowState.Minimized || Pict == null)
+			{
+				return;
+			}
+			checked
+			{
+				int Bot = PgBut0.Height + 2 + (E3But.Visible | Nbut.Visible ? E3But.Height : 0);
+				Frame.Top = Tools.Height + 1;
+				Frame.Left = 0;
+				Frame.Width = Math.Max(ClientRectangle.Width - VScroll.Width - 1, 1);
+				Frame.Height = Math.Max(ClientRectangle.Height - Tools.Height - HScroll.Height - Bot - 1, 1);
+				HScroll.Left = 0;
+				HScroll.Top = Frame.Top + Frame.Height;
+				HScroll.Width = Frame.Width;
+				VScroll.Top = Frame.Top;
+				VScroll.Left = Frame.Width + 1;
+				VScroll.Height = Frame.Height;
+				int X = 0;
+				for (int I = 0; I <= 8; I++)
+				{
+					PgBut[I].Top = HScroll.Top + HScroll.Height + 1;
+					if (PgBut[I].Visible)
+					{
+						PgBut[I].Left = X;
+						X += PgBut[I].Width + 1;
+					}
+				}
+				PrtSel.Top = PgBut0.Top;
+				PrtSel.Left = X + 10;
+				PrtSel1.Top = PgBut0.Top;
+				PrtSel1.Left = PrtSel.Left + PrtSel.Width;
+				E3But.Top = PgBut0.Top + PgBut0.Height;
+				Nbut.Top = E3But.Top;
+				Image Img = Pict[CurPage].Image;
+				int W = Img == null ? Pict[CurPage].Width : Img.Width;
+				int H = Img == null ? Pict[CurPage].Height : Img.Height;
+				HScroll.LargeChange = Frame.Width;
+				HScroll.SmallChange = Math.Max(Frame.Width / 10, 1);
+				VScroll.LargeChange = Frame.Height;
+				VScroll.SmallChange = Math.Max(Frame.Height / 10, 1);
+				HScroll.Maximum = Math.Max(W - Frame.Width + HScroll.LargeChange - 1, 0);
+				VScroll.Maximum = Math.Max(H - Frame.Height + VScroll.LargeChange - 1, 0);
+				HScroll.Enabled = W > Frame.Width;
+				VScroll.Enabled = H > Frame.Height;
+			}
 		}
 		private void Exodos()
 		{
 			Close();
 		}
-		// minimal: should print / page / send the forms by the button pressed
+		// Button01 prints, 02-05 go to the first, previous, next, last company, 06-07 to the previous/next page
 		private void Tools_ButtonClick(object sender, EventArgs e)
 		{
+			ToolStripItem Btn = (ToolStripItem)sender;
+			int Cnt = checked(Strings.Len(Lrec) / 10);
+			int Rec = checked((RecCnt - 1) / 10 + 1);
+			switch (Tools.Items.IndexOf(Btn))
+			{
+				case 0:
+					PrtPict();
+					return;
+				case 1:
+					Rec = 1;
+					break;
+				case 2:
+					Rec = Math.Max(checked(Rec - 1), 1);
+					break;
+				case 3:
+					Rec = Math.Min(checked(Rec + 1), Cnt);
+					break;
+				case 4:
+					Rec = Cnt;
+					break;
+				case 5:
+					ShowPage(checked((byte)Math.Max(CurPage - 1, 0)));
+					return;
+				case 6:
+					ShowPage(checked((byte)Math.Min(CurPage + 1, TotPage)));
+					return;
+				case 8:
+					Exodos();
+					return;
+				default:
+					return;
+			}
+			if (checked((Rec - 1) * 10 + 1) != RecCnt)
+			{
+				RecCnt = checked((Rec - 1) * 10 + 1);
+				LoadData();
+			}
 		}
-		// minimal: should redraw the forms of the selected company and year
+		// the form of the company at RecCnt in Lrec: the movements it is filled from, then its own Show routine
 		private void LoadData()
 		{
+			string Cc = Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''");
+			int I;
+			for (I = 0; I <= 8; I++)
+			{
+				Pict[I].Image = null;
+				Pict[I].Visible = false;
+				PgBut[I].Visible = false;
+			}
+			Cursor = Cursors.WaitCursor;
+			switch (Lsel)
+			{
+				case 0:
+				case 1:
+					Sql = FpaSql(Cc, Lsel == 0 ? Lapo : (byte)1, Lsel == 0 ? Leos : (byte)12);
+					RstRslt1.Open(Sql, Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					if (Lsel == 1)
+					{
+						Lapo = 1;
+						Leos = 12;
+						ShowEkathFpa();
+					}
+					else if (LOldFpa)
+					{
+						ShowPerFpa2014();
+					}
+					else
+					{
+						ShowPerFpa2015NN();
+					}
+					RstRslt1.Close();
+					break;
+			}
+			Cursor = Cursors.Default;
+			TotPage = 0;
+			for (I = 0; I <= 8; I++)
+			{
+				if (PgBut[I].Visible)
+				{
+					TotPage = checked((byte)I);
+				}
+			}
+			Text = "Έντυπα - " + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10));
+			ShowPage(0);
 		}
-		// minimal: should move to the page of the button pressed
+		// the VAT lines of the period: movements booked on invoice, and those on payment (Kxreosh) by their receipts
+		private string FpaSql(string Cc, byte Apo, byte Eos)
+		{
+			string D0 = Conversions.ToString(Letos) + Strings.Format(Apo, "00") + "01";
+			string D1 = Conversions.ToString(Letos) + Strings.Format(Eos, "00") + "31";
+			string S = "Select Glog.Gclasm,Glog.Gfpa,Glog.Gflags,KinDet.Kaxia,KinDet.Kfpa,Kin.Kdate,(Select Cldfe From Clog Where Clog.Ccode=KinDet.Ccode And Clog.Clcode=KinDet.Klog) As Dfe,Kin.Kxreosh,Kin.Kaa,Kindet.Klog ";
+			return S + "From (KinDet Inner Join Glog On KinDet.Klog=Glog.Gcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And Kin.Kdate>='" + D0 + "' And Kin.Kdate<='" + D1 + "' And Kin.Kxreosh=0 Union All " + S + "From ((KinEispPlhr Inner Join KinDet On KinEispPlhr.Ccode=KinDet.Ccode And KinEispPlhr.Kaa=KinDet.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And KinEispPlhr.Edate>='" + D0 + "' And KinEispPlhr.Edate<='" + D1 + "'";
+		}
+		// shows the picture of page Pg alone, at the top left of the frame
+		private void ShowPage(byte Pg)
+		{
+			CurPage = Pg;
+			for (int I = 0; I <= 8; I++)
+			{
+				Pict[I].Visible = I == Pg && Pict[I].Image != null;
+				PgBut[I].Font = new Font(PgBut[I].Font, I == Pg ? FontStyle.Bold : FontStyle.Regular);
+			}
+			Pict[Pg].Top = 0;
+			Pict[Pg].Left = 0;
+			Pict[Pg].Refresh();
+			HScroll.Value = 0;
+			VScroll.Value = 0;
+			Entypa_Resize(this, new EventArgs());
+		}
 		private void PgBut_Click(object sender, EventArgs e)
 		{
+			ShowPage(Conversions.ToByte(Strings.Mid(((Button)sender).Name, 6, 1)));
 		}
-		// minimal: should mark the form for printing
+		// Εκτυπ.A4: the page is fitted to the printable area instead of printed at its own size
 		private void PrtSel_CheckStateChanged(object sender, EventArgs e)
 		{
+			PrtSelected = PrtSel.CheckState == CheckState.Checked;
+		}
+		// prints the pages of the form (or, for Lpdf, writes them into a PDF file through the Pdf control)
+		private void PrtPict()
+		{
+			if (Pict[0].Image == null)
+			{
+				return;
+			}
+			if (Lpdf)
+			{
+				SaveFileDialog Dlg = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf" };
+				if (Dlg.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
+				string PageFile = System.IO.Path.GetTempFileName();
+				for (PdfPage = 0; PdfPage <= TotPage; PdfPage = checked((short)(PdfPage + 1)))
+				{
+					Pict[PdfPage].Image.Save(PageFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+					Pdf.AddPage(PdfPage + 1);
+					Pdf.ApplyResource(PdfPage + 1, Pdf.AddImageFile(PageFile));
+				}
+				Pdf.SaveToFile(Dlg.FileName);
+				System.IO.File.Delete(PageFile);
+				LpdfOk = true;
+				return;
+			}
+			System.Drawing.Printing.PrintDocument Doc = new System.Drawing.Printing.PrintDocument();
+			Doc.PrintPage += PrintPage;
+			PrtDlg.Document = Doc;
+			if (PrtDlg.ShowDialog() == DialogResult.OK)
+			{
+				PageNo = 0;
+				Doc.PrinterSettings.Duplex = PrtSel1.Checked ? System.Drawing.Printing.Duplex.Vertical : System.Drawing.Printing.Duplex.Simplex;
+				Doc.Print();
+			}
+		}
+		private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+		{
+			Image Img = Pict[PageNo].Image;
+			if (PrtSelected)
+			{
+				e.Graphics.DrawImage(Img, new Rectangle(0, 0, checked((int)Math.Round(e.PageSettings.PrintableArea.Width)), checked((int)Math.Round(e.PageSettings.PrintableArea.Height))));
+			}
+			else
+			{
+				e.Graphics.DrawImage(Img, 0, 0, Img.Width, Img.Height);
+			}
+			PageNo = checked((byte)(PageNo + 1));
+			e.HasMorePages = PageNo <= TotPage;
 		}
 		private void Pict_MouseUp(object sender, MouseEventArgs e)
 		{
+			((PictureBox)sender).Focus();
 		}
 		private void Pict_MouseWheel(object sender, MouseEventArgs e)
 		{
+			int Val = checked(VScroll.Value - e.Delta * SystemInformation.MouseWheelScrollLines / 120 * VScroll.SmallChange / 10);
+			VScroll.Value = Math.Max(VScroll.Minimum, Math.Min(Val, Math.Max(checked(VScroll.Maximum - VScroll.LargeChange + 1), 0)));
 		}
 		private void HScroll_Enter(object sender, EventArgs e)
 		{
+			Pict[CurPage].Focus();
 		}
 		private void VScroll_Enter(object sender, EventArgs e)
 		{
+			Pict[CurPage].Focus();
 		}
-		// minimal: should move the pictures with the scroll bar
 		private void HScroll_ValueChanged(object sender, EventArgs e)
 		{
+			Pict[CurPage].Left = checked(HScroll.Value * -1);
 		}
 		private void VScroll_ValueChanged(object sender, EventArgs e)
 		{
+			Pict[CurPage].Top = checked(VScroll.Value * -1);
 		}
 		// minimal: fill the tax site's (gsis.gr) E2/E3 pages in the browser: a renderer, left out
 		private void FixE2(InternetExplorer IntE2, bool Send, int Page)
