@@ -236,7 +236,6 @@ namespace Obnolix
 			for (int I = 0; I <= 8; I++)
 			{
 				Pict[I].Visible = I == Pg && Pict[I].Image != null;
-				PgBut[I].Font = new Font(PgBut[I].Font, I == Pg ? FontStyle.Bold : FontStyle.Regular);
 			}
 			Pict[Pg].Top = 0;
 			Pict[Pg].Left = 0;
