@@ -87,7 +87,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AadeReceiveParMarksThePurchaseThatMatchesAReceivedDocument()
+		public void AadeReceiveParMarksThePurchaseThatMatchesAReceivedDocumentAndListsASaleThatDiffers()
 		{
 			Send();
 			Lbprog.Scomp = "MD2";
@@ -100,6 +100,18 @@ namespace Tests
 			Assert.Equal("400000000000001", Screen.Mark.Text);
 			Assert.Equal(1, Convert.ToInt32(Db.Value("Select Ksended From Kin Where Ccode='MD2' And Kaa=1")));
 			Assert.Equal("400000000000001", Db.Value("Select Kmark From Kin Where Ccode='MD2' And Kaa=1"));
+			Db.Execute("Update Kin Set Kmark='',Ksended=0 Where Ccode='MD1'");
+			Db.Execute("Update KinDet Set Kaxia=9000 Where Ccode='MD1' And Kaa=1");
+			Lbprog.Scomp = "MD1";
+			Screen = new AadeReceivePar();
+			Db.Run(Screen, "AadeReceivePar_Load");
+			Screen.Emfan.SelectedIndex = 1;
+			Screen.Adat.Text = "01/03/2024";
+			Screen.Edat.Text = "31/03/2024";
+			Screen.Mark.Text = "0";
+			Screen.GetType().GetMethod("GetXml2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+			Assert.StartsWith("Κίνηση ΑΑ:1 έχει διαφορετικές αξίες.(Κίνηση=90,00-24,00 ΑΑΔΕ=100,00-24,00)", Screen.ParErr.Text);
+			Assert.Equal("", Db.Value("Select Kmark From Kin Where Ccode='MD1' And Kaa=1"));
 			Lbprog.Scomp = "";
 		}
 

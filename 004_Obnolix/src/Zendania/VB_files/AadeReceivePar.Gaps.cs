@@ -5,33 +5,41 @@ namespace Obnolix
 {
 	public partial class AadeReceivePar
 	{
-		// Ηλεκτρονική Παραλαβή: the documents received in myDATA (RequestDocs, each read by GetDets1 as an expense)
-		// or transmitted (RequestTransmittedDocs, read whole by GetDets2), from the mark on the screen on, for the
-		// company's VAT number with its myDATA user (AadeCode, AadePass); the last mark read is left on the screen.
+		// Ηλεκτρονική Παραλαβή: the documents received in myDATA (RequestDocs, GetXml1: each read by GetDets1 as an
+		// expense) or transmitted (RequestTransmittedDocs, GetXml2: each read by GetDets2), from the mark on the screen
+		// on, for the company's VAT number with its myDATA user (AadeCode, AadePass); the last mark read is left on the
+		// screen. Each GetDets reads one document (it looks its totals up from the text's start).
 		private void GetXml1()
 		{
-			string Answer = GetXml("RequestDocs");
+			GetDocs("RequestDocs");
+		}
+
+		private void GetXml2()
+		{
+			GetDocs("RequestTransmittedDocs");
+		}
+
+		private void GetDocs(string Op)
+		{
+			string Answer = GetXml(Op);
 			string MaxMark = Strings.Trim(Mark.Text);
 			int P = Strings.InStr(Answer, "<invoice>");
 			while (P != 0)
 			{
 				int E = Strings.InStr(P, Answer, "</invoice>");
 				InvTxt = Strings.Mid(Answer, P, E - P + 10);
-				Lbprog.Xflag = "1";
-				GetDets1(ref MaxMark);
+				if (Op == "RequestDocs")
+				{
+					Lbprog.Xflag = "1";
+					GetDets1(ref MaxMark);
+				}
+				else
+					GetDets2(ref MaxMark);
 				if (Lbprog.Xdiak)
 					break;
 				P = Strings.InStr(E, Answer, "<invoice>");
 			}
 			EndXml(Answer, MaxMark);
-		}
-
-		private void GetXml2()
-		{
-			InvTxt = GetXml("RequestTransmittedDocs");
-			string MaxMark = Strings.Trim(Mark.Text);
-			GetDets2(ref MaxMark);
-			EndXml(InvTxt, MaxMark);
 		}
 
 		private string GetXml(string Op)
