@@ -25,7 +25,99 @@ namespace Obnolix
 
 		public static void PrtSygMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia) { }
 
-		public static void PrtApo(string Ccode0, string Ccode1, string Ccode2, string YpoCod0, string YpoCod1, string YpoCod2, string Acode0, string Acode1, string Acode2, string Akat0, string Akat1, short Etos, short Taxin, short Emfan) { }
+		// The index of the inventory items (their year's lines by branch, ApoDet, with Apo) of the companies Ccode0..Ccode1, with the pieces
+		// PrtOne_/PrtYpo_/PrtYpoSums_/PrtCompSums_PrtApo. Emfan: 0 each item then its branches, 1 each branch then its items, 2 the items'
+		// totals; Taxin: 0 by code, 1 by description.
+		public static void PrtApo(string Ccode0, string Ccode1, string Ccode2, string YpoCod0, string YpoCod1, string YpoCod2, string Acode0, string Acode1, string Acode2, string Akat0, string Akat1, short Etos, short Taxin, short Emfan)
+		{
+			string Sqls = "Select ApoDet.Ccode,ApoDet.Acode,ApoDet.Aypo,ApoDet.Detos,ApoDet.Dposot,ApoDet.Daxia,Apo.Adesc1 + Apo.Adesc2,(Select Left(Cline + '                    ', 20) From Codes Where Codes.Ccode='01' + Apo.Akat),(Select Cline From Codes Where Codes.Ccode='02' + Apo.Amon),(Select Left(Cline + '     ', 5) From Codes Where Codes.Ccode='03' + Apo.Afpa),(Select Left(Cline + '                    ', 20) From Codes Where Codes.Ccode='04' + Apo.Athesh),(Select Pname1 From Pro Where Pro.Ccode=Apo.Ccode And Pro.Pcode=Apo.Aprom),(Select Yaddr From Ypo Where Ypo.Ccode=ApoDet.Ccode And Ypo.Ycode=ApoDet.Aypo),Rtrim(Company.Cepon) + ' ' + Rtrim(Company.Conoma) From (ApoDet Inner Join Apo On ApoDet.Ccode=Apo.Ccode And ApoDet.Acode=Apo.Acode) Inner Join Company On ApoDet.Ccode=Company.Ccode Where ApoDet.Detos=" + Conversions.ToString(Etos);
+			Sqls = Sqls + Oria("ApoDet.Ccode", Ccode0, Ccode1, Ccode2) + Oria("ApoDet.Aypo", YpoCod0, YpoCod1, YpoCod2) + Oria("ApoDet.Acode", Acode0, Acode1, Acode2) + Oria("Apo.Akat", Akat0, Akat1, "");
+			string Ord = Taxin == 1 ? "Apo.Adesc1 + Apo.Adesc2,ApoDet.Acode" : "ApoDet.Acode";
+			Sqls = Sqls + (Emfan == 1 ? " Order By ApoDet.Ccode,ApoDet.Aypo," + Ord : " Order By ApoDet.Ccode," + Ord + ",ApoDet.Aypo");
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtApo", "Ευρετήριο Ειδών");
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			Rs.Open(Sqls, Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			object[] Asums = new object[] { 0, 0 };
+			object[] Ysums = new object[] { 0, 0 };
+			object[] Ssums = new object[] { 0, 0 };
+			string Oapo = "";
+			while (!Rs.EOF)
+			{
+				string Cc = Conversions.ToString(Rs.Fields[0].Value);
+				string Oypo = null;
+				Prt.PutLine(Fld(Cc + " " + Conversions.ToString(Rs.Fields[13].Value), 192) + "0    ", Cc);
+				while (!Rs.EOF && Conversions.ToString(Rs.Fields[0].Value) == Cc)
+				{
+					string Ac = Conversions.ToString(Rs.Fields[1].Value);
+					switch (Emfan)
+					{
+						case 0:
+							PrtOne_PrtApo(Prt, Rs, ref Asums, ref Oapo, 0);
+							do
+							{
+								Ssums[0] = Operators.AddObject(Ssums[0], Rs.Fields[4].Value);
+								Ssums[1] = Operators.AddObject(Ssums[1], Rs.Fields[5].Value);
+								PrtYpo_PrtApo(Prt, Rs);
+								Rs.MoveNext();
+							} while (!Rs.EOF && Conversions.ToString(Rs.Fields[0].Value) == Cc && Conversions.ToString(Rs.Fields[1].Value) == Ac);
+							break;
+						case 1:
+							string Yc = Conversions.ToString(Rs.Fields[2].Value);
+							if (Oypo != Yc)
+							{
+								if (Oypo != null)
+									PrtYpoSums_PrtApo(Prt, ref Ysums);
+								Prt.PutLine(Fld(Yc + " " + Conversions.ToString(Rs.Fields[12].Value), 192) + "0    ", Cc);
+								Oypo = Yc;
+							}
+							Ysums[0] = Operators.AddObject(Ysums[0], Rs.Fields[4].Value);
+							Ysums[1] = Operators.AddObject(Ysums[1], Rs.Fields[5].Value);
+							Ssums[0] = Operators.AddObject(Ssums[0], Rs.Fields[4].Value);
+							Ssums[1] = Operators.AddObject(Ssums[1], Rs.Fields[5].Value);
+							PrtOne_PrtApo(Prt, Rs, ref Asums, ref Oapo, 1);
+							Rs.MoveNext();
+							break;
+						default:
+							do
+							{
+								Asums[0] = Operators.AddObject(Asums[0], Rs.Fields[4].Value);
+								Asums[1] = Operators.AddObject(Asums[1], Rs.Fields[5].Value);
+								Ssums[0] = Operators.AddObject(Ssums[0], Rs.Fields[4].Value);
+								Ssums[1] = Operators.AddObject(Ssums[1], Rs.Fields[5].Value);
+								Rs.MoveNext();
+							} while (!Rs.EOF && Conversions.ToString(Rs.Fields[0].Value) == Cc && Conversions.ToString(Rs.Fields[1].Value) == Ac);
+							PrtOne_PrtApo(Prt, Rs, ref Asums, ref Oapo, 2);
+							break;
+					}
+				}
+				if (Emfan == 1)
+					PrtYpoSums_PrtApo(Prt, ref Ysums);
+				PrtCompSums_PrtApo(Prt, ref Ssums, Emfan);
+			}
+			Rs.Close();
+			Prt.FixTitles("Ευρετήριο Ειδών Έτους " + Conversions.ToString(Etos), 0, false, new byte[] { });
+			string Tit = "Κωδικός       |Περιγραφή                               |  Ποσότητα|       Τιμή|         Αξία| ΦΠΑ  |Προμηθευτής                             |Κατηγορία           |Μονάδα   |Θέση                |";
+			Prt.FixTitles(Tit, 1, true, new byte[] { });
+			Prt.FixTitles(System.Text.RegularExpressions.Regex.Replace(Tit, "[^|]", " "), 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(193, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
+
+		// The condition of the range Apo..Eos (open where empty) and the mask Msk (asterisks for any place) on the field Fl.
+		private static string Oria(string Fl, string Apo, string Eos, string Msk)
+		{
+			string S = "";
+			if (Strings.Trim(Apo) != "")
+				S = S + " And " + Fl + ">='" + SqlText(Strings.Trim(Apo)) + "'";
+			if (Strings.Trim(Eos) != "")
+				S = S + " And " + Fl + "<='" + SqlText(Strings.Trim(Eos)) + "'";
+			if (Strings.Trim(Msk).Replace("*", "") != "")
+				S = S + " And " + Fl + " Like '" + SqlText(Strings.Trim(Msk).Replace("*", "%")) + "'";
+			return S;
+		}
 
 		public static void PrtMhtroo(string Ccode0, string Ccode1, string Ccode2, string Ycode0, string Ycode1, string Ycode2, string Acode0, string Acode1, string Acode2, string Adate, string Edate, bool Theor, byte DuplexPrt) { }
 
