@@ -385,7 +385,26 @@ create table intra (
 	ccode text,
 	iaa integer,
 	idate text,
-	iflags text
+	iflags text,
+	iepim text,
+	iepax1 numeric,
+	iepax2 numeric,
+	iepax3 numeric,
+	iepax4 numeric,
+	iepax5 numeric,
+	iisot1 numeric,
+	iisot2 numeric,
+	iparcod text,
+	iparnum text,
+	ipp text,
+	ifysh text,
+	imetaf text,
+	iepib1 text,
+	iepib2 text,
+	iepib3 text,
+	iepib4 text,
+	iepib5 text,
+	primary key (ccode, iaa)
 );
 
 create table intradet (

@@ -56,10 +56,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class IntSrch : Form
-	{
-	}
-
 	public partial class KinSrch : Form
 	{
 	}
