@@ -48,10 +48,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class IntSrch : Form
-	{
-	}
-
 	public partial class LbLock : Form
 	{
 	}
