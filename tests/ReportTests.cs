@@ -21,8 +21,8 @@ namespace Tests
 			Db.Execute("Insert Into Ypo (Ccode,Ycode,Yaddr,Ypolh,Yflags) Values ('RT1','0','ΟΔΟΣ 1','ΑΘΗΝΑ','11'),('RT1','1','ΟΔΟΣ 2','ΠΑΤΡΑ','01')");
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gflags,Gfpa,Gclasm,Gdfe,Glin) Values ('70.97','ΠΩΛΗΣΕΙΣ','1100',2400,'70','',1),('64.97','ΕΞΟΔΑ','0100',2400,'64','',2)");
 			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldesc1,Clflags,Clsthlh,Cldfe) Values ('RT1','70.97','ΠΩΛΗΣΕΙΣ','0',1,''),('RT1','64.97','ΕΞΟΔΑ','1',2,'')");
-			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pafm) Values ('RT1','P1','ΠΕΛΑΤΗΣ ΕΝΑ','094014201'),('RT1','P2','ΠΕΛΑΤΗΣ ΛΑΘΟΣ','123456789')");
-			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pafm) Values ('RT1','S1','ΠΡΟΜΗΘΕΥΤΗΣ','094014201')");
+			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pafm) Values ('RT1','P1','ΠΕΛΑΤΗΣ Α','094014201'),('RT1','P2','ΛΑΘΟΣ ΑΦΜ','123456789')");
+			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pafm) Values ('RT1','S1','ΠΡΟΜΗΘ','094014201')");
 			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,Ptheor) Values ('RT1','TPY','ΤΙΜΟΛΟΓΙΟ ΠΑΡΟΧΗΣ','ΤΠΥ',4,1)");
 			Kin(1, "20251105", "0", "P1", "TPY", "1", 10000, 2400, 12400, 0, "0", "70.97");
 			Kin(2, "20251202", "1", "P1", "TPY", "2", 20000, 4800, 24800, 2, "0", "70.97");
@@ -211,7 +211,7 @@ namespace Tests
 				Set(Frm, "Ccode", "RT1", 1);
 				Call(Frm, "PrtData");
 				string[] Lines = Printed().Select(Squeeze).ToArray();
-				Assert.Equal(new[] { "RT1 ΡΕΠΟΡΤ ΔΟΚΙΜΗ", "Πελάτης P2 ΠΕΛΑΤΗΣ ΛΑΘΟΣ 123456789" }, Lines);
+				Assert.Equal(new[] { "RT1 ΡΕΠΟΡΤ ΔΟΚΙΜΗ", "Πελάτης P2 ΛΑΘΟΣ ΑΦΜ 123456789" }, Lines);
 				Frm.Close();
 
 				Lbprog.EntSel = 1;
@@ -270,7 +270,7 @@ namespace Tests
 				Set(Frm, "Edate", "31/12/2025");
 				Call(Frm, "PrtData");
 				string[] Lines = Printed().Select(Squeeze).ToArray();
-				Assert.Contains("03/12/2025 3 TIM 77 ΠΡΟΜΗΘΕΥΤΗΣ 64.97 ΕΞΟΔΑ 0,00 0,00 50,00 12,00", Lines);
+				Assert.Contains("03/12/2025 3 TIM 77 ΠΡΟΜΗΘ 64.97 ΕΞΟΔΑ 0,00 0,00 50,00 12,00", Lines);
 				Assert.Contains("Σύνολα 02/12 200,00 48,00 0,00 0,00", Lines);
 				Assert.Equal("Γεν.Σύνολα 210,00 50,40 50,00 12,00", Lines.Last());
 				Frm.Close();
