@@ -41,5 +41,30 @@ namespace Tests
 				Lbprog.LoadParam();
 			}
 		}
+
+		[Fact]
+		public void DateDtChangesTheWorkingDateAndRefusesAWrongOne()
+		{
+			DateTime Old = Lbmodule.Sdate;
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					DateDt Screen = new DateDt();
+					Db.Run(Screen, "DateDt_Load");
+					Screen.DateFld.Text = "31/02/2025";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(new[] { "Λανθασμένα ή ελλειπή στοιχεία." }, Answers.Texts);
+					Assert.Equal(Old, Lbmodule.Sdate);
+					Screen.DateFld.Text = "15032025";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(new DateTime(2025, 3, 15), Lbmodule.Sdate);
+				}
+			}
+			finally
+			{
+				Lbmodule.Sdate = Old;
+			}
+		}
 	}
 }

@@ -24,10 +24,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class DateDt : Form
-	{
-	}
-
 	public partial class EkkremUpd : Form
 	{
 	}
