@@ -66,5 +66,27 @@ namespace Tests
 				Lbmodule.Sdate = Old;
 			}
 		}
+
+		[Fact]
+		public void LbScrAttKeepsTheChosenColourInParamBt()
+		{
+			Db.Start();
+			int Old = Lbmodule.Param.Colors[7];
+			try
+			{
+				LbScrAtt Screen = new LbScrAtt();
+				Db.Run(Screen, "LbScrAtt_Load");
+				Assert.Equal(Old, System.Drawing.ColorTranslator.ToOle(Screen.Back.BackColor));
+				Screen.Back.BackColor = System.Drawing.Color.FromArgb(0x12, 0x34, 0x56);
+				Db.Run(Screen, "SaveBut_Click");
+				Lbmodule.LoadParam();
+				Assert.Equal(System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.FromArgb(0x12, 0x34, 0x56)), Lbmodule.Param.Colors[7]);
+			}
+			finally
+			{
+				Lbmodule.Param.Colors[7] = Old;
+				Lbmodule.SaveParam();
+			}
+		}
 	}
 }

@@ -64,10 +64,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class LbScrAtt : Form
-	{
-	}
-
 	public partial class LbScroll : Form
 	{
 	}
