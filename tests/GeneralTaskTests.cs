@@ -88,5 +88,43 @@ namespace Tests
 				Lbmodule.SaveParam();
 			}
 		}
+
+		[Fact]
+		public void SqlEktKeepsAUsersSelectAndPrintsItsRowsAndRefusesAnythingElse()
+		{
+			Db.Start();
+			Db.Execute("Delete From SqlEkt Where Sname='ΔΟΚΙΜΗ'");
+			Db.Execute("Delete From Doy Where Dcode In ('T801','T802')");
+			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T801','ΠΡΩΤΗ'),('T802','ΔΕΥΤΕΡΗ')");
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					SqlEkt Screen = new SqlEkt();
+					Db.Run(Screen, "SqlEkt_Load");
+					Screen.Sname.Text = "ΔΟΚΙΜΗ";
+					Screen.Ssql.Text = "Delete From Doy";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(new[] { "Λανθασμένα ή ελλειπή στοιχεία." }, Answers.Texts);
+					Assert.Null(Db.Value("Select Ssql From SqlEkt Where Sname='ΔΟΚΙΜΗ'"));
+					Screen.Ssql.Text = "Select Dcode,Dname From Doy Where Dcode Like 'T8%' Order By Dcode";
+					Db.Run(Screen, "SaveBut_Click");
+					Screen = new SqlEkt();
+					Db.Run(Screen, "SqlEkt_Load");
+					Screen.Sname.SelectedItem = "ΔΟΚΙΜΗ";
+					Assert.StartsWith("Select Dcode,Dname", Screen.Ssql.Text);
+					Lbprint Prt = new Lbprint();
+					typeof(SqlEkt).GetMethod("PrtData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Screen, new object[] { Prt });
+					string[] Lines = (string[])typeof(Lbprint).GetField("PrtLines", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Prt);
+					Assert.Equal("T801  ΠΡΩΤΗ   1    ", Lines[0]);
+					Assert.Equal("T802  ΔΕΥΤΕΡΗ 1    ", Lines[1]);
+				}
+			}
+			finally
+			{
+				Db.Execute("Delete From SqlEkt Where Sname='ΔΟΚΙΜΗ'");
+				Db.Execute("Delete From Doy Where Dcode In ('T801','T802')");
+			}
+		}
 	}
 }

@@ -817,3 +817,9 @@ create table hmer (
 	hsxol text,
 	primary key (hdate, hetos, ccode)
 );
+
+-- SqlEkt: the user's saved queries (749 Οριζόμενες Εκτυπώσεις): a name and its Select, printed through Lbprint.
+create table sqlekt (
+	sname text primary key,
+	ssql text
+);

@@ -282,5 +282,10 @@ namespace ADODB
 		{
 			get { return Rst.Sizes[Col]; }
 		}
+
+		public string Name
+		{
+			get { return Rst.Names[Col]; }
+		}
 	}
 }

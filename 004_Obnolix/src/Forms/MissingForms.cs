@@ -80,10 +80,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class SqlEkt : Form
-	{
-	}
-
 	public partial class SqlParam : Form
 	{
 	}
