@@ -126,5 +126,15 @@ namespace Tests
 				Db.Execute("Delete From Doy Where Dcode In ('T801','T802')");
 			}
 		}
+
+		[Fact]
+		public void InterLinksOpensTheChosenLinkInItsBrowser()
+		{
+			InterLinks Screen = new InterLinks();
+			Screen.EntEpil.SelectedIndex = 4;
+			object Page = Screen.WebBr.Document;
+			Assert.Equal("https://www.software-vendor.example/gnwsiaki-basi-cat/forologikh-vash/", Page.GetType().GetField("URL", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Page));
+			Screen.Dispose();
+		}
 	}
 }

@@ -23,9 +23,28 @@ namespace Obnolix
 			}
 		}
 
-		// The chosen link: the maker's addresses are not in the sources, so nothing is opened.
+		// The chosen link in the browser: the addresses the sources hold for these pages (TaxisNet, and the
+		// maker's knowledge base that Main's 12xx menu opens); the others are not in the sources and open nothing.
 		private void EntEpil_SelectedIndexChanged(object eventSender, EventArgs eventArgs)
 		{
+			string Url = "";
+			switch (EntEpil.SelectedIndex)
+			{
+				case 2:
+					Url = "https://www1.gsis.gr/taxisnet/info";
+					break;
+				case 4:
+					Url = "https://www.software-vendor.example/gnwsiaki-basi-cat/forologikh-vash/";
+					break;
+				case 8:
+					Url = "https://www.software-vendor.example/gnwsiaki-basi-cat/eyforia/";
+					break;
+				case 9:
+					Url = "https://www.software-vendor.example/gnwsiaki-basi-cat/ergasia/";
+					break;
+			}
+			if (Url != "")
+				WebBr.Navigate(Url);
 		}
 	}
 }
