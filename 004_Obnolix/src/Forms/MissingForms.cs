@@ -16,10 +16,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class DateDt : Form
-	{
-	}
-
 	public partial class EkkremUpd : Form
 	{
 	}
@@ -52,10 +48,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class LbScrAtt : Form
-	{
-	}
-
 	public partial class LbScroll : Form
 	{
 	}
@@ -69,10 +61,6 @@ namespace Obnolix
 	}
 
 	public partial class SendMonth : Form
-	{
-	}
-
-	public partial class SqlEkt : Form
 	{
 	}
 
