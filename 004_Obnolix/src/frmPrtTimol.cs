@@ -791,7 +791,7 @@ namespace Obnolix
         private void FixPrtTimol(ADODB.Recordset Rslt, ref int Axia, ref int Fpa)
         {
             string Flv = !string.IsNullOrEmpty(JpgName) ? JpgName : My.MyProject.Application.Info.DirectoryPath + "\\Apod.jpg";
-            Bitmap img = new Bitmap(Flv);
+            Bitmap img = new Bitmap(Lbmodule.ImageFromFile(Flv));
             string s, x = null;
             Font Myfont;
             if (PrtEnt.CheckState == CheckState.Unchecked) // Προδιαγραφμένο έντυπο
@@ -1037,6 +1037,8 @@ namespace Obnolix
 
         private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            // Mono gives no printable area (0 x 0): there the page's bounds stand for it
+            if (ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Width == 0) { e.Graphics.DrawImage(PrtIcon.Image, e.PageBounds); return; }
             e.Graphics.DrawImage(PrtIcon.Image, new Rectangle(0, 0, (int)Math.Round((double)ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Width), (int)Math.Round((double)ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Height)));
         }
         //-----------------------------------//

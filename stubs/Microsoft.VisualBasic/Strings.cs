@@ -49,6 +49,10 @@ namespace Microsoft.VisualBasic
 				chars = enc.GetChars(new byte[] { (byte)CharCode });
 			else
 				chars = enc.GetChars(new byte[] { (byte)((CharCode >> 8) & 0xFF), (byte)(CharCode & 0xFF) });
+			// a byte the Greek code page leaves undefined (AA, D2, FF) is a private-use character on Windows, not '?':
+			// Chr(255) pads the upper bound of a code range (LbEktyp.FixOria) above every letter
+			if (enc.CodePage == 1253 && chars.Length > 0 && chars[0] == '?' && CharCode != 63)
+				return CharCode == 0xAA ? '\uF8F9' : CharCode == 0xD2 ? '\uF8FA' : '\uF8FB';
 			return chars.Length > 0 ? chars[0] : '\0';
 		}
 
