@@ -995,9 +995,10 @@ namespace Obnolix
 			Put(272, 508, 80, Ksotax, null, 80, Lduty, 80, Ksduty);
 			Put(536, 508, 80, Lfee, null, 80, Ksfee, 0, null);
 			Put(8, 532, 80, Ldeduc, null, 80, Ksdeduc, 100, Lbl18);
-			Put(8, 560, 90, SaveBut, null, 90, DelBut, 90, TypeBut);
-			Put(296, 560, 90, LogBut, null, 90, EpilBut, 90, TamBut);
-			Put(584, 560, 90, AadeBut, HlpImg, 90, ExitBut, 0, Lbl23);
+			Put(8, 560, 80, SaveBut, null, 80, DelBut, 80, TypeBut);
+			Put(280, 560, 80, LogBut, null, 80, EpilBut, 80, TamBut);
+			Put(552, 560, 80, AadeBut, HlpImg, 80, ExitBut, 0, null);
+			Lbl23.SetBounds(386, 410, 100, 20);
 			DelBut.Text = "Διαγραφή";
 			EpilBut.Text = "Επιλογές";
 			TamBut.Text = "Ταμείο";

@@ -492,7 +492,12 @@ namespace Microsoft.VisualBasic
 				string name = Path.GetFileName(entry);
 				if (!regex.IsMatch(name))
 					continue;
-				FileAttributes attributes = File.GetAttributes(entry);
+				FileAttributes attributes;
+				try {
+					attributes = File.GetAttributes(entry);
+				} catch (IOException) {
+					continue; // gone since the listing (another program took the file), as FindFirstFile would not list it
+				}
 				if ((attributes & FileAttributes.Directory) != 0 && !directories)
 					continue;
 				if ((attributes & (FileAttributes.Hidden | FileAttributes.System)) != 0)
