@@ -85,8 +85,8 @@ namespace Tests
 					short FldCnt = Get<short>(S, "FldCnt");
 					Lbmodule.KeyDown(S, FldCnt, Box(S, "Kseira").TabIndex, true);
 					Assert.Equal("Klog0", S.ActiveControl.Name);
-					Lbmodule.KeyDown(S, FldCnt, Box(S, "Kdate").TabIndex, true);
-					Assert.Equal("Kafm", S.ActiveControl.Name);
+					Lbmodule.KeyDown(S, FldCnt, Box(S, "Ccode").TabIndex, true);
+					Assert.Equal("Kdate", S.ActiveControl.Name);
 
 					S.Ccode.Text = "MT";
 					Db.Run(S, "Ccode_Leave");

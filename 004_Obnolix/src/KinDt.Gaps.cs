@@ -952,10 +952,11 @@ namespace Obnolix
 			// the designer's list is lost: the five ways of payment that Kin.KtroPlhr keeps (0 cash ... 4 on credit, the default).
 			KtroPlhr.DropDownStyle = ComboBoxStyle.DropDownList;
 			KtroPlhr.Items.AddRange(new object[] { "Μετρητά", "Επιταγή", "Τράπεζα", "Κάρτα", "Επί Πιστώσει" });
-			// The designer's layout is lost: the fields stand in the order the code walks them (Ccode, Kaa, Kdate, the
-			// partner's ΑΦΜ, the reason, the branch, the document, then the ten lines of account, gross, net and VAT),
+			// The designer's layout is lost: the fields stand in the order the code walks them (Ccode, then Kdate as Ccode's
+			// Leave goes on, the number, the partner's ΑΦΜ as Kaa's picker goes on, the reason, the branch, the document as
+			// Kypo's picker goes on, then the ten lines of account, gross, net and VAT as Kseira's Leave goes on),
 			// numbered from 0 as Lbmodule.KeyDown moves through them on Enter; what the screen only shows comes after.
-			Control[] Fields = Ctls("Ccode,Kaa,Kdate,Kafm,Kaitio,Kypo,KparCod,Kparnum,Kseira,Klog0,Kmikth0,Kaxia0,Kfpa0,Klog1,Kmikth1,Kaxia1,Kfpa1,Klog2,Kmikth2,Kaxia2,Kfpa2,Klog3,Kmikth3,Kaxia3,Kfpa3,Klog4,Kmikth4,Kaxia4,Kfpa4,Klog5,Kmikth5,Kaxia5,Kfpa5,Klog6,Kmikth6,Kaxia6,Kfpa6,Klog7,Kmikth7,Kaxia7,Kfpa7,Klog8,Kmikth8,Kaxia8,Kfpa8,Klog9,Kmikth9,Kaxia9,Kfpa9,KtroPlhr,Keispr,KparNo,Kisot,Smark,KautTim,UserMark,Kparast,Kpp,Smikth,Saxia,Sfpa,MyfAxia,MyfFpa,Ksheld,Ksotax,Ksduty,Ksfee,Ksdeduc");
+			Control[] Fields = Ctls("Ccode,Kdate,Kaa,Kafm,Kaitio,Kypo,KparCod,Kparnum,Kseira,Klog0,Kmikth0,Kaxia0,Kfpa0,Klog1,Kmikth1,Kaxia1,Kfpa1,Klog2,Kmikth2,Kaxia2,Kfpa2,Klog3,Kmikth3,Kaxia3,Kfpa3,Klog4,Kmikth4,Kaxia4,Kfpa4,Klog5,Kmikth5,Kaxia5,Kfpa5,Klog6,Kmikth6,Kaxia6,Kfpa6,Klog7,Kmikth7,Kaxia7,Kfpa7,Klog8,Kmikth8,Kaxia8,Kfpa8,Klog9,Kmikth9,Kaxia9,Kfpa9,KtroPlhr,Keispr,KparNo,Kisot,Smark,KautTim,UserMark,Kparast,Kpp,Smikth,Saxia,Sfpa,MyfAxia,MyfFpa,Ksheld,Ksotax,Ksduty,Ksfee,Ksdeduc");
 			Control[] Shown = Ctls("Kparast,Kpp,Smikth,Saxia,Sfpa,MyfAxia,MyfFpa,Ksheld,Ksotax,Ksduty,Ksfee,Ksdeduc");
 			Control[] Others = Ctls("Cepon,Kname,Kaddr,Kepag,KypoLekt,Kdesc0,Kdesc1,Kdesc2,Kdesc3,Kdesc4,Kdesc5,Kdesc6,Kdesc7,Kdesc8,Kdesc9,Lmark,Lxora,Lisot,SynMark,Sxreosh,Spistosh,L2859,Lbl18,Lheld,Lotax,Lduty,Lfee,Ldeduc,Lbl23,SaveBut,DelBut,TypeBut,LogBut,EpilBut,PrevBut,NextBut,TamBut,AadeBut,ExitBut,HlpImg,Cal,Find0,Find1,Find2,Find3,Find4,Find5,Find6,Find7,Find8,Find9,Find10,Find11,Find12,Find13,Find14,Find15,Find16,Lbl0,Lbl1,Lbl2,Lbl3,Lbl4,Lbl5,Lbl6,Lbl7,Lbl10,Lbl12,Lbl13,Lbl14,Lbl19,Lbl20,Lbl21,Lbl22");
 			for (int J = 0; J < Fields.Length; J++)
@@ -970,7 +971,7 @@ namespace Obnolix
 			foreach (Control C in Others)
 				Controls.Add(C);
 			Put(8, 8, 100, Ccode, Find0, 300, Cepon, 0, null);
-			Put(8, 32, 100, Kaa, Find1, 100, Kdate, 0, Cal);
+			Put(8, 32, 100, Kdate, Cal, 100, Kaa, 0, Find1);
 			Put(8, 56, 100, Kafm, Find2, 300, Kname, 100, Kpp);
 			Put(8, 80, 0, null, null, 300, Kaddr, 300, Kepag);
 			Put(8, 104, 420, Kaitio, null, 0, null, 0, null);
