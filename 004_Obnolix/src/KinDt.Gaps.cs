@@ -1172,6 +1172,7 @@ namespace Obnolix
 				Kaa.Text = Conversions.ToString(Rs.Fields[0].Value);
 				Kdate.Text = Strings.Mid(D, 7, 2) + "/" + Strings.Mid(D, 5, 2) + "/" + Strings.Mid(D, 1, 4);
 				Kypo.Text = Strings.Trim(Conversions.ToString(Rs.Fields[2].Value));
+				Lbmodule.LoadYpoCod(Ccode, Kypo, KypoLekt, false, false);
 				Kpp.Text = Strings.Trim(Conversions.ToString(Rs.Fields[3].Value));
 				Kafm.Text = "";
 				if (KinType == 0)
