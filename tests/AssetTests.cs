@@ -142,7 +142,7 @@ namespace Tests
 				string[] All = Printed(() => LbEktyp.PrtSygAposb("AS1", "AS1", "", "", "", "", "", "", "20251231", 0, "", "", "", 0));
 				Assert.Contains(All, L => L.StartsWith("PA10 ") && L.Contains("10.000,00") && L.Contains("500,00") && L.Contains("1.000,00") && L.Contains("8.500,00"));
 				Assert.Contains(All, L => L.StartsWith("PA20 ") && L.Contains("2.000,00") && L.Contains("400,00") && L.Contains("1.600,00"));
-				Assert.Contains(All, L => L.StartsWith("Αξία Μεταβιβασθέντων") && L.Contains("2.000,00"));
+				Assert.Contains(All, L => L.StartsWith("Μεταβιβασθέντα") && L.Contains("2.000,00"));
 				string[] InUse = Printed(() => LbEktyp.PrtSygAposb("AS1", "AS1", "", "", "", "", "", "", "20251231", 2, "", "", "", 0));
 				Assert.DoesNotContain(InUse, L => L.StartsWith("PA20 "));
 				Assert.Contains(InUse, L => L.StartsWith("PA10 "));

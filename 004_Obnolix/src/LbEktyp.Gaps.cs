@@ -517,7 +517,7 @@ namespace Obnolix
 					if (KathAx[0] != 0 && Gtot[0] == 0)
 						Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 126) + "3    ", Cc);
 					PrtOne_PrtSygAposb(Prt, Cc, ref KathAx, ref Gtot, Olog, OneValue("Select Cldesc1 From Clog Where Ccode='" + SqlText(Cc) + "' And Clcode='" + SqlText(Olog) + "'"));
-					PrtTot_PrtSygAposb(Prt, ref Gtot, new string[] { "Αξία Εν Ενεργεία", "Αξία Μεταβιβασθέντων" }, Laxia);
+					PrtTot_PrtSygAposb(Prt, ref Gtot, new string[] { "Εν Ενεργεία", "Μεταβιβασθέντα" }, Laxia);
 				}
 				RsCom.MoveNext();
 			}
@@ -598,7 +598,82 @@ namespace Obnolix
 			return Strings.Len(S) == 8 ? Strings.Mid(S, 7, 2) + "/" + Strings.Mid(S, 5, 2) + "/" + Strings.Left(S, 4) : "";
 		}
 
-		public static void PrtOikBiblio(string Ccode0, string Ccode1, string Ccode2, string Ocode0, string Ocode1, string Ocode2, string Adate, string Edate, short Theor, short Energ) { }
+		// The cost book of building works: per company the works Ocode0..Ocode1 (Ocode2 a mask; Energ -1 any, else only those of
+		// Oenerg = Energ), each with its carry-over before Adate (PrtMetaf_PrtOikBiblio), its movements Adate..Edate (yyyyMMdd):
+		// value with VAT, the VAT, value without VAT, and the sums of the period and in all (PrtSums_PrtOikBiblio).
+		public static void PrtOikBiblio(string Ccode0, string Ccode1, string Ccode2, string Ocode0, string Ocode1, string Ocode2, string Adate, string Edate, short Theor, short Energ)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtOikBibl", "Βιβλίο Κοστολογίου");
+			string Sqls = "Select Oik.Ccode,Oik.Ocode,Rtrim(Oik.Odesc1)+Rtrim(Oik.Odesc2),Oik.Oaddr,Oik.OadiaNo,Oik.Opolh,Rtrim(Company.Cepon)+' '+Rtrim(Company.Conoma) From Oik Inner Join Company On Oik.Ccode=Company.Ccode Where Oik.Ccode>='" + SqlText(Strings.Trim(Ccode0)) + "'";
+			if (Strings.Trim(Ccode1) != "")
+				Sqls = Sqls + " And Oik.Ccode<='" + SqlText(Strings.Trim(Ccode1)) + "'";
+			if (Strings.Trim(Ccode2) != "" & Strings.Trim(Ccode2).Replace("*", "") != "")
+				Sqls = Sqls + " And Oik.Ccode Like '" + SqlText(Strings.Trim(Ccode2).Replace("*", "%")) + "'";
+			Sqls = Sqls + " And Oik.Ocode>='" + SqlText(Strings.Trim(Ocode0)) + "'";
+			if (Strings.Trim(Ocode1) != "")
+				Sqls = Sqls + " And Oik.Ocode<='" + SqlText(Strings.Trim(Ocode1)) + "'";
+			if (Strings.Trim(Ocode2) != "" & Strings.Trim(Ocode2).Replace("*", "") != "")
+				Sqls = Sqls + " And Oik.Ocode Like '" + SqlText(Strings.Trim(Ocode2).Replace("*", "%")) + "'";
+			if (Energ != -1)
+				Sqls = Sqls + " And Oik.Oenerg=" + Conversions.ToString(Energ);
+			ADODB.Recordset RstRslt1 = new ADODB.Recordset();
+			RstRslt1.Open(Sqls + " Order By Oik.Ccode,Oik.Ocode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			ADODB.Recordset RsKin = new ADODB.Recordset();
+			byte LinNo = (byte)(4 - Theor);
+			int[] Period = new int[3];
+			int[] Metaf = new int[3];
+			string L = Theor == 0 ? "4" : "3";
+			string Ocomp = null;
+			while (!RstRslt1.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RstRslt1.Fields[0].Value));
+				if (Ocomp != Cc)
+					PrtComp_PrtOikBiblio(Prt, RstRslt1, ref LinNo);
+				Ocomp = Cc;
+				PrtMetaf_PrtOikBiblio(Prt, RstRslt1, Theor, Adate, ref LinNo, ref Period, ref Metaf);
+				RsKin.Open("Select Odate,OparCod,Oparnum,Opp,Oaitio,Olog,Oaxia,Ofpa,Oaa From OikKin Where Ccode='" + SqlText(Cc) + "' And Ocode='" + SqlText(Strings.Trim(Conversions.ToString(RstRslt1.Fields[1].Value))) + "' And Odate>='" + SqlText(Adate) + "' And Odate<='" + SqlText(Edate) + "' Order By Odate,Oaa", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				while (!RsKin.EOF)
+				{
+					int Axia = (int)Num(RsKin.Fields[6].Value);
+					int Fpa = (int)Num(RsKin.Fields[7].Value);
+					if (Fpa != 0)
+					{
+						Period[0] += Axia;
+						Period[1] += Fpa;
+					}
+					else
+						Period[2] += Axia;
+					Lin = Fld(PagDate(RsKin.Fields[0].Value), 10) + Fld(RsKin.Fields[1].Value, 5) + Fld(RsKin.Fields[2].Value, 10) + Fld(RsKin.Fields[3].Value, 10) + Fld(RsKin.Fields[4].Value, 30) + Fld(RsKin.Fields[5].Value, 15) + Amt(Fpa != 0 ? Axia : 0, 12) + Amt(Fpa, 12) + Amt(Fpa != 0 ? 0 : Axia, 12);
+					Prt.PutLine(Lin + L + "    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Conversions.ToString(RsKin.Fields[8].Value));
+					LinNo++;
+					RsKin.MoveNext();
+				}
+				RsKin.Close();
+				PrtSums_PrtOikBiblio(Prt, Theor, ref LinNo, ref Period, ref Metaf);
+				RstRslt1.MoveNext();
+			}
+			RstRslt1.Close();
+			Prt.FixTitles("Βιβλίο Κοστολογίου από " + PagDate(Adate) + " έως " + PagDate(Edate), 0, false, new byte[] { });
+			string Cols = "Ημερομηνία|Παρ. |Αριθμός   |Προμηθ.   |Αιτιολογία                    |Λογαριασμός    | Αξία με ΦΠΑ|         ΦΠΑ| Αξία χ. ΦΠΑ|";
+			string Head = "Έργο                                    |Διεύθυνση                     |Αρ.Άδειας      |Πόλη                                |";
+			Prt.FixTitles(Strings.StrDup(124, ' ') + "|", 1, false, new byte[] { });
+			if (Theor == 0)
+			{
+				Prt.FixTitles(Strings.StrDup(124, ' ') + "|", 2, false, new byte[] { });
+				Prt.FixTitles(Head, 3, false, new byte[] { });
+				Prt.FixTitles(Cols, 4, true, new byte[] { });
+			}
+			else
+			{
+				Prt.FixTitles(Head, 2, false, new byte[] { });
+				Prt.FixTitles(Cols, 3, true, new byte[] { });
+			}
+			byte PrtSel = 0;
+			bool PrtCancel = Theor != 0;
+			Prt.Initprint(125, (short)(Theor == 0 ? 5 : 4), 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
 		public static void PrtIntra(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, bool Eidh, byte IntType) { }
 

@@ -90,6 +90,8 @@ namespace Obnolix.My
 					target.OnMessage(ref m);
 					if (m.Msg == 7 && form.ActiveControl == null && kept != null && !kept.IsDisposed && form.Contains(kept))
 						ActiveField.SetValue(form, kept);
+					else if (m.Msg == 7 && form.ActiveControl == null && kept == null)
+						form.SelectNextControl(null, true, true, true, false); // the first field, as Windows gives a form shown anew
 				}
 			}
 		}

@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
+using System.Linq;
 
 namespace Obnolix
 {
@@ -415,6 +416,8 @@ namespace Obnolix
 			OikTabTabPage1.Text = "Αξίες";
 			OikTabTabPage2.Text = "Διαμερίσματα";
 			OikTab.SetBounds(8, 40, 780, 470);
+			OikTab.Name = "OikTab";
+			Controls.Add(OikTab);
 			Place(OikTabTabPage2, Oapol0, "Oapol0");
 			Place(OikTabTabPage2, Oproyp0, "Oproyp0");
 			Place(OikTabTabPage2, Oxil0, "Oxil0");
@@ -713,14 +716,28 @@ namespace Obnolix
 		}
 
 		private int PlaceCnt;
+		private readonly System.Collections.Generic.Dictionary<Control, int> PlaceCnts = new System.Collections.Generic.Dictionary<Control, int>();
 
+		// The plain grid: the form's own controls in a row above the tabs, each page's fields and value labels six to a
+		// row; the captions (Lbl*), frames and picker pictures keep no place.
 		private void Place(Control Parent, Control Ctl, string Name)
 		{
 			Ctl.Name = Name;
 			if (Ctl is Label | Ctl is PictureBox | Ctl is GroupBox) Ctl.TabStop = false;
-			Ctl.SetBounds(8 + PlaceCnt % 6 * 128, 8 + PlaceCnt / 6 % 18 * 24, 120, 20);
-			PlaceCnt++;
 			Parent.Controls.Add(Ctl);
+			PlaceCnt++;
+			if (Ctl is PictureBox | Ctl is GroupBox | (Strings.Left(Name, 3) == "Lbl" & Name != "SelLbl"))
+			{
+				Ctl.SetBounds(0, 0, 0, 0);
+				return;
+			}
+			int N;
+			PlaceCnts.TryGetValue(Parent, out N);
+			PlaceCnts[Parent] = N + 1;
+			if (Parent == this)
+				Ctl.SetBounds(8 + N * 112, 8, 106, 22);
+			else
+				Ctl.SetBounds(8 + N % 6 * 128, 8 + N / 6 * 28, 120, 22);
 		}
 
 		private static System.Collections.Generic.IEnumerable<Control> AllControls(Control Parent)
@@ -731,6 +748,10 @@ namespace Obnolix
 				foreach (Control Sub in AllControls(Ctl)) yield return Sub;
 			}
 		}
+		// The work's fields kept in Oik under their own names: text (the two dates as ddMMyyyy, as OikSrch's PrtEyret reads them) and amounts in cents.
+		private static readonly string[] OikTxt = "Oaddr Opolh Otk Othl Odoy Oaa Obiblio Omerida OkatAkin Opoleo1 Opoleo2 OadiaNo OadiaDt OanAdiaNo OanAdiaDt Odapanh0 Odapanh1 Odapanh2 Odapanh3 Odapanh4 Odapanh5 Odapanh6 Odapanh7 Odapanh8".Split(' ');
+		private static readonly string[] OikNum = ("OsynXil Otm Otmkost Okost0 Okost1 Okost2 Okost3 Okost4 Ofpa0 Ofpa1 " + string.Join(" ", System.Linq.Enumerable.Range(0, 18).Select(K => "OapolAx" + K)) + " " + string.Join(" ", System.Linq.Enumerable.Range(0, 18).Select(K => "OproypAx" + K))).Split(' ');
+
 		private void OikDt_Load(object eventSender, EventArgs eventArgs)
 		{
 			Pos = 255;
@@ -741,6 +762,12 @@ namespace Obnolix
 			{
 				for (int K = 0; K <= 9; K++) Cmb.Items.Add(K.ToString());
 			}
+			for (int K = 0; K <= 9; K++) Oktisi.Items.Add(K.ToString());
+			Oenerg.Items.AddRange(new object[] { "Όχι", "Ναι" });
+			Oktisi.SelectedIndex = 0;
+			Oenerg.SelectedIndex = 1;
+			foreach (string Nm in OikNum)
+				Controls.Find(Nm, true)[0].Text = "0,00";
 			Ccode.Text = Lbprog.Scomp;
 			Ocode.Text = "";
 			if (Lbprog.Ergasia[13] != 1)
@@ -748,12 +775,24 @@ namespace Obnolix
 				Ccode.Text = Strings.Trim(Strings.Mid(Lbprog.Gcode[13], 1, 10));
 				Ocode.Text = Strings.Trim(Strings.Mid(Lbprog.Gcode[13], 11));
 				ADODB.Recordset Rs = new ADODB.Recordset();
-				Rs.Open("Select Odesc1,Oenerg From Oik Where Ccode='" + Ccode.Text.Replace("'", "''") + "' And Ocode='" + Ocode.Text.Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
+				Rs.Open("Select Odesc1,Odesc2,Oenerg,Oktisi," + string.Join(",", OikTxt) + "," + string.Join(",", OikNum) + " From Oik Where Ccode='" + Ccode.Text.Replace("'", "''") + "' And Ocode='" + Ocode.Text.Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
 				if (!Rs.EOF)
 				{
-					Odesc.Text = Conversions.ToString(Rs.Fields[0].Value);
+					Odesc.Text = Conversions.ToString(Rs.Fields[0].Value) + Strings.RTrim(Conversions.ToString(Rs.Fields[1].Value));
+					Oenerg.SelectedIndex = (int)Math.Round(Conversion.Val(Rs.Fields[2].Value));
+					Oktisi.SelectedIndex = (int)Math.Round(Conversion.Val(Rs.Fields[3].Value));
+					for (int K = 0; K < OikTxt.Length; K++)
+					{
+						string V = Information.IsDBNull(Rs.Fields[K + 4].Value) ? "" : Conversions.ToString(Rs.Fields[K + 4].Value);
+						if (V.Length == 8 & (OikTxt[K] == "OadiaDt" | OikTxt[K] == "OanAdiaDt"))
+							V = Strings.Mid(V, 1, 2) + "/" + Strings.Mid(V, 3, 2) + "/" + Strings.Mid(V, 5, 4);
+						Controls.Find(OikTxt[K], true)[0].Text = V;
+					}
+					for (int K = 0; K < OikNum.Length; K++)
+						Controls.Find(OikNum[K], true)[0].Text = Strings.Format(Conversion.Val(Rs.Fields[K + 4 + OikTxt.Length].Value) / 100.0, "#,##0.00");
 				}
 				Rs.Close();
+				Lbmodule.LoadDoyCod(Odoy, OdoyName);
 			}
 			LoadComp();
 			Lbprog.LoadOikDet(Ccode.Text, Ocode.Text, ref Lbprog.DtOik);
@@ -780,7 +819,7 @@ namespace Obnolix
 			}
 			if (Operators.CompareString(Wc, "", false) == 0 | Operators.CompareString(Wo, "", false) == 0)
 			{
-				short ErrNo = 1;
+				short ErrNo = 11;
 				Lbmodule.ErrMess(ref ErrNo);
 				return;
 			}
@@ -792,16 +831,23 @@ namespace Obnolix
 				Rs.Close();
 				if (Exists)
 				{
-					short ErrNo = 2;
+					short ErrNo = 7;
 					Lbmodule.ErrMess(ref ErrNo);
 					return;
 				}
-				Lbmodule.EsoCon.Execute("Insert Into Oik (Ccode,Ocode,Odesc1,Odesc2,Oenerg) Values ('" + Wc + "','" + Wo + "','" + Odesc.Text.Replace("'", "''") + "','',0)", out Recs, 1);
+				Lbmodule.EsoCon.Execute("Insert Into Oik (Ccode,Ocode) Values ('" + Wc + "','" + Wo + "')", out Recs, 1);
 			}
-			else
+			string Sets = "Odesc1='" + Strings.Mid(Odesc.Text, 1, 40).Replace("'", "''") + "',Odesc2='" + Strings.Mid(Odesc.Text, 41, 40).Replace("'", "''") + "',Oenerg=" + Conversions.ToString(Math.Max(Oenerg.SelectedIndex, 0)) + ",Oktisi=" + Conversions.ToString(Math.Max(Oktisi.SelectedIndex, 0));
+			foreach (string Nm in OikTxt)
 			{
-				Lbmodule.EsoCon.Execute("Update Oik Set Odesc1='" + Odesc.Text.Replace("'", "''") + "' Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
+				string V = Controls.Find(Nm, true)[0].Text;
+				if (Nm == "OadiaDt" | Nm == "OanAdiaDt")
+					V = Strings.Len(Strings.Trim(V)) == 10 ? Strings.Mid(V, 1, 2) + Strings.Mid(V, 4, 2) + Strings.Mid(V, 7, 4) : "";
+				Sets = Sets + "," + Nm + "='" + V.Replace("'", "''") + "'";
 			}
+			foreach (string Nm in OikNum)
+				Sets = Sets + "," + Nm + "=" + Conversions.ToString(Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Strings.Trim(Controls.Find(Nm, true)[0].Text), ".", ""), ",", ".")) * 100.0));
+			Lbmodule.EsoCon.Execute("Update Oik Set " + Sets + " Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
 			SaveDet(0);
 			Lbprog.SaveOikDet(Strings.Trim(Ccode.Text), Strings.Trim(Ocode.Text), ref Lbprog.DtOik);
 			Close();
