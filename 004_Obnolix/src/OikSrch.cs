@@ -562,7 +562,12 @@ namespace Obnolix
 
         private void OikSrch_Activated(object sender, EventArgs e)
         {
-            if (Lbprog.OikRefresh == 1) IdxComp_SelectedIndexChanged(IdxComp, new System.EventArgs());
+            if (AdoRslt.State == 0)
+            {
+                AdoRslt.Open("Select * From Oik Where 1=0", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
+                Lbprog.OikRefresh = 1;
+            }
+            if (Lbprog.OikRefresh == 1) { Index = 3; IdxComp_SelectedIndexChanged(IdxComp, new System.EventArgs()); }
             Lbprog.OikRefresh = 0;
         }
 

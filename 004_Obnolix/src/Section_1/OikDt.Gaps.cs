@@ -814,6 +814,7 @@ namespace Obnolix
 			{
 				Lbmodule.EsoCon.Execute("Delete From OikDet Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
 				Lbmodule.EsoCon.Execute("Delete From Oik Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
+				Lbprog.OikRefresh = 1;
 				Close();
 				return;
 			}
@@ -850,6 +851,7 @@ namespace Obnolix
 			Lbmodule.EsoCon.Execute("Update Oik Set " + Sets + " Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
 			SaveDet(0);
 			Lbprog.SaveOikDet(Strings.Trim(Ccode.Text), Strings.Trim(Ocode.Text), ref Lbprog.DtOik);
+			Lbprog.OikRefresh = 1;
 			Close();
 		}
 	}
