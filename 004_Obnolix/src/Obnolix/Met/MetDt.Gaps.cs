@@ -81,7 +81,9 @@ namespace Obnolix
 					Mcode.Enabled = false;
 				}
 			}
-			// the shareholder's E1 data, which the E1 screens show and save (a new one starts empty)
+			// the percentage as its Leave keeps it (a number: LoadE1 reads it as one), and the shareholder's E1 data,
+			// which the E1 screens show and save (a new one starts empty)
+			MdecProk_Leave(MdecProk, new EventArgs());
 			Lbe1e2.LoadE1(Code, Mcod, ref Lbe1e2.DtE1);
 			if (Lbprog.Ergasia[17] == 3)
 			{
