@@ -34,7 +34,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void MetDtSavesAShareholderRefusesItsCodeTwiceAndE1ScreensSaveWhatItReadsBack()
+		public void MetDtSavesAShareholderRefusesItsCodeTwiceE1ScreensSaveWhatItReadsBackAndDeleteTakesBoth()
 		{
 			Db.Start();
 			Clear();
@@ -78,6 +78,11 @@ namespace Tests
 				Pin4A = new E1Pin4A();
 				Db.Run(Pin4A, "E1Pin4A_Load");
 				Assert.Equal("20.000,00", Pin4A.P4Aypo0.Text);
+
+				// deleted (F2 in MetSrch), the shareholder goes with its E1 data
+				Db.Run(Shareholder(3, "MT1       001"), "SaveBut_Click");
+				Assert.Null(Db.Value("Select Mcode From Met Where Ccode='MT1'"));
+				Assert.Null(Db.Value("Select Mcode From E14 Where Ccode='MT1'"));
 			}
 			finally
 			{

@@ -117,7 +117,9 @@ namespace Obnolix
 			string Mcod = Strings.Replace(Strings.Trim(Mcode.Text), "'", "''");
 			if (Lbprog.Ergasia[17] == 3)
 			{
-				Lbmodule.EsoCon.Execute("Delete From Met Where Ccode='" + Code + "' And Mcode='" + Mcod + "'", out RecAff, 1);
+				// the shareholder and its E1/E2 data (Lbe1e2's tables, keyed by the shareholder)
+				foreach (string Table in new[] { "Met", "E14", "E15", "E17", "E1Rest", "E1Fld", "E21", "E22", "E23" })
+					Lbmodule.EsoCon.Execute("Delete From " + Table + " Where Ccode='" + Code + "' And Mcode='" + Mcod + "'", out RecAff, 1);
 					Close();
 				return;
 			}
