@@ -40,7 +40,7 @@ namespace Obnolix
 					RsKin.MoveNext();
 				}
 				RsKin.Close();
-				Prt.PutLine(Strings.StrDup(121, ' ') + "1^   ");
+				Prt.PutLine(Strings.StrDup(122, ' ') + "1^   ");
 				Lin = Strings.StrDup(35, ' ') + Fld("Σύνολα", 30);
 				for (int J = 0; J <= 3; J++)
 					Lin = Lin + Amt(Sums[J], 13);
@@ -296,7 +296,7 @@ namespace Obnolix
 
 		private static void HmerolSums(Lbprint Prt, string Title, double[] Sums)
 		{
-			Prt.PutLine(Strings.StrDup(155, ' ') + "1^   ");
+			Prt.PutLine(Strings.StrDup(156, ' ') + "1^   ");
 			Lin = Strings.StrDup(61, ' ') + Fld(Title, 38);
 			for (int J = 0; J <= 3; J++)
 				Lin = Lin + Amt(Sums[J], 13);
@@ -476,7 +476,7 @@ namespace Obnolix
 			RsCom.Close();
 			Prt.FixTitles(Pel ? "Καρτέλες Πελατών από " + Adate + " έως " + Edate : "Καρτέλες Προμηθευτών από " + Adate + " έως " + Edate, 0, false, new byte[] { });
 			Prt.FixTitles("Ημερομηνία|   Α/Α|Παρ. |Αριθμός   |Αιτιολογία                                     |   Μικτή Αξία|  Καθαρή Αξία|          ΦΠΑ|" + (PrtFull ? "  Παρακράτηση| Λοιποί Φόροι|    Χαρτόσημο|         Τέλη|   Εισπράξεις|" : ""), 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.Replace(Strings.Space(8), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(82, ' ') + "|" + Strings.Replace(Strings.Space(PrtFull ? 8 : 3), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
 			Prt.FixTitles(Strings.StrDup(Wid - 1, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
@@ -524,7 +524,7 @@ namespace Obnolix
 				Rs.MoveNext();
 			}
 			Rs.Close();
-			Prt.PutLine(Strings.StrDup(65, ' ') + "1^   ");
+			Prt.PutLine(Strings.StrDup(110, ' ') + "1^   ");
 			Prt.PutLine(Fld("", 10) + Fld("Σύνολα", 40) + Fld("", 12) + Amt(Sums[0], 14) + Amt(Sums[1], 14) + Amt(Sums[2], 14) + "1    ");
 			Prt.FixTitles((Pel ? "Υπόλοιπα Πελατών έως " : "Υπόλοιπα Προμηθευτών έως ") + Strings.Mid(Edate, 7, 2) + "/" + Strings.Mid(Edate, 5, 2) + "/" + Strings.Left(Edate, 4), 0, false, new byte[] { });
 			Prt.FixTitles("Κωδικός   |Επωνυμία                                |Α.Φ.Μ.      |        Χρέωση|       Πίστωση|      Υπόλοιπο|", 1, true, new byte[] { });
@@ -606,7 +606,7 @@ namespace Obnolix
 							RsDet.Open("Select Klog,Kaxia,Kfpa,(Select Cldesc1 From Clog Where Clog.Ccode=KinDet.Ccode And Clog.Clcode=KinDet.Klog) From KinDet Where Ccode='" + SqlText(Cc) + "' And Kaa=" + Conversions.ToString(RsKin.Fields[0].Value), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 							while (!RsDet.EOF)
 							{
-								Lin = Strings.StrDup(32, ' ') + Fld(RsDet.Fields[0].Value, 15) + Fld(RsDet.Fields[3].Value, 47) + Strings.StrDup(13, ' ') + Amt(Num(RsDet.Fields[1].Value), 12) + Amt(Num(RsDet.Fields[2].Value), 12);
+								Lin = Strings.StrDup(33, ' ') + Fld(RsDet.Fields[0].Value, 15) + Fld(RsDet.Fields[3].Value, 52) + Strings.StrDup(13, ' ') + Amt(Num(RsDet.Fields[1].Value), 12) + Amt(Num(RsDet.Fields[2].Value), 12);
 								Prt.PutLine(Lin + "1    ");
 								RsDet.MoveNext();
 							}
@@ -618,7 +618,7 @@ namespace Obnolix
 					{
 						if (EO == 2 | EO == F)
 						{
-							Lin = Strings.StrDup(32, ' ') + Fld(F == 0 ? "Σύνολα Εσόδων" : "Σύνολα Εξόδων", 63) + Amt(Sums[F, 0] + Sums[F, 1], 12) + Amt(Sums[F, 0], 12) + Amt(Sums[F, 1], 12);
+							Lin = Strings.StrDup(33, ' ') + Fld(F == 0 ? "Σύνολα Εσόδων" : "Σύνολα Εξόδων", 68) + Amt(Sums[F, 0] + Sums[F, 1], 12) + Amt(Sums[F, 0], 12) + Amt(Sums[F, 1], 12);
 							Prt.PutLine(Lin + "1    ");
 						}
 					}

@@ -69,7 +69,7 @@ namespace Obnolix
 				PutRest(ref Wstr, ref Lin, Met);
 				Prt.PutLine(Lin + "1    ", "");
 			}
-			Prt.PutLine(new string(' ', 165) + "1^   ", "");
+			Prt.PutLine(new string(' ', 166) + "1^   ", "");
 			Lin = new string(' ', 18) + "Σύνολα Περιόδου" + new string(' ', 16);
 			PutRest(ref Wstr, ref Lin, Per);
 			Prt.PutLine(Lin + "1    ", "");
