@@ -19,11 +19,11 @@ namespace Tests
 			Lbprog.Scomp = "";
 			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cafm,C41,C43,Cface,DtLhxh) Values ('RT1','ΡΕΠΟΡΤ','ΔΟΚΙΜΗ','094014201','1','1',0,'31/12/2025')");
 			Db.Execute("Insert Into Ypo (Ccode,Ycode,Yaddr,Ypolh,Yflags) Values ('RT1','0','ΟΔΟΣ 1','ΑΘΗΝΑ','11'),('RT1','1','ΟΔΟΣ 2','ΠΑΤΡΑ','01')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gflags,Gfpa,Gclasm,Gdfe,Glin) Values ('70.97','ΠΩΛΗΣΕΙΣ','1100',2400,'70','',1),('64.97','ΕΞΟΔΑ','0100',2400,'64','',2)");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gflags,Gfpa,Gclasm,Gdfe,Glin) Values ('70.97','ΠΩΛΗΣΕΙΣ','1100',2400,'70','',1),('64.97','ΕΞΟΔΑ','1000',2400,'64','',2)");
 			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldesc1,Clflags,Clsthlh,Cldfe) Values ('RT1','70.97','ΠΩΛΗΣΕΙΣ','0',1,''),('RT1','64.97','ΕΞΟΔΑ','1',2,'')");
 			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pafm) Values ('RT1','P1','ΠΕΛΑΤΗΣ ΕΝΑ','094014201'),('RT1','P2','ΠΕΛΑΤΗΣ ΛΑΘΟΣ','123456789')");
 			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pafm) Values ('RT1','S1','ΠΡΟΜΗΘΕΥΤΗΣ','094014201')");
-			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,Ptheor) Values ('RT1','TPY','ΤΙΜΟΛΟΓΙΟ ΠΑΡΟΧΗΣ','ΤΠΥ',4,1)");
+			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,Ptheor,ParAuto,ParEis,ParEpis,LastUpd,Ptaxis,Pseira,Ptype) Values ('RT1','TPY','ΤΙΜΟΛΟΓΙΟ ΠΑΡΟΧΗΣ','ΤΠΥ',4,1,0,0,0,'01/01/2025','','','')");
 			Kin(1, "20251105", "0", "P1", "TPY", "1", 10000, 2400, 12400, 0, "0", "70.97");
 			Kin(2, "20251202", "1", "P1", "TPY", "2", 20000, 4800, 24800, 2, "0", "70.97");
 			Kin(3, "20251203", "0", "S1", "TIM", "77", 5000, 1200, 6200, 0, "1", "64.97");
@@ -150,7 +150,7 @@ namespace Tests
 				Call(Frm, "PrtData");
 				string[] Lines = Printed().Select(Squeeze).ToArray();
 				Assert.Equal("ΡΕΠΟΡΤ ΔΟΚΙΜΗ", Lines[0]);
-				Assert.Equal("Σύνολα 310,00 0,00", Lines.Last());
+				Assert.Equal("Σύνολα 360,00 0,00", Lines.Last());
 				Frm.Close();
 			}
 			finally
