@@ -15,7 +15,7 @@ namespace Tests
 		private static void Companies()
 		{
 			Db.Start();
-			foreach (string T in new[] { "Company", "Clog", "Kin", "KinDet", "PistPer" })
+			foreach (string T in new[] { "Company", "Clog", "Kin", "KinDet", "PistPer", "Pel", "Pro" })
 				Db.Execute("Delete From " + T + " Where Ccode In ('TF1','TF2')");
 			Db.Execute("Delete From Doy Where Dcode='T01'");
 			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T01','Α ΑΘΗΝΩΝ')");
@@ -25,7 +25,9 @@ namespace Tests
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01000',''),('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00',''),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
-			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag) Values ('TF1',1,'20251005',0,'0'),('TF1',2,'20251110',0,'0'),('TF1',3,'20251201',0,'0'),('TF1',4,'20250915',0,'0'),('TF2',1,'20251020',0,'0')");
+			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ ΕΝΑ'),('TF2','P1','ΠΕΛΑΤΗΣ ΕΝΑ')");
+			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘΕΥΤΗΣ ΕΝΑ')");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
 			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa) Values ('TF1',1,'T70.00',100000,24000),('TF1',2,'T20.00',50000,12000),('TF1',3,'T70.01',20000,2600),('TF1',4,'T70.00',30000,7200),('TF2',1,'T70.00',10000,2400)");
 		}
 
@@ -38,6 +40,58 @@ namespace Tests
 		private static Entypa[] Shown()
 		{
 			return Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().ToArray();
+		}
+
+		// The lines that a report handed to its print window (Lbprint), which is closed after.
+		private static string[] Lines()
+		{
+			Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+			int Count = Convert.ToInt32(typeof(Lbprint).GetField("PrtCount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt));
+			string[] All = (string[])typeof(Lbprint).GetField("PrtLines", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt);
+			Prt.Close();
+			return All.Take(Count).ToArray();
+		}
+
+		private static T Screen<T>(string Load) where T : Form, new()
+		{
+			T Frm = new T();
+			Db.Run(Frm, Load);
+			foreach (string F in new[] { "Ccode0", "Ccode1", "Etos", "Mon0", "Mon1" })
+			{
+				TextBox Box = (TextBox)Frm.GetType().GetProperty(F, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Frm);
+				Box.Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF2" : F == "Etos" ? "2025" : F == "Mon0" ? "10" : "12";
+			}
+			return Frm;
+		}
+
+		[Fact]
+		public void QuarterlyStatementAndVatCheckListEachCompanysFiguresAndRefuseAnEmptyRange()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				PrtEnhmFpa Enhm = Screen<PrtEnhmFpa>("PrtEnhmFpa_Load");
+				PrtData(Enhm);
+				string[] L = Lines();
+				Assert.Equal(2, L.Length);
+				Assert.StartsWith("TF1", L[0]);
+				Assert.Contains("     1.200,00       266,00       500,00       120,00       146,00         0,00", L[0]);
+				Assert.Contains("       100,00        24,00         0,00         0,00        24,00", L[1]);
+
+				CheckFpa Check = Screen<CheckFpa>("CheckFpa_Load");
+				PrtData(Check);
+				L = Lines();
+				// TF1: its header, three documents of the quarter (not the one of September) and the totals; TF2 the same
+				Assert.Equal(6 + 4, L.Length);
+				Assert.StartsWith("TF1", L[0]);
+				Assert.Contains("1.200,00     266,00     500,00     120,00", L[5]);
+				Assert.Contains("100,00      24,00       0,00       0,00", L[9]);
+
+				Check.Ccode0.Text = "";
+				Check.Ccode1.Text = "";
+				PrtData(Check);
+				Assert.Single(Answers.Texts);
+			}
 		}
 
 		[Fact]
