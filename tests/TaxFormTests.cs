@@ -21,14 +21,15 @@ namespace Tests
 			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T01','Α ΑΘΗΝΩΝ')");
 			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00')");
 			foreach (string C in new[] { "TF1", "TF2" })
-				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01000',''),('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
+				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01000','',50)");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
 			foreach (string C in new[] { "TF1", "TF2" })
-				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00',''),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
+				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
 			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ ΕΝΑ'),('TF2','P1','ΠΕΛΑΤΗΣ ΕΝΑ')");
 			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘΕΥΤΗΣ ΕΝΑ')");
 			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
-			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa) Values ('TF1',1,'T70.00',100000,24000),('TF1',2,'T20.00',50000,12000),('TF1',3,'T70.01',20000,2600),('TF1',4,'T70.00',30000,7200),('TF2',1,'T70.00',10000,2400)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020')");
 		}
 
 		private static void PrtData(Form Screen)
@@ -91,6 +92,66 @@ namespace Tests
 				Check.Ccode1.Text = "";
 				PrtData(Check);
 				Assert.Single(Answers.Texts);
+			}
+		}
+
+		// The dark points of a page between two heights: the figures that a form drew there.
+		private static int Ink(System.Drawing.Image Page, int Y0, int Y1)
+		{
+			System.Drawing.Bitmap B = (System.Drawing.Bitmap)Page;
+			int N = 0;
+			for (int Y = Y0; Y < Y1; Y++)
+				for (int X = 0; X < B.Width; X++)
+					if (B.GetPixel(X, Y).R < 250)
+						N++;
+			return N;
+		}
+
+		// The form that PrtData opened, loaded as Entypa's Load runs it; the second company's after Button04.
+		private static Entypa Form(Form Screen, bool Next = false)
+		{
+			PrtData(Screen);
+			Entypa Frm = Shown().Single();
+			Db.Run(Frm, "Entypa_Load");
+			if (Next)
+				typeof(Entypa).GetMethod("Tools_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { typeof(Entypa).GetProperty("Button04", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm), EventArgs.Empty });
+			return Frm;
+		}
+
+		[Fact]
+		public void TheCompanyFormsAreFilledFromTheirCompanyAndMovements()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				// 262: the municipal tax of TF1's income (rate 0,50 on 1.200,00); TF2's income account has no such class
+				Lbprog.EntSel = 15;
+				PrtDhmot Dhmot = Obnolix.My.MyProject.Forms.PrtDhmot;
+				Db.Run(Dhmot, "PrtDhmot_Load");
+				Dhmot.Ccode0.Text = "TF1";
+				Dhmot.Ccode1.Text = "TF2";
+				Dhmot.Etos.Text = "2025";
+				Dhmot.Mon0.Text = "10";
+				Dhmot.Mon1.Text = "12";
+				Entypa Frm = Form(Dhmot);
+				Assert.True(Ink(Frm.Pict0.Image, 590, 700) > 0);
+				Frm.Close();
+				Frm = Form(Dhmot, true);
+				Assert.Equal(0, Ink(Frm.Pict0.Image, 590, 700));
+				Frm.Close();
+
+				// 275, 276, 283: the company's particulars (its name at the top half) on each form
+				foreach (Form Screen in new Form[] { Obnolix.My.MyProject.Forms.PrtPerTel, Obnolix.My.MyProject.Forms.PrtForDiam, Obnolix.My.MyProject.Forms.PrtPerPlast })
+				{
+					Db.Run(Screen, Screen.GetType().Name + "_Load");
+					foreach (string F in new[] { "Ccode0", "Ccode1", "Etos", "Lcode0" })
+						((TextBox)Screen.GetType().GetProperty(F).GetValue(Screen)).Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF1" : F == "Etos" ? "2025" : "T20.00";
+					Frm = Form(Screen);
+					Assert.Equal("Έντυπα - TF1", Frm.Text);
+					Assert.True(Ink(Frm.Pict0.Image, 0, 700) > 0);
+					Frm.Close();
+				}
+				Assert.Empty(Answers.Texts);
 			}
 		}
 

@@ -208,6 +208,44 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 15:
+					// the municipal tax of the period by its rate (Gparep), of the branch chosen in PrtDhmot, as PrtTelosLst sums it
+					Sql = "Select Gparep,Sum(KinDet.Kaxia) From ((KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.CLcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode Where Gparep<>0 And Kflag='0' And Ltrim(Clog.Cldfe)<>'' And Kin.Ccode='" + Cc + "' And Left(Kdate,6)>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Kdate,6)<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "'";
+					if (Operators.CompareString(Strings.Trim(My.MyProject.Forms.PrtDhmot.Ycode.Text), "", false) != 0)
+					{
+						Sql = Sql + " And Kin.Kypo='" + Strings.Trim(My.MyProject.Forms.PrtDhmot.Ycode.Text).Replace("'", "''") + "'";
+					}
+					RstRslt1.Open(Sql + " Group By Gparep", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					ShowParep();
+					RstRslt1.Close();
+					break;
+				case 23:
+				case 24:
+				case 25:
+					// the company's particulars in the order the forms read them
+					if (Lsel == 25)
+					{
+						Sql = "Select Cepon,Conoma,Cpatera,Caddr,Cpolh,Ctk,Cthl1,Yepon,Yonoma,(Select Dname From Doy Where Dcode=Cdoy),Yaddr,Ypolh,Ytk,Ythl,Cafm,CtaxisCode,CtaxisPass,CpelCode,CpelPass,Lafm,Ladeias,CnomCode,Cmemo,Ctitlos,Yafm";
+					}
+					else
+					{
+						Sql = "Select Cepon,Conoma,Cpatera,Caddr,Cpolh,Ctk,Cthl1,Ctitlos,'',Rtrim(Cdrast1)+Rtrim(Cdrast2),Caddr,Cpolh,Ctk,Cthl1,Cafm,(Select Dname From Doy Where Dcode=Cdoy),Cdoy,CtaxisCode,CtaxisPass,CpelCode,CpelPass,Lafm,Cmemo,CnomCode,CnomPass";
+					}
+					RstRslt1.Open(Sql + " From Company Where Ccode='" + Cc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					if (Lsel == 23)
+					{
+						ShowPerTel();
+					}
+					else if (Lsel == 24)
+					{
+						ShowForDiam();
+					}
+					else
+					{
+						ShowPerPlast();
+					}
+					RstRslt1.Close();
+					break;
 			}
 			Cursor = Cursors.Default;
 			TotPage = 0;
