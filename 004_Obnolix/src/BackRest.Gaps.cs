@@ -23,7 +23,7 @@ namespace Obnolix
                 Lbmodule.ErrMess(ref num);
                 return;
             }
-            this.CopyDb(Src, Strings.Trim(Conversions.ToString(this.Disk.SelectedItem)) + @":\EsoAna.Mdb");
+            this.CopyDb(Src, DiskFile());
         }
 
         // Φόρτωση: EsoAna.Mdb from the root of the chosen disk back to the program folder
@@ -34,7 +34,7 @@ namespace Obnolix
                 this.Disk.Focus();
                 return;
             }
-            string Src = Strings.Trim(Conversions.ToString(this.Disk.SelectedItem)) + @":\EsoAna.Mdb";
+            string Src = DiskFile();
             if (!File.Exists(Src))
             {
                 short num = 0x19;
@@ -42,7 +42,36 @@ namespace Obnolix
                 return;
             }
             this.CopyDb(Src, Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\EsoAna.Mdb");
+            DbFile(false);
             this.FileSize.Text = Strings.Format(FileSystem.FileLen(Obnolix.My.MyProject.Application.Info.DirectoryPath + @"\EsoAna.Mdb"), "####,###,##0");
+        }
+
+        // EsoAna.Mdb of the program folder stands for the esoana database of PostgreSQL (the ADODB stand-in's mapping):
+        // Back writes what the database holds into the file (pg_dump), else the file is loaded back into it (pg_restore);
+        // the server from the same settings as the stand-in's (PGHOST, PGPORT, PGUSER, PGPASSWORD).
+        private static void DbFile(bool Back)
+        {
+            string Fl = Path.Combine(Obnolix.My.MyProject.Application.Info.DirectoryPath, "EsoAna.Mdb");
+            var Ps = new System.Diagnostics.ProcessStartInfo(Back ? "pg_dump" : "pg_restore", (Back ? "-Fc -f \"" + Fl + "\" " : "--clean --if-exists --single-transaction -d ") + "esoana" + (Back ? "" : " \"" + Fl + "\""));
+            Ps.UseShellExecute = false;
+            Ps.RedirectStandardError = true;
+            foreach (string[] Set in new[] { new[] { "PGHOST", "127.0.0.1" }, new[] { "PGUSER", "postgres" }, new[] { "PGPASSWORD", "postgres" } })
+                if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(Set[0])))
+                    Ps.EnvironmentVariables[Set[0]] = Set[1];
+            using (var Pr = System.Diagnostics.Process.Start(Ps))
+            {
+                string Err = Pr.StandardError.ReadToEnd();
+                Pr.WaitForExit();
+                if (Pr.ExitCode != 0)
+                    Interaction.MsgBox(Err, MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ !!!");
+            }
+        }
+
+        // EsoAna.Mdb at the root of the chosen disk; where disks have no letters, drive C is this machine's root (as
+        // the file system stand-in gives it).
+        private string DiskFile()
+        {
+            return (Path.DirectorySeparatorChar == '/' ? "/" : Strings.Trim(Conversions.ToString(this.Disk.SelectedItem)) + @":\") + "EsoAna.Mdb";
         }
 
         private void CopyDb(string Src, string Dst)

@@ -83,6 +83,7 @@ namespace Obnolix
         private void BackRest_Load(object eventSender, EventArgs eventArgs)
         {
             Lbmodule.Disconnect();
+            DbFile(true);
             this.FlSys = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Scripting.FileSystemObject", ""));
             Lbmodule.CountCtrls(this, ref this.FldCnt);
             short num;

@@ -26,7 +26,8 @@ namespace Scripting
 					return drive;
 				}
 			}
-			return null;
+			// MONO_IOMAP maps "C:\x" to "/x": the system drive C is this machine's root
+			return root.Equals("C:\\", StringComparison.OrdinalIgnoreCase) && Path.DirectorySeparatorChar == '/' ? new DriveInfo("/") : null;
 		}
 
 		public bool DriveExists(string DriveSpec)

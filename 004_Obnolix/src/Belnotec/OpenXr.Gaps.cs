@@ -12,6 +12,7 @@ namespace Obnolix
         private void OpenXrhsh()
         {
             short Xetos = (short)Math.Round(Conversion.Val(Etos.Text));
+            Lbprog.GlComp.Initialize();
             ADODB.Recordset Rst = new ADODB.Recordset();
             Rst.Open("Select Ccode From Company Order By Ccode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
             if (Rst.RecordCount > 0)

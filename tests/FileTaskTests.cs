@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Obnolix;
+using Xunit;
+
+namespace Tests
+{
+	// Βοηθητικές / Εργασίες Αρχείων (721-734): each screen's own routines on company FT1, with movements in 2023 and
+	// 2024, checked against the database.
+	public class FileTaskTests : IDisposable
+	{
+		private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+
+		public FileTaskTests()
+		{
+			Db.Start();
+			Clean();
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cafm) Values ('FT1','ΔΟΚΙΜΗ','ΑΡΧΕΙΩΝ','094014201')");
+			Kin(1, "20230510");
+			Kin(2, "20240115");
+			Kin(3, "20240220");
+		}
+
+		private static void Kin(int Aa, string Date)
+		{
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kpp,Kparast,Kparnum,Kaxia,Kfpa,Kflag,Kmark,Ksended) Values ('FT1'," + Aa + ",'" + Date + "','P1','ΤΙΜ','" + Aa + "'," + Aa + "000,240,'0','',0)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('FT1'," + Aa + ",'70'," + Aa + "000,240,'" + Date + "')");
+		}
+
+		private static void Clean()
+		{
+			foreach (string Table in new[] { "Company", "Kin", "KinDet", "PistPer", "Ekath", "Clog", "Pel" })
+				Db.Execute("Delete From " + Table + " Where Ccode In ('FT1','FT2')");
+		}
+
+		public void Dispose()
+		{
+			Clean();
+		}
+
+		private static object Get(object Screen, string Name)
+		{
+			FieldInfo F = Screen.GetType().GetField(Name, All);
+			return F != null ? F.GetValue(Screen) : Screen.GetType().GetProperty(Name, All).GetValue(Screen);
+		}
+
+		private static object Call(object Screen, string Routine, params object[] Args)
+		{
+			return Screen.GetType().GetMethod(Routine, All).Invoke(Screen, Args);
+		}
+
+		private static int Count(string Sql)
+		{
+			return Convert.ToInt32(Db.Value(Sql));
+		}
+
+		[Fact]
+		public void BackRestSavesTheDatabaseToTheDiskAndLoadsItBack()
+		{
+			BackRest Screen = new BackRest();
+			using (new Dialogs())
+			{
+				Db.Run(Screen, "BackRest_Load");
+				ComboBox Disk = (ComboBox)Get(Screen, "Disk");
+				Disk.SelectedIndex = Disk.Items.IndexOf('C');
+				Call(Screen, "BackFile");
+				Lbmodule.Connect();
+				Db.Execute("Delete From Kin Where Ccode='FT1' And Kaa=3");
+				Lbmodule.Disconnect();
+				Call(Screen, "RestFile");
+				Screen.GetType().GetMethod("BackRest_FormClosing", All).Invoke(Screen, new object[] { Screen, null });
+			}
+			Assert.True(File.Exists("/EsoAna.Mdb"));
+			Assert.Equal(3, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+		}
+
+		[Fact]
+		public void DelYearDeletesTheMovementsOfTheYearOnlyWhenConfirmed()
+		{
+			DelYear Screen = new DelYear();
+			Db.Run(Screen, "DelYear_Load");
+			TextBox[] Ccode = (TextBox[])Get(Screen, "Ccode");
+			Ccode[0].Text = "FT1";
+			Ccode[1].Text = "FT1";
+			Ccode[2].Text = "**********";
+			((TextBox)Get(Screen, "Etos")).Text = "2023";
+			using (new Dialogs(DialogResult.No))
+				Call(Screen, "DeleteYear");
+			Assert.Equal(3, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+			using (new Dialogs(DialogResult.Yes))
+				Call(Screen, "DeleteYear");
+			Assert.Equal(2, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+			Assert.Equal(0, Count("Select Count(*) From KinDet Where Ccode='FT1' And Kaa=1"));
+		}
+
+		[Fact]
+		public void OpenXrOpensTheYearCarryingThePreviousProRataWithAmountsAtZero()
+		{
+			OpenXr Screen = new OpenXr();
+			Db.Run(Screen, "OpenXr_Load");
+			Lbprog.GlComp.Initialize();
+			Lbprog.GlComp.Ekath.Eprorata = 35;
+			Lbprog.GlComp.Ekath.Earxikh = 1000;
+			Lbprog.SaveEkath("FT1", 2024, ref Lbprog.GlComp);
+			((TextBox)Get(Screen, "Etos")).Text = "2025";
+			Call(Screen, "OpenXrhsh");
+			Assert.Equal(35, Count("Select Eprorata From Ekath Where Ccode='FT1' And Eetos=2025"));
+			Assert.Equal(0, Count("Select Earxikh From Ekath Where Ccode='FT1' And Eetos=2025"));
+		}
+
+		[Fact]
+		public void DelDiastDeletesTheMovementsOfThePeriodAndMarksTheSentOnesForCancelling()
+		{
+			DelDiast Screen = new DelDiast();
+			Db.Run(Screen, "DelDiast_Load");
+			Screen.Ccode.Text = "FT1";
+			Screen.Adate.Text = "01/01/2024";
+			Screen.Edate.Text = "31/01/2024";
+			Screen.DelType.SelectedIndex = 0;
+			using (Dialogs Answers = new Dialogs(DialogResult.Yes))
+			{
+				Call(Screen, "DelKins");
+				Assert.Equal(new[] { 1, 3 }, new[] { Count("Select Min(Kaa) From Kin Where Ccode='FT1'"), Count("Select Max(Kaa) From Kin Where Ccode='FT1'") });
+				Db.Execute("Update Kin Set Kmark='400000000000009' Where Ccode='FT1' And Kaa=3");
+				Screen.Edate.Text = "31/12/2024";
+				Call(Screen, "DelAadeKins");
+				Assert.Equal(3, Count("Select Ksended From Kin Where Ccode='FT1' And Kaa=3"));
+			}
+		}
+	}
+}
