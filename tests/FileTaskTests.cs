@@ -129,5 +129,67 @@ namespace Tests
 				Assert.Equal(3, Count("Select Ksended From Kin Where Ccode='FT1' And Kaa=3"));
 			}
 		}
+
+		[Fact]
+		public void CheckDBGivesTheLinesBackTheDateOfTheirMovement()
+		{
+			Db.Execute("Update KinDet Set Xdate=Null Where Ccode='FT1' And Kaa=1");
+			CheckDB Screen = new CheckDB();
+			using (Dialogs Answers = new Dialogs())
+			{
+				Call(Screen, "FixData");
+				Assert.Equal(new[] { "H εργασία εκτελέστηκε κανονικά." }, Answers.Texts);
+			}
+			Assert.Equal("20230510", Db.Value("Select Xdate From KinDet Where Ccode='FT1' And Kaa=1"));
+		}
+
+		[Fact]
+		public void ManualShowsTheVersionChangesAndEnhXrhTheScreensHelpTexts()
+		{
+			Manual Changes = new Manual();
+			Db.Run(Changes, "Manual_Load");
+			Assert.StartsWith("Έκδοση προγράμματος: " + Lbmodule.Appl.PrgVer + "\r\n\r\n1.0  ", Changes.Keimeno.Text);
+			string Help = Path.Combine(Obnolix.My.MyProject.Application.Info.DirectoryPath, "FtHelp.rtf");
+			File.WriteAllText(Help, @"{\rtf1\ansi HELP OF A SCREEN\par }");
+			try
+			{
+				EnhXrh Book = new EnhXrh();
+				Db.Run(Book, "EnhXrh_Load");
+				Book.Kefalaia.SelectedItem = "FtHelp";
+				Assert.Equal("HELP OF A SCREEN", Book.Keimeno.Text.Trim());
+			}
+			finally
+			{
+				File.Delete(Help);
+			}
+		}
+
+		[Fact]
+		public void SqlParamSavesTheConnectionSettingsAndRefusesSqlServerWithoutAnAddress()
+		{
+			string Fl = Path.Combine(Obnolix.My.MyProject.Application.Info.DirectoryPath, "Appl.Bt");
+			string Kept = File.ReadAllText(Fl);
+			try
+			{
+				SqlParam Screen = new SqlParam();
+				Db.Run(Screen, "SqlParam_Load");
+				using (Dialogs Answers = new Dialogs())
+				{
+					Screen.AccSql.SelectedIndex = 1;
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(new[] { "Λανθασμένα ή ελλειπή στοιχεία." }, Answers.Texts);
+				}
+				Screen.AccSql.SelectedIndex = 0;
+				Screen.SqlPath.Text = "D:\\ESO";
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Contains("SqlPath=D:\\ESO", File.ReadAllLines(Fl));
+			}
+			finally
+			{
+				File.WriteAllText(Fl, Kept);
+				bool WriteErr = false;
+				Lbmodule.LoadAppl(true, ref WriteErr);
+			}
+		}
 	}
 }

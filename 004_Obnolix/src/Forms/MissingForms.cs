@@ -24,10 +24,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EnhXrh : Form
-	{
-	}
-
 	public partial class EnhmLog : Form
 	{
 	}
@@ -68,10 +64,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class Manual : Form
-	{
-	}
-
 	public partial class OristFor : Form
 	{
 	}
@@ -85,10 +77,6 @@ namespace Obnolix
 	}
 
 	public partial class SqlEkt : Form
-	{
-	}
-
-	public partial class SqlParam : Form
 	{
 	}
 }
