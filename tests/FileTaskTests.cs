@@ -33,6 +33,7 @@ namespace Tests
 		{
 			foreach (string Table in new[] { "Company", "Kin", "KinDet", "PistPer", "Ekath", "Clog", "Pel" })
 				Db.Execute("Delete From " + Table + " Where Ccode In ('FT1','FT2')");
+			Db.Execute("Delete From Glog Where Gcode Like 'FTG%'");
 		}
 
 		public void Dispose()
@@ -49,6 +50,11 @@ namespace Tests
 		private static object Call(object Screen, string Routine, params object[] Args)
 		{
 			return Screen.GetType().GetMethod(Routine, All).Invoke(Screen, Args);
+		}
+
+		private static void Pick(ComboBox Ccode, string Code)
+		{
+			Ccode.SelectedIndex = Ccode.FindString(Code + " ");
 		}
 
 		private static int Count(string Sql)
@@ -190,6 +196,91 @@ namespace Tests
 				bool WriteErr = false;
 				Lbmodule.LoadAppl(true, ref WriteErr);
 			}
+		}
+
+		[Fact]
+		public void CopyKinsCopiesTheCompanyUnderANewCodeOnce()
+		{
+			CopyKins Screen = new CopyKins();
+			Call(Screen, "OnLoad", EventArgs.Empty);
+			Pick(Screen.Ccode, "FT1");
+			Screen.NewCode.Text = "FT2";
+			using (Dialogs Answers = new Dialogs())
+			{
+				Db.Run(Screen, "SaveBut_Click");
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal(new[] { "H εργασία εκτελέστηκε κανονικά.", "Η εγγραφή υπάρχει ήδη." }, Answers.Texts);
+			}
+			Assert.Equal("ΔΟΚΙΜΗ", Db.Value("Select Cepon From Company Where Ccode='FT2'"));
+			Assert.Equal(3, Count("Select Count(*) From Kin Where Ccode='FT2'"));
+			Assert.Equal(3, Count("Select Count(*) From KinDet Where Ccode='FT2'"));
+		}
+
+		[Fact]
+		public void BackRestCmpSavesACompanyToAFileAndLoadsItBack()
+		{
+			BackRestCmp Screen = new BackRestCmp();
+			Call(Screen, "OnLoad", EventArgs.Empty);
+			Pick(Screen.Ccode, "FT1");
+			Screen.FlName.Text = Path.Combine(Path.GetTempPath(), "FT1.Cmp");
+			using (new Dialogs())
+			{
+				Call(Screen, "BackComp");
+				Db.Execute("Delete From Kin Where Ccode='FT1' And Kaa>1");
+				Db.Execute("Update Company Set Cepon='ΑΛΛΑΓΗ' Where Ccode='FT1'");
+				Call(Screen, "RestComp");
+			}
+			Assert.Equal(3, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+			Assert.Equal("ΔΟΚΙΜΗ", Db.Value("Select Cepon From Company Where Ccode='FT1'"));
+			Assert.Equal("20240220", Db.Value("Select Kdate From Kin Where Ccode='FT1' And Kaa=3"));
+		}
+
+		[Fact]
+		public void ImpELPAddsTheGeneralAccountsTheCompanyLacks()
+		{
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gdesc2,Gflags,Gtitles,Gdfe) Values ('FTG1','ΠΩΛΗΣΕΙΣ ΔΟΚΙΜΗΣ','','01','','')");
+			ImpELP Screen = new ImpELP();
+			Call(Screen, "OnLoad", EventArgs.Empty);
+			Pick(Screen.Ccode, "FT1");
+			using (new Dialogs())
+			{
+				Db.Run(Screen, "SaveBut_Click");
+				Db.Run(Screen, "SaveBut_Click");
+			}
+			Assert.Equal(1, Count("Select Count(*) From Clog Where Ccode='FT1' And Clcode='FTG1' And Clflags='1' And Clsthlh=999"));
+			Assert.Equal(Count("Select Count(*) From Glog"), Count("Select Count(*) From Clog Where Ccode='FT1'"));
+		}
+
+		[Fact]
+		public void EnhmNomTurnsTheDrachmaMovementsIntoEuros()
+		{
+			Db.Execute("Update Kin Set Kcuren='EUR' Where Ccode='FT1'");
+			Db.Execute("Update Kin Set Kcuren='DRX',Kaxia=340750,Kfpa=81780 Where Ccode='FT1' And Kaa=1");
+			Db.Execute("Update KinDet Set Kaxia=340750,Kfpa=81780 Where Ccode='FT1' And Kaa=1");
+			EnhmNom Screen = new EnhmNom();
+			Call(Screen, "OnLoad", EventArgs.Empty);
+			Pick(Screen.Ccode, "FT1");
+			using (Dialogs Answers = new Dialogs())
+			{
+				Db.Run(Screen, "SaveBut_Click");
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal(new[] { "H εργασία εκτελέστηκε κανονικά.", "Δεν υπάρχουν εγγραφές." }, Answers.Texts);
+			}
+			Assert.Equal(new[] { 1000, 240, 1000, 2000 }, new[] { Count("Select Kaxia From Kin Where Ccode='FT1' And Kaa=1"), Count("Select Kfpa From Kin Where Ccode='FT1' And Kaa=1"), Count("Select Kaxia From KinDet Where Ccode='FT1' And Kaa=1"), Count("Select Kaxia From Kin Where Ccode='FT1' And Kaa=2") });
+			Assert.Equal("EUR", Db.Value("Select Kcuren From Kin Where Ccode='FT1' And Kaa=1"));
+		}
+
+		[Fact]
+		public void EnhmLogGivesTheSubAccountsTheCharacterisationOfTheAccountAbove()
+		{
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gchar,Gkat,GinDetTyp) Values ('FTG7','ΕΣΟΔΑ',3,'561_003','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gchar,Gkat,GinDetTyp) Values ('FTG7.01','ΛΙΑΝΙΚΗ',0,'','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gchar,Gkat,GinDetTyp) Values ('FTG8','ΑΛΛΟ',0,'','')");
+			EnhmLog Screen = new EnhmLog();
+			Db.Run(Screen, "SaveBut_Click");
+			Assert.Equal(3, Count("Select Gchar From Glog Where Gcode='FTG7.01'"));
+			Assert.Equal("561_003", Db.Value("Select Gkat From Glog Where Gcode='FTG7.01'"));
+			Assert.Equal(0, Count("Select Gchar From Glog Where Gcode='FTG8'"));
 		}
 	}
 }

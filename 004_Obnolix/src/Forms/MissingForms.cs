@@ -4,15 +4,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class BackRestCmp : Form
-	{
-	}
-
 	public partial class BackRestSql : Form
-	{
-	}
-
-	public partial class CopyKins : Form
 	{
 	}
 
@@ -24,19 +16,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EnhmLog : Form
-	{
-	}
-
-	public partial class EnhmNom : Form
-	{
-	}
-
 	public partial class EsoMisDt : Form
-	{
-	}
-
-	public partial class ImpELP : Form
 	{
 	}
 
