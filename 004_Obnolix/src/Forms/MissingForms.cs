@@ -4,15 +4,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class BackRestCmp : Form
-	{
-	}
-
 	public partial class BackRestSql : Form
-	{
-	}
-
-	public partial class CopyKins : Form
 	{
 	}
 
@@ -20,23 +12,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EnhXrh : Form
-	{
-	}
-
-	public partial class EnhmLog : Form
-	{
-	}
-
-	public partial class EnhmNom : Form
-	{
-	}
-
 	public partial class EsoMisDt : Form
-	{
-	}
-
-	public partial class ImpELP : Form
 	{
 	}
 
@@ -52,19 +28,11 @@ namespace Obnolix
 	{
 	}
 
-	public partial class Manual : Form
-	{
-	}
-
 	public partial class OristFor : Form
 	{
 	}
 
 	public partial class SendMonth : Form
-	{
-	}
-
-	public partial class SqlParam : Form
 	{
 	}
 }
