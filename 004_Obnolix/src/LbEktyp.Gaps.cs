@@ -35,7 +35,7 @@ namespace Obnolix
 			string Ord = Taxin == 1 ? "Apo.Adesc1 + Apo.Adesc2,ApoDet.Acode" : "ApoDet.Acode";
 			Sqls = Sqls + (Emfan == 1 ? " Order By ApoDet.Ccode,ApoDet.Aypo," + Ord : " Order By ApoDet.Ccode," + Ord + ",ApoDet.Aypo");
 			Lbprint Prt = new Lbprint();
-			Prt.InitTitles("PrtApo", "Ευρετήριο Ειδών");
+			Prt.InitTitles("LbCompDt  ApoDt     YpoDt", "Εταιρεία  Είδος     Υποκ/μα");
 			ADODB.Recordset Rs = new ADODB.Recordset();
 			Rs.Open(Sqls, Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 			object[] Asums = new object[] { 0, 0 };
@@ -129,7 +129,65 @@ namespace Obnolix
 
 		public static void PrtOikBiblio(string Ccode0, string Ccode1, string Ccode2, string Ocode0, string Ocode1, string Ocode2, string Adate, string Edate, short Theor, short Energ) { }
 
-		public static void PrtIntra(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, bool Eidh, byte IntType) { }
+		// The check list of the Intrastat movements (Intra) Adate..Edate (yyyyMMdd) of the companies Ccode0..Ccode1: exports (IntType 0), imports (1)
+		// or all (2), each with its partner, nature, transport and the sums of its lines (IntraDet), the lines themselves when Eidh; sums per company.
+		public static void PrtIntra(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, bool Eidh, byte IntType)
+		{
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("LbCompDt  IntDt", "Εταιρεία  Κίνηση");
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			ADODB.Recordset RsInt = new ADODB.Recordset();
+			ADODB.Recordset RsDet = new ADODB.Recordset();
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				string Sqls = "Select Iaa,Idate,Iflags,IparCod,Iparnum,Ipp,Ifysh,Imetaf,(Select Sum(Imaza) From IntraDet Where IntraDet.Ccode=Intra.Ccode And IntraDet.Iaa=Intra.Iaa),(Select Sum(Itimol) From IntraDet Where IntraDet.Ccode=Intra.Ccode And IntraDet.Iaa=Intra.Iaa),(Select Sum(Isymbl) From IntraDet Where IntraDet.Ccode=Intra.Ccode And IntraDet.Iaa=Intra.Iaa) From Intra Where Ccode='" + SqlText(Cc) + "' And Idate>='" + SqlText(Adate) + "' And Idate<='" + SqlText(Edate) + "'";
+				if (IntType <= 1)
+					Sqls = Sqls + " And Mid(Iflags,4,1)='" + Conversions.ToString(IntType) + "'";
+				RsInt.Open(Sqls + " Order By Idate,Iaa", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				if (RsInt.RecordCount > 0)
+				{
+					double[] Sums = new double[3];
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 136) + "0    ", Cc);
+					while (!RsInt.EOF)
+					{
+						string Id = Conversions.ToString(RsInt.Fields[1].Value);
+						string Fl = Conversions.ToString(RsInt.Fields[2].Value) + "00000";
+						bool Eisag = Strings.Mid(Fl, 4, 1) == "1";
+						string Pname = OneValue("Select Pname1 From " + (Eisag ? "Pro" : "Pel") + " Where Ccode='" + SqlText(Cc) + "' And Pcode='" + SqlText(Conversions.ToString(RsInt.Fields[5].Value)) + "'");
+						for (int J = 0; J <= 2; J++)
+							Sums[J] += Num(RsInt.Fields[8 + J].Value);
+						Lin = Strings.Right("      " + Conversions.ToString(RsInt.Fields[0].Value), 6) + " " + Strings.Mid(Id, 7, 2) + "/" + Strings.Mid(Id, 5, 2) + "/" + Strings.Left(Id, 4) + " " + (Eisag ? "ΕΙΣ " : "ΕΞΑ ") + Fld(Conversions.ToString(RsInt.Fields[3].Value) + " " + Conversions.ToString(RsInt.Fields[4].Value), 15) + Fld(RsInt.Fields[5].Value, 10) + Fld(Pname, 30) + Fld(RsInt.Fields[6].Value, 4) + Fld(RsInt.Fields[7].Value, 4) + (Strings.Mid(Fl, 1, 1) == "1" ? "ΝΑΙ " : "ΟΧΙ ") + (Strings.Mid(Fl, 2, 1) == "1" ? "ΝΑΙ " : "ΟΧΙ ") + Amt(Num(RsInt.Fields[8].Value), 12) + Amt(Num(RsInt.Fields[9].Value), 12) + Amt(Num(RsInt.Fields[10].Value), 12);
+						Prt.PutLine(Lin + "2    ", Cc + Strings.StrDup(47 - Strings.Len(Cc), ' ') + Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Conversions.ToString(RsInt.Fields[0].Value));
+						if (Eidh)
+						{
+							RsDet.Open("Select Icode,Imaza,Itimol,Isymbl,(Select EidPer1 From Eidh Where Eidh.EidCode=IntraDet.Icode) From IntraDet Where Ccode='" + SqlText(Cc) + "' And Iaa=" + Conversions.ToString(RsInt.Fields[0].Value), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+							while (!RsDet.EOF)
+							{
+								Lin = Strings.StrDup(22, ' ') + Fld(RsDet.Fields[0].Value, 10) + Fld(RsDet.Fields[4].Value, 64) + Amt(Num(RsDet.Fields[1].Value), 12) + Amt(Num(RsDet.Fields[2].Value), 12) + Amt(Num(RsDet.Fields[3].Value), 12);
+								Prt.PutLine(Lin + "2    ");
+								RsDet.MoveNext();
+							}
+							RsDet.Close();
+						}
+						RsInt.MoveNext();
+					}
+					Lin = Strings.StrDup(22, ' ') + Fld("Σύνολα Εταιρείας", 75) + Amt(Sums[0], 12) + Amt(Sums[1], 12) + Amt(Sums[2], 12);
+					Prt.PutLine(Lin + "2^   ");
+				}
+				RsInt.Close();
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Έλεγχος Κινήσεων Intrastat από " + Strings.Mid(Adate, 7, 2) + "/" + Strings.Mid(Adate, 5, 2) + "/" + Strings.Left(Adate, 4) + " έως " + Strings.Mid(Edate, 7, 2) + "/" + Strings.Mid(Edate, 5, 2) + "/" + Strings.Left(Edate, 4), 0, false, new byte[] { });
+			string Tit = "   Α/Α|Ημερομηνία|Ε/Ε|Παραστατικό    |Κωδικός   |Επωνυμία                      |Φύση|Μετ.|Int|Vie|        Μάζα|  Τιμολόγηση|  Στατ. Αξία|";
+			Prt.FixTitles(Tit, 1, true, new byte[] { });
+			Prt.FixTitles(System.Text.RegularExpressions.Regex.Replace(Tit, "[^|]", " "), 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(137, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
 		public static void Hmerol(string Ccode0, string Ccode1, string Ccode2, string Adate, string Edate, string Ycode) { }
 

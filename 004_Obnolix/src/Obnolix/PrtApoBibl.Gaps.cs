@@ -30,7 +30,7 @@ namespace Obnolix
 				Sqls = Sqls + " And Apo.Afpa='" + Strings.Trim(Afpa.Text).Replace("'", "''") + "'";
 			Lbprog.LoadPrinter();
 			Lbprint Prt = new Lbprint();
-			Prt.InitTitles("PrtApoBibl", "Βιβλίο Απογραφής");
+			Prt.InitTitles("LbCompDt  YpoDt     ApoDt", "Εταιρεία  Υποκ/μα   Είδος");
 			RstRslt.Open(Sqls + " Order By ApoDet.Ccode,ApoDet.Aypo,Apo.Akat,ApoDet.Acode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 			byte LinNo = (byte)(5 + (int)Theor.CheckState * 6);
 			int[] Ssums = new int[2];
