@@ -2842,13 +2842,13 @@ namespace Obnolix
                                     {
                                         case 8:
                                             {
-                                                FX = Conversions.ToString(Operators.MultiplyObject(Operators.DivideObject(RstRslt.Fields[withBlock.I].Value, 1000), Math.Pow(10, Conversion.Val(Idec[1].Text))));
+                                                FX = Conversions.ToString(Operators.MultiplyObject(Operators.DivideObject(RstRslt.Fields[withBlock.I].Value, 1000), Math.Pow(10, Conversion.Val(Idec[0].Text))));
                                                 break;
                                             }
 
                                         default:
                                             {
-                                                FX = Conversions.ToString(Operators.MultiplyObject(Operators.DivideObject(RstRslt.Fields[withBlock.I].Value, 100), Math.Pow(10, Conversion.Val(Idec[2].Text))));
+                                                FX = Conversions.ToString(Operators.MultiplyObject(Operators.DivideObject(RstRslt.Fields[withBlock.I].Value, 100), Math.Pow(10, Conversion.Val(Idec[1].Text))));
                                                 break;
                                             }
                                     }
