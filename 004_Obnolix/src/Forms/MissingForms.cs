@@ -4,14 +4,6 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class Aade : Form
-	{
-	}
-
-	public partial class AadeSendPar : Form
-	{
-	}
-
 	public partial class BackRestCmp : Form
 	{
 	}
@@ -56,10 +48,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class KinSrch : Form
-	{
-	}
-
 	public partial class LbLock : Form
 	{
 	}
@@ -77,10 +65,6 @@ namespace Obnolix
 	}
 
 	public partial class OristFor : Form
-	{
-	}
-
-	public partial class ParDt : Form
 	{
 	}
 
