@@ -635,7 +635,7 @@ namespace Obnolix
 							RsDet.Open("Select Icode,Imaza,Itimol,Isymbl,(Select EidPer1 From Eidh Where Eidh.EidCode=IntraDet.Icode) From IntraDet Where Ccode='" + SqlText(Cc) + "' And Iaa=" + Conversions.ToString(RsInt.Fields[0].Value), Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 							while (!RsDet.EOF)
 							{
-								Lin = Strings.StrDup(22, ' ') + Fld(RsDet.Fields[0].Value, 10) + Fld(RsDet.Fields[4].Value, 64) + Amt(Num(RsDet.Fields[1].Value), 12) + Amt(Num(RsDet.Fields[2].Value), 12) + Amt(Num(RsDet.Fields[3].Value), 12);
+								Lin = Strings.StrDup(22, ' ') + Fld(RsDet.Fields[0].Value, 10) + Fld(Information.IsDBNull(RsDet.Fields[4].Value) ? "" : RsDet.Fields[4].Value, 64) + Amt(Num(RsDet.Fields[1].Value), 12) + Amt(Num(RsDet.Fields[2].Value), 12) + Amt(Num(RsDet.Fields[3].Value), 12);
 								Prt.PutLine(Lin + "2    ");
 								RsDet.MoveNext();
 							}
