@@ -208,6 +208,15 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 7:
+				case 8:
+					LoadIntra(Cc);
+					break;
+				case 9:
+				case 10:
+					LoadVies(Cc);
+					ShowVies();
+					break;
 			}
 			Cursor = Cursors.Default;
 			TotPage = 0;
@@ -221,6 +230,94 @@ namespace Obnolix
 			Text = "Έντυπα - " + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10));
 			ShowPage(0);
 		}
+		// Intrastat (Lsel 7 arrivals, 8 dispatches): the company's movements of the month marked for Intrastat, each line's statistical value
+		// (EpimEpib spreads the movement's charges) summed by code, nature, transport and the partner's country into Lbprog.Intr, for ShowIntra.
+		private void LoadIntra(string Cc)
+		{
+			Lbprog.Intr.Initialize();
+			Total[0] = 0;
+			Page = 0;
+			RstRslt1.Open("Select Intra.*,Rtrim(Company.Cepon) + ' ' + Rtrim(Company.Conoma),Company.Caddr,Company.Ctk,Company.Cpolh,Company.Cthl1,Company.Cafm,'','',(Select Dname From Doy Where Dcode=Company.Cdoy) From Intra Inner Join Company On Intra.Ccode=Company.Ccode Where Intra.Ccode='" + Cc + "' And Left(Intra.Idate,6)='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Intra.Iflags,1)='1' And Mid(Intra.Iflags,4,1)='" + (Lsel == 7 ? "1" : "0") + "' Order By Intra.Iaa", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			if (RstRslt1.RecordCount > 0)
+			{
+				do
+				{
+					Lbprog.LoadIntDet(Cc, Conversions.ToInteger(RstRslt1.Fields[1].Value), ref Lbprog.GlInt);
+					EpimEpib();
+					RstRslt2.Open("Select Pxora From " + (Lsel == 7 ? "Pro" : "Pel") + " Where Ccode='" + Cc + "' And Pcode='" + Conversions.ToString(RstRslt1.Fields["Ipp"].Value).Replace("'", "''") + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					string Xora = RstRslt2.RecordCount > 0 ? Strings.Trim(Conversions.ToString(RstRslt2.Fields[0].Value)) : "";
+					RstRslt2.Close();
+					string Fysh = "06" + Conversions.ToString(RstRslt1.Fields["Ifysh"].Value);
+					string Metaf = "07" + Conversions.ToString(RstRslt1.Fields["Imetaf"].Value);
+					for (int L = 0; L <= 99 && Lbprog.GlInt.Icode[L] != ""; L++)
+					{
+						int K = 0;
+						while (K < 799 && Lbprog.Intr.Scode[K] != null && !(Lbprog.Intr.Scode[K] == Lbprog.GlInt.Icode[L] && Lbprog.Intr.Sfysh[K] == Fysh && Lbprog.Intr.Smetaf[K] == Metaf && Lbprog.Intr.Sxora[K] == Xora))
+						{
+							K++;
+						}
+						Lbprog.Intr.Scode[K] = Lbprog.GlInt.Icode[L];
+						Lbprog.Intr.Sfysh[K] = Fysh;
+						Lbprog.Intr.Smetaf[K] = Metaf;
+						Lbprog.Intr.Sxora[K] = Xora;
+						Lbprog.Intr.Smaza[K] += Lbprog.GlInt.Imaza[L];
+						Lbprog.Intr.Stimol[K] += Lbprog.GlInt.Itimol[L];
+						Lbprog.Intr.Ssymbl[K] += Lbprog.GlInt.Isymbl[L];
+						Lbprog.Intr.Sstat[K] += Lbprog.GlInt.Istat[L];
+						Total[0] += Lbprog.GlInt.Istat[L];
+					}
+					RstRslt1.MoveNext();
+				}
+				while (!RstRslt1.EOF);
+				for (int K = 0; K <= 799; K++)
+				{
+					Lbprog.Intr.Scode[K] = Lbprog.Intr.Scode[K] ?? "";
+				}
+				ShowIntra();
+			}
+			RstRslt1.Close();
+		}
+
+		// Vies (Lsel 9 acquisitions, 10 deliveries): the company's movements of the months Lapo-Leos marked for Vies, their invoiced values
+		// at the Vies rate summed by the partner's country and ΑΦΜ into Lbprog.Vies (triangular ones apart), for ShowVies.
+		private void LoadVies(string Cc)
+		{
+			string Tbl = Lsel == 9 ? "Pro" : "Pel";
+			Lbprog.Vies.Initialize();
+			for (int K = 0; K <= 99; K++)
+			{
+				Lbprog.Vies.Vafm[K] = "";
+			}
+			Page = 0;
+			RstRslt1.Open("Select Intra.Iflags,Intra.Iisot1,(Select Sum(Itimol) From IntraDet Where IntraDet.Ccode=Intra.Ccode And IntraDet.Iaa=Intra.Iaa)," + Tbl + ".Pxora," + Tbl + ".Pafm,(Select Cline From Codes Where Codes.Ccode='05' + " + Tbl + ".Pxora) From Intra Inner Join " + Tbl + " On Intra.Ccode=" + Tbl + ".Ccode And Intra.Ipp=" + Tbl + ".Pcode Where Intra.Ccode='" + Cc + "' And Intra.Idate>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "01' And Intra.Idate<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "31' And Mid(Intra.Iflags,2,1)='1' And Mid(Intra.Iflags,4,1)='" + (Lsel == 9 ? "1" : "0") + "' Order By " + Tbl + ".Pxora," + Tbl + ".Pafm", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			while (!RstRslt1.EOF)
+			{
+				string Xora = Strings.Trim(Conversions.ToString(RstRslt1.Fields[3].Value));
+				string Afm = Strings.Trim(Conversions.ToString(RstRslt1.Fields[4].Value));
+				string Cline = Information.IsDBNull(RstRslt1.Fields[5].Value) ? "" : Conversions.ToString(RstRslt1.Fields[5].Value);
+				int K = 0;
+				while (K < 99 && Lbprog.Vies.Vafm[K] != "" && !(Lbprog.Vies.VxoraCod[K] == Xora && Lbprog.Vies.Vafm[K] == Afm))
+				{
+					K++;
+				}
+				Lbprog.Vies.VxoraCod[K] = Xora;
+				Lbprog.Vies.VxoraLekt[K] = Strings.Trim(Strings.Mid(Cline, Lbmodule.Codes[5].FldStart[0], Lbmodule.Codes[5].FldLen[0]));
+				Lbprog.Vies.VxoraProth[K] = Strings.Trim(Strings.Mid(Cline, Lbmodule.Codes[5].FldStart[1], Lbmodule.Codes[5].FldLen[1]));
+				Lbprog.Vies.Vafm[K] = Afm;
+				int Axia = Information.IsDBNull(RstRslt1.Fields[2].Value) ? 0 : Lbmodule.RoundNum(Conversions.ToDouble(RstRslt1.Fields[2].Value) * Conversions.ToDouble(RstRslt1.Fields[1].Value) / 1000, 0);
+				if (Strings.Mid(Conversions.ToString(RstRslt1.Fields[0].Value), 3, 1) == "1")
+				{
+					Lbprog.Vies.Vtrig[K] += Axia;
+				}
+				else
+				{
+					Lbprog.Vies.Vtimol[K] += Axia;
+				}
+				RstRslt1.MoveNext();
+			}
+			RstRslt1.Close();
+		}
+
 		// the VAT lines of the period: movements booked on invoice, and those on payment (Kxreosh) by their receipts
 		private string FpaSql(string Cc, byte Apo, byte Eos)
 		{
