@@ -37,6 +37,7 @@ namespace Tests
 				Db.Execute("Delete From " + Table + " Where Ccode In ('IT1','IT2','IT3')");
 			Db.Execute("Delete From Codes Where Ccode In ('01ZK','01ZL','02ZM','03Z2','06Z1','07Z3')");
 			Db.Execute("Delete From Eidh Where EidCode Like '999999%'");
+			Db.Execute("Delete From Doy Where Dcode='IT9'");
 		}
 
 		private static T Screen<T>(string Load) where T : Form, new()
@@ -302,6 +303,78 @@ namespace Tests
 			finally
 			{
 				Lbprog.Ergasia[15] = 0;
+				Clear();
+			}
+		}
+
+		// The form that PrtIntEnt (404 Intrastat, EntSel 0; 405 Vies, EntSel 1) shows for IT1's exports of November 2025: two movements,
+		// the first with charges of 50,00 spread by value; a company mask that matches nothing opens no form.
+		private static Entypa IntraForm(byte Sel, string Mask)
+		{
+			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('IT9','Α ΑΘΗΝΩΝ')");
+			Db.Execute("Update Company Set Caddr='ΟΔΟΣ',Ctk='11111',Cpolh='ΑΘΗΝΑ',Cthl1='210',Cafm='094014201',Cdoy='IT9',CnomCode='',CnomPass='',Cmemo='0',CpelCode='',CpelPass='',CtaxisCode='',CtaxisPass='',Lepon='',Lonoma='',Laddr='',Lpolh='',Ltk='',Lafm='',Larimhtr='',Ladeias='',Ctitlos='',Cpatera='' Where Ccode='IT1'");
+			Db.Execute("Update Pel Set Pxora='DE' Where Ccode='IT1'");
+			Db.Execute("Insert Into Intra (Ccode,Iaa,Idate,Iflags,Iepim,Iepax1,Iepax2,Iepax3,Iepax4,Iepax5,Iisot1,Iisot2,IparCod,Iparnum,Ipp,Ifysh,Imetaf) Values ('IT1',1,'20251105','11000','11111',5000,0,0,0,0,2000,1000,'11','7','ZP1','Z1','Z3'),('IT1',2,'20251120','10000','11111',0,0,0,0,0,1000,1000,'11','8','ZP1','Z1','Z3'),('IT1',3,'20251201','11000','11111',0,0,0,0,0,1000,1000,'11','9','ZP1','Z1','Z3')");
+			Db.Execute("Insert Into IntraDet (Ccode,Iaa,Icode,Imaza,Itimol,Isymbl) Values ('IT1',1,'72081000',30000,150000,160000),('IT1',1,'39269097',20000,80000,85000),('IT1',2,'72081000',1000,10000,10000),('IT1',3,'72081000',1000,5000,5000)");
+			Lbprog.EntSel = Sel;
+			PrtIntEnt Frm = Screen<PrtIntEnt>("PrtIntEnt_Load");
+			Set(Frm, "Ccode", "IT1", 0);
+			Set(Frm, "Ccode", "IT1", 1);
+			Set(Frm, "Ccode", Mask, 2);
+			Set(Frm, "Mon", "11");
+			Entypa[] Before = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().ToArray();
+			Call(Frm, "PrtData");
+			Entypa Form = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().Except(Before).SingleOrDefault();
+			if (Form != null)
+				Db.Run(Form, "Entypa_Load");
+			return Form;
+		}
+
+		[Fact]
+		public void IntrastatFormSumsTheMonthsLinesByCodeWithTheirStatisticalValues()
+		{
+			Seed(false);
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					Assert.Null(IntraForm(0, "ZZ********"));
+					Clear();
+					Seed(false);
+					Entypa Form = IntraForm(0, "**********");
+					Assert.Equal("72081000", Lbprog.Intr.Scode[0]);
+					Assert.Equal(31000, Lbprog.Intr.Smaza[0]);
+					Assert.Equal(150000 + 3261 + 10000, Lbprog.Intr.Sstat[0]);
+					Assert.Equal(80000 + 1739, Lbprog.Intr.Sstat[1]);
+					Assert.Equal("", Lbprog.Intr.Scode[2]);
+					Assert.NotNull(Form.Pict0.Image);
+					Form.Close();
+				}
+			}
+			finally
+			{
+				Clear();
+			}
+		}
+
+		[Fact]
+		public void ViesFormSumsTheMonthsInvoicedValuesByPartnerAtTheViesRate()
+		{
+			Seed(false);
+			try
+			{
+				using (new Dialogs())
+				{
+					Entypa Form = IntraForm(1, "**********");
+					Assert.Equal("123456789", Lbprog.Vies.Vafm[0]);
+					Assert.Equal("DE", Lbprog.Vies.VxoraCod[0]);
+					Assert.Equal(460000, Lbprog.Vies.Vtimol[0]);
+					Assert.Equal("", Lbprog.Vies.Vafm[1]);
+					Form.Close();
+				}
+			}
+			finally
+			{
 				Clear();
 			}
 		}
