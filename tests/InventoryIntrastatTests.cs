@@ -33,7 +33,7 @@ namespace Tests
 
 		private static void Clear()
 		{
-			foreach (string Table in new[] { "Company", "Ypo", "Pel", "Apo", "ApoDet", "Intra", "IntraDet" })
+			foreach (string Table in new[] { "Company", "Ypo", "Pel", "Apo", "ApoDet", "Intra", "IntraDet", "Parast" })
 				Db.Execute("Delete From " + Table + " Where Ccode In ('IT1','IT2','IT3')");
 			Db.Execute("Delete From Codes Where Ccode In ('01ZK','01ZL','02ZM','03Z2','06Z1','07Z3')");
 			Db.Execute("Delete From Eidh Where EidCode Like '999999%'");
@@ -292,6 +292,7 @@ namespace Tests
 				Assert.Equal("10000", Db.Value("Select Iflags From Intra Where Ccode='IT1' And Iaa=2"));
 				Assert.Equal(2000, Count("Select Iisot2 From Intra Where Ccode='IT1' And Iaa=2"));
 				Assert.Equal(150000, Count("Select Itimol From IntraDet Where Ccode='IT1' And Iaa=2 And Icode='72081000'"));
+				Assert.Equal("2", Db.Value("Select Iparnum From Intra Where Ccode='IT1' And Iaa=2"));
 
 				Lbprog.Ergasia[15] = 2;
 				Lbprog.Gcode[15] = "IT1       2";

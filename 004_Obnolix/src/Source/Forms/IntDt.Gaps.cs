@@ -175,6 +175,11 @@ namespace Obnolix
 			}
 			Lbmodule.EsoCon.Execute("Update Intra Set " + Sets + " Where Ccode='" + Cc + "' And Iaa=" + Conversions.ToString(Iaa), out Affected, 1);
 			Lbprog.SaveIntDet(Ccode.Text, Iaa, ref Lbprog.DtInt);
+			// LoadParData and Iparnum_Leave have set Pnum to the number given; SaveParast stores it when it passes the stored counter (as KinDt does).
+			if (ParNo != 0 && Lbprog.GlComp.Parast[ParNo - 1].Pauto == 1 & Ieisag.CheckState == CheckState.Unchecked & (Lbprog.Ergasia[15] == 1 | Lbprog.Ergasia[15] == 4))
+			{
+				Lbprog.SaveParast(Ccode.Text, ref Lbprog.GlComp, (short)(ParNo - 1), false);
+			}
 			Close();
 		}
 	}
