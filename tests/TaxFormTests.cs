@@ -26,8 +26,8 @@ namespace Tests
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
-			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ ΕΝΑ'),('TF2','P1','ΠΕΛΑΤΗΣ ΕΝΑ')");
-			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘΕΥΤΗΣ ΕΝΑ')");
+			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ Α'),('TF2','P1','ΠΕΛΑΤΗΣ Α')");
+			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘ Α')");
 			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
 			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020')");
 		}
@@ -66,7 +66,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void QuarterlyStatementAndVatCheckListEachCompanysFiguresAndRefuseAnEmptyRange()
+		public void QuarterlyStatementAndVatCheckListEachCompanysFiguresAndRefuseARangeWithNoCompany()
 		{
 			Companies();
 			using (Dialogs Answers = new Dialogs())
@@ -88,8 +88,8 @@ namespace Tests
 				Assert.Contains("1.200,00     266,00     500,00     120,00", L[5]);
 				Assert.Contains("100,00      24,00       0,00       0,00", L[9]);
 
-				Check.Ccode0.Text = "";
-				Check.Ccode1.Text = "";
+				Check.Ccode0.Text = "TF9";
+				Check.Ccode1.Text = "TF9";
 				PrtData(Check);
 				Assert.Single(Answers.Texts);
 			}
