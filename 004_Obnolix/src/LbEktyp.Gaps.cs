@@ -88,9 +88,9 @@ namespace Obnolix
 					if (Met != 0 | Axia != 0 | Fpa != 0)
 					{
 						if (!Any)
-							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 113) + "2    ", Cc);
+							Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 113) + "3    ", Cc);
 						Any = true;
-						Lin = Fld(RsLog.Fields[0].Value, 15) + Fld(RsLog.Fields[1].Value, 40) + Amt(Met, 13) + Amt(Axia, 13) + Amt(Fpa, 13) + Amt(Met + Axia, 13);
+						Lin = Fld(RsLog.Fields[0].Value, 15) + Fld(RsLog.Fields[1].Value, 40) + Amt(Met, 13) + Amt(Axia, 13) + Amt(Fpa, 13) + Amt(Met + Axia, 13) + " ";
 						Prt.PutLine(Lin + "1    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Strings.Trim(Conversions.ToString(RsLog.Fields[0].Value)));
 						Sums[0] += Met;
 						Sums[1] += Axia;
@@ -107,10 +107,11 @@ namespace Obnolix
 			RsCom.Close();
 			Prt.FixTitles("Ανάλυση Κίνησης Στηλών από " + Adate + " έως " + Edate, 0, false, new byte[] { });
 			Prt.FixTitles("Λογαριασμός    |Περιγραφή                                | Εκ Μεταφοράς|  Καθαρή Αξία|          ΦΠΑ|  Προοδευτικά|", 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(56, ' ') + "|" + Strings.Replace(Strings.Space(4), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
+			Prt.FixTitles(Strings.Space(15) + "|" + Strings.Space(40) + "|" + Strings.Replace(Strings.Space(4), " ", Strings.Space(13) + "|"), 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(113, ' ') + "|", 3, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
-			Prt.Initprint(114, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.Initprint(114, 4, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
 			Prt.PictPages();
 		}
 

@@ -28,10 +28,10 @@ namespace Obnolix
 						if (!Lbmodule.CheckAfm(ref Afm, ref Show))
 						{
 							if (!Any)
-								Prt.PutLine(Strings.Left(Cc + " " + Conversions.ToString(Rs.Fields[1].Value) + new string(' ', 79), 79) + "2    ", Cc);
+								Prt.PutLine(Strings.Left(Cc + " " + Conversions.ToString(Rs.Fields[1].Value) + new string(' ', 80), 80) + "2    ", Cc);
 							Any = true;
 							string Lin = (K == 0 ? "Πελάτης     " : "Προμηθευτής ") + Strings.Left(Strings.Trim(Conversions.ToString(RsPp.Fields[0].Value)) + new string(' ', 11), 11) + Strings.Left(Strings.Trim(Conversions.ToString(RsPp.Fields[1].Value)) + new string(' ', 41), 41) + Strings.Left(Afm + new string(' ', 15), 15);
-							Prt.PutLine(Lin + "1    ", Cc + new string(' ', 10 - Strings.Len(Cc)) + Strings.Trim(Conversions.ToString(RsPp.Fields[0].Value)));
+							Prt.PutLine(Lin + " 1    ", Cc + new string(' ', 10 - Strings.Len(Cc)) + Strings.Trim(Conversions.ToString(RsPp.Fields[0].Value)));
 						}
 						RsPp.MoveNext();
 					}

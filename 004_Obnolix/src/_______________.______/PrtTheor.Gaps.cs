@@ -28,7 +28,7 @@ namespace Obnolix
                 string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)).Replace("'", "''");
                 RsPar.Open("Select ParCod,ParMax,ParNum From Parast Where Ccode='" + Cc + "' And Ptheor<>0 Order By ParCod", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
                 if (RsPar.RecordCount > 0)
-                    Prt.PutLine(Strings.Left(Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)) + " " + Conversions.ToString(RsCom.Fields[1].Value) + new string(' ', 99), 99) + "2    ", Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)));
+                    Prt.PutLine(Strings.Left(Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)) + " " + Conversions.ToString(RsCom.Fields[1].Value) + new string(' ', 100), 100) + "2    ", Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)));
                 while (!RsPar.EOF)
                 {
                     string Pc = Strings.Trim(Conversions.ToString(RsPar.Fields[0].Value));
@@ -53,7 +53,7 @@ namespace Obnolix
                         {
                             Errs++;
                             Lin = Head + Strings.Left(Lin + new string(' ', 40), 40) + Strings.Mid(Kd, 7, 2) + "/" + Strings.Mid(Kd, 5, 2) + "/" + Strings.Left(Kd, 4) + " " + Strings.Right("      " + Conversions.ToString(RsKin.Fields[2].Value), 6);
-                            Prt.PutLine(Strings.Left(Lin + new string(' ', 99), 99) + "1    ", Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)) + new string(' ', 10 - Strings.Len(Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)))) + Conversions.ToString(RsKin.Fields[2].Value));
+                            Prt.PutLine(Strings.Left(Lin + new string(' ', 100), 100) + "1    ", Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)) + new string(' ', 10 - Strings.Len(Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)))) + Conversions.ToString(RsKin.Fields[2].Value));
                         }
                         Last = No;
                         Cnt++;
@@ -63,9 +63,9 @@ namespace Obnolix
                     if (Cnt > 0 && Last != Conversion.Val(RsPar.Fields[2].Value))
                     {
                         Errs++;
-                        Prt.PutLine(Strings.Left(Head + "Τελευταίος αριθμός " + Conversions.ToString(Last) + ", στο παραστατικό " + Conversions.ToString(Conversion.Val(RsPar.Fields[2].Value)) + new string(' ', 99), 99) + "1    ", "");
+                        Prt.PutLine(Strings.Left(Head + "Τελευταίος αριθμός " + Conversions.ToString(Last) + ", στο παραστατικό " + Conversions.ToString(Conversion.Val(RsPar.Fields[2].Value)) + new string(' ', 100), 100) + "1    ", "");
                     }
-                    Prt.PutLine(Strings.Left(Head + "Κινήσεις: " + Conversions.ToString(Cnt) + (Cnt > 0 ? "  Αριθμοί " + Conversions.ToString(First) + " - " + Conversions.ToString(Last) : "") + (Errs == 0 ? "  Σωστά" : "  Λάθη: " + Conversions.ToString(Errs)) + new string(' ', 99), 99) + "1^   ", "");
+                    Prt.PutLine(Strings.Left(Head + "Κινήσεις: " + Conversions.ToString(Cnt) + (Cnt > 0 ? "  Αριθμοί " + Conversions.ToString(First) + " - " + Conversions.ToString(Last) : "") + (Errs == 0 ? "  Σωστά" : "  Λάθη: " + Conversions.ToString(Errs)) + new string(' ', 100), 100) + "1^   ", "");
                     RsPar.MoveNext();
                 }
                 RsPar.Close();

@@ -30,7 +30,7 @@ namespace Obnolix
 			int[,] Per = new int[2, 4];
 			RstRslt1 = new ADODB.Recordset();
 			RstRslt1.Open(Sqls + " Order By Kdate,Kaa", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
-			Prt.PutLine(Strings.Trim(Ccode.Text) + " " + Cepon.Text + new string(' ', Math.Max(165 - Strings.Len(Strings.Trim(Ccode.Text) + " " + Cepon.Text), 0)) + "2    ", Strings.Trim(Ccode.Text));
+			Prt.PutLine(Strings.Trim(Ccode.Text) + " " + Cepon.Text + new string(' ', Math.Max(166 - Strings.Len(Strings.Trim(Ccode.Text) + " " + Cepon.Text), 0)) + "2    ", Strings.Trim(Ccode.Text));
 			bool MetDone = false;
 			while (!RstRslt1.EOF)
 			{
@@ -48,7 +48,7 @@ namespace Obnolix
 					{
 						Lin = new string(' ', 18) + "Εκ Μεταφοράς" + new string(' ', 19);
 						PutRest(ref Wstr, ref Lin, Met);
-						Prt.PutLine(Lin + "1    ", "");
+						Prt.PutLine(Lin + " 1    ", "");
 						MetDone = true;
 					}
 					int[,] One = new int[2, 4];
@@ -58,7 +58,7 @@ namespace Obnolix
 					Wstr = Strings.Left(Strings.Trim(Conversions.ToString(RstRslt1.Fields[5].Value)) + " " + Strings.Trim(Conversions.ToString(RstRslt1.Fields[6].Value)) + " " + Strings.Trim(Conversions.ToString(RstRslt1.Fields[7].Value)), 30);
 					Lin = Lin + Wstr + new string(' ', 31 - Strings.Len(Wstr));
 					PutRest(ref Wstr, ref Lin, One);
-					Prt.PutLine(Lin + "1    ", Strings.Trim(Ccode.Text) + new string(' ', 10 - Strings.Len(Strings.Trim(Ccode.Text))) + Conversions.ToString(RstRslt1.Fields[1].Value));
+					Prt.PutLine(Lin + " 1    ", Strings.Trim(Ccode.Text) + new string(' ', 10 - Strings.Len(Strings.Trim(Ccode.Text))) + Conversions.ToString(RstRslt1.Fields[1].Value));
 				}
 				RstRslt1.MoveNext();
 			}
@@ -67,18 +67,18 @@ namespace Obnolix
 			{
 				Lin = new string(' ', 18) + "Εκ Μεταφοράς" + new string(' ', 19);
 				PutRest(ref Wstr, ref Lin, Met);
-				Prt.PutLine(Lin + "1    ", "");
+				Prt.PutLine(Lin + " 1    ", "");
 			}
 			Prt.PutLine(new string(' ', 166) + "1^   ", "");
 			Lin = new string(' ', 18) + "Σύνολα Περιόδου" + new string(' ', 16);
 			PutRest(ref Wstr, ref Lin, Per);
-			Prt.PutLine(Lin + "1    ", "");
+			Prt.PutLine(Lin + " 1    ", "");
 			for (int I = 0; I <= 1; I++)
 				for (int J = 0; J <= 3; J++)
 					Per[I, J] += Met[I, J];
 			Lin = new string(' ', 18) + "Γενικά Σύνολα" + new string(' ', 18);
 			PutRest(ref Wstr, ref Lin, Per);
-			Prt.PutLine(Lin + "1    ", "");
+			Prt.PutLine(Lin + " 1    ", "");
 			Prt.FixTitles("Καρτέλα Ταμείου " + KinType.Text + " από " + Adate.Text + " έως " + Edate.Text, 0, false, new byte[] { });
 			Prt.FixTitles("Ημερομηνία|   Α/Α|Παραστατικό - Αιτιολογία      |Εισπ.Μετρητ.|Εισπ.Επιταγ.|Εισπ.Τράπεζα|Εισπ.Κάρτα  |Πληρ.Μετρητ.|Πληρ.Επιταγ.|Πληρ.Τράπεζα|Πληρ.Κάρτα  |    Υπόλοιπο|", 1, true, new byte[] { });
 			Prt.FixTitles(new string(' ', 165) + "|", 2, false, new byte[] { });
