@@ -135,21 +135,139 @@ namespace Obnolix
 			ToFile(Lbmodule.PopSelected, ref Gram, ref FlName);
 			PrtIndex = SavIndex;
 		}
-		// minimal: needs a Word host to write the lines into a document
+		// The lines into a Word document (Courier New, the page's titles at the top of each page), saved in the file asked for.
 		private void ExportToWord()
 		{
+			Lbmodule.FlExtName = "C:\\Prt.docx";
+			if (!Lbmodule.GetFile("", "docx"))
+				return;
+			byte Size = (byte)(PrtLen <= 80 ? 10 : (PrtLen <= 136 ? 7 : 5));
+			int SavIndex = PrtIndex;
+			Microsoft.Office.Interop.Word.ApplicationClass WordApp = new Microsoft.Office.Interop.Word.ApplicationClass();
+			Microsoft.Office.Interop.Word.Document Doc = WordApp.Documents.Add();
+			Microsoft.Office.Interop.Word.Range Rng = Doc.Range();
+			FlPageNo = 0;
+			FlLinNo = 0;
+			PrtIndex = 0;
+			while (PrtIndex <= checked(PrtCount - 1))
+			{
+				string C = Strings.Mid(PrtLines[PrtIndex], checked(Strings.Len(PrtLines[PrtIndex]) - 3), 1);
+				if (FlLinNo == 0)
+					ExportTitlesToWord(true, Size, ref Doc, ref Rng);
+				else if (Operators.CompareString(C, ConTit, false) == 0)
+					ExportTitlesToWord(false, Size, ref Doc, ref Rng);
+				Rng.InsertAfter(Strings.Left(PrtLines[PrtIndex], PrtLen) + "\r\n");
+				FlLinNo = checked((byte)(FlLinNo + 1));
+				if (Operators.CompareString(C, ConVer, false) == 0)
+				{
+					Rng.InsertAfter(new string('-', PrtLen) + "\r\n");
+					FlLinNo = checked((byte)(FlLinNo + 1));
+				}
+				if (Operators.CompareString(C, ConPg, false) == 0 | FlLinNo >= 63)
+					FlLinNo = 0;
+				PrtIndex = checked(PrtIndex + 1);
+			}
+			Rng.Font.Name = "Courier New";
+			Rng.Font.Size = Size;
+			Doc.SaveAs(Lbmodule.FlExtName);
+			WordApp.Quit();
+			PrtIndex = SavIndex;
+			Interaction.MsgBox("Η μεταφορά ολοκληρώθηκε.", MsgBoxStyle.Information, "Εξαγωγή στοιχείων");
 		}
-		// minimal: needs an Excel host to write the lines into a sheet
+
+		// The lines into an Excel sheet, a cell for each field of their layout (amounts as numbers), under the title and the printed
+		// titles, saved in the file asked for.
 		private void ExportToExcel()
 		{
+			Lbmodule.FlExtName = "C:\\Prt.xlsx";
+			if (!Lbmodule.GetFile("", "xlsx"))
+				return;
+			Microsoft.Office.Interop.Excel.ApplicationClass XlApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+			Microsoft.Office.Interop.Excel.Workbook Book = XlApp.Workbooks.Add();
+			Microsoft.Office.Interop.Excel.Worksheet Sheet = Book.Worksheets[1];
+			int R = 1;
+			Sheet.Cells[R, 1].Value2 = Strings.Trim(WinTitles.Tit[0]);
+			for (short I = 1; I <= checked(PrtTit - 1); I = checked((short)(I + 1)))
+			{
+				if (WinTitles.Ekt[I])
+				{
+					R = checked(R + 1);
+					string[] Flds = WinTitles.Tit[I].Split('|');
+					for (int J = 0; J <= checked(Flds.Length - 2); J = checked(J + 1))
+						Sheet.Cells[R, checked(J + 1)].Value2 = Strings.Trim(Flds[J]);
+				}
+			}
+			for (int L = 0; L <= checked(PrtCount - 1); L = checked(L + 1))
+			{
+				R = checked(R + 1);
+				short Num = checked((short)Math.Round(Conversion.Val(Strings.Mid(PrtLines[L], checked(Strings.Len(PrtLines[L]) - 4), 1))));
+				for (int J = 0; J <= 29; J = checked(J + 1))
+				{
+					if (WinTitles.FldStart[Num, J] != 0 & WinTitles.FldLen[Num, J] != 0)
+					{
+						string V = Strings.Trim(Strings.Mid(PrtLines[L], WinTitles.FldStart[Num, J], WinTitles.FldLen[Num, J]));
+						if (Operators.CompareString(V, "", false) != 0)
+						{
+							if (Strings.InStr(V, ",") == checked(Strings.Len(V) - 2) & Information.IsNumeric(V))
+								Sheet.Cells[R, checked(J + 1)].Value2 = Conversions.ToDouble(V);
+							else
+								Sheet.Cells[R, checked(J + 1)].Value2 = V;
+						}
+					}
+				}
+			}
+			Book.SaveAs(Lbmodule.FlExtName);
+			XlApp.Quit();
+			Interaction.MsgBox("Η μεταφορά ολοκληρώθηκε.", MsgBoxStyle.Information, "Εξαγωγή στοιχείων");
 		}
-		// minimal: needs a mail server to send the lines
+
+		// The report as plain text, as the Asc file has it: its title, the printed titles and the lines, for the e-mail.
+		private string MailText()
+		{
+			System.Text.StringBuilder Txt = new System.Text.StringBuilder(Strings.Trim(WinTitles.Tit[0]) + "\r\n");
+			for (short I = 1; I <= checked(PrtTit - 1); I = checked((short)(I + 1)))
+				if (WinTitles.Ekt[I])
+					Txt.Append(WinTitles.Tit[I] + "\r\n");
+			Txt.Append(new string('-', PrtLen) + "\r\n");
+			for (int L = 0; L <= checked(PrtCount - 1); L = checked(L + 1))
+			{
+				Txt.Append(Strings.RTrim(Strings.Left(PrtLines[L], PrtLen)) + "\r\n");
+				if (Operators.CompareString(Strings.Mid(PrtLines[L], checked(Strings.Len(PrtLines[L]) - 3), 1), ConVer, false) == 0)
+					Txt.Append(new string('-', PrtLen) + "\r\n");
+			}
+			return Txt.ToString();
+		}
+
+		// The report by e-mail through the SMTP server of the program's settings (Param: Smtp, Port, Uemail, Usr, Pws), to the address asked for.
 		private void ExportToEmailSmtp()
 		{
+			string Addr = Interaction.InputBox("Διεύθυνση e-mail παραλήπτη:", "E-Mail", Lbprog.Uemail);
+			if (Operators.CompareString(Strings.Trim(Addr), "", false) == 0)
+				return;
+			try
+			{
+				System.Net.Mail.MailMessage Msg = new System.Net.Mail.MailMessage(Strings.Trim(Lbprog.Uemail), Strings.Trim(Addr), Strings.Trim(WinTitles.Tit[0]), MailText());
+				System.Net.Mail.SmtpClient Client = new System.Net.Mail.SmtpClient(Strings.Trim(Lbprog.Smtp), Lbprog.Port == 0 ? 25 : Lbprog.Port);
+				if (Operators.CompareString(Strings.Trim(Lbprog.Usr), "", false) != 0)
+					Client.Credentials = new System.Net.NetworkCredential(Strings.Trim(Lbprog.Usr), Lbprog.Pws);
+				Client.Send(Msg);
+				Msg.Dispose();
+				Interaction.MsgBox("Η αποστολή ολοκληρώθηκε.", MsgBoxStyle.Information, "E-Mail");
+			}
+			catch (Exception Ex)
+			{
+				Interaction.MsgBox(Ex.Message, MsgBoxStyle.Critical, "E-Mail");
+			}
 		}
-		// minimal: needs OutLook to send the lines
+
+		// The report into a new mail of OutLook, shown for the user to address and send.
 		private void ExportToEmailOutLook()
 		{
+			Microsoft.Office.Interop.Outlook.ApplicationClass OutApp = new Microsoft.Office.Interop.Outlook.ApplicationClass();
+			Microsoft.Office.Interop.Outlook.MailItem Mail = (Microsoft.Office.Interop.Outlook.MailItem)OutApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
+			Mail.Subject = Strings.Trim(WinTitles.Tit[0]);
+			Mail.Body = MailText();
+			Mail.Display(false);
 		}
 		// minimal: should write the pages to a Pdf file through Pdf
 		// Every page of the print window, as it shows them, into a PDF file through the Pdf control.
