@@ -40,7 +40,7 @@ namespace Obnolix
 			Rs.Open("Select Gcode,Gchar,Gkat,GinDetTyp From Glog Order By Gcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 			while (!Rs.EOF)
 			{
-				Logs.Add(new[] { Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)), Conversions.ToString(Conversion.Val(Rs.Fields[1].Value)), Conversions.ToString(Operators.ConcatenateObject("", Rs.Fields[2].Value)), Conversions.ToString(Operators.ConcatenateObject("", Rs.Fields[3].Value)) });
+				Logs.Add(new[] { Strings.Trim(Conversions.ToString(Rs.Fields[0].Value)), Conversions.ToString(Conversion.Val(Operators.ConcatenateObject("", Rs.Fields[1].Value))), Conversions.ToString(Operators.ConcatenateObject("", Rs.Fields[2].Value)), Conversions.ToString(Operators.ConcatenateObject("", Rs.Fields[3].Value)) });
 				Rs.MoveNext();
 			}
 			Rs.Close();
