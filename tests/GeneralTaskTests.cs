@@ -136,5 +136,49 @@ namespace Tests
 			Assert.Equal("https://www.software-vendor.example/gnwsiaki-basi-cat/forologikh-vash/", Page.GetType().GetField("URL", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Page));
 			Screen.Dispose();
 		}
+
+		[Fact]
+		public void LiveUpdateAsksTheUpdateServerForANewerVersionAndTellsItThatTheProgramRuns()
+		{
+			string Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "LiveTest" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(Folder);
+			System.IO.File.WriteAllText(System.IO.Path.Combine(Folder, "version.txt"), "9.9\n");
+			System.IO.File.WriteAllText(System.IO.Path.Combine(Folder, "LiveUpd.Exe"), "updater");
+			var Free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			Free.Start();
+			int Port = ((System.Net.IPEndPoint)Free.LocalEndpoint).Port;
+			Free.Stop();
+			string Server = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(GeneralTaskTests).Assembly.Location), "../../../stubs/LiveServer/live_server.py");
+			var Live = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", "\"" + Server + "\" --port " + Port + " --dir \"" + Folder + "\"") { UseShellExecute = false });
+			string Updater = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Main).Assembly.Location), "LiveUpd.Exe");
+			string Old = Lbmodule.LiveServer;
+			try
+			{
+				Lbmodule.LiveServer = "http://127.0.0.1:" + Port + "/";
+				Lbmodule.Appl.PrgVer = "1.0";
+				Main Screen = new Main();
+				for (int I = 0; I < 50 && !Screen.IntVersionCheck(true); I++)
+					System.Threading.Thread.Sleep(100);
+				Assert.True(Screen.IntVersionCheck(true));
+				Screen.NotifyUs();
+				Assert.Contains("version=1.0", System.IO.File.ReadAllText(System.IO.Path.Combine(Folder, "notify.log")));
+				System.IO.File.Delete(Updater);
+				typeof(Main).GetMethod("DownLoadLive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Screen, null);
+				Assert.Equal("updater", System.IO.File.ReadAllText(Updater));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(Folder, "version.txt"), "1.0");
+				Assert.False(Screen.IntVersionCheck(true));
+				Live.Kill();
+				Live.WaitForExit();
+				Assert.False(Screen.IntVersionCheck(true));
+			}
+			finally
+			{
+				Lbmodule.LiveServer = Old;
+				if (!Live.HasExited)
+					Live.Kill();
+				System.IO.File.Delete(Updater);
+				System.IO.Directory.Delete(Folder, true);
+			}
+		}
 	}
 }

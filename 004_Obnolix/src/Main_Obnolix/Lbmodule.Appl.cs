@@ -11,6 +11,10 @@ namespace Obnolix
 {
 	internal static partial class Lbmodule
 	{
+		// The maker's update and support server (Main's Live Update and internet timer): the setting LiveServer of
+		// Appl.Bt, this machine by default, where stubs/LiveServer stands in for it.
+		public static string LiveServer = "http://127.0.0.1:8790/";
+
 		public static bool LoadAppl(bool ReadIt, ref bool WriteErr)
 		{
 			string FlName = MyProject.Application.Info.DirectoryPath + "\\Appl.Bt";
@@ -19,7 +23,7 @@ namespace Obnolix
 			{
 				if (!ReadIt)
 				{
-					string[] Lines = new string[13 + 13 + 12];
+					string[] Lines = new string[13 + 13 + 13];
 					int K = 0;
 					Lines[K++] = "AccSql=" + Conversions.ToString(Appl.AccSql);
 					Lines[K++] = "IpAddr1=" + Appl.IpAddr1;
@@ -33,6 +37,7 @@ namespace Obnolix
 					Lines[K++] = "UseNo=" + Conversions.ToString(Appl.UseNo);
 					Lines[K++] = "UseFree=" + Conversions.ToString(Appl.UseFree);
 					Lines[K++] = "LastDate=" + Strings.Format(Appl.LastDate, "yyyyMMdd");
+					Lines[K++] = "LiveServer=" + LiveServer;
 					for (int I = 0; I <= 12; I++)
 					{
 						Lines[K++] = "MnuIndex" + Conversions.ToString(I) + "=" + Conversions.ToString(Appl.MnuIndex[I]);
@@ -72,6 +77,7 @@ namespace Obnolix
 				Appl.UseFree = (short)Conversion.Val(Get("UseFree"));
 				string Last = Get("LastDate");
 				Appl.LastDate = Last.Length == 8 ? DateTime.ParseExact(Last, "yyyyMMdd", null) : DateTime.FromOADate(0.0);
+				LiveServer = Get("LiveServer") != "" ? Get("LiveServer") : "http://127.0.0.1:8790/";
 				for (int I = 0; I <= 12; I++)
 				{
 					Appl.MnuIndex[I] = (short)Conversion.Val(Get("MnuIndex" + Conversions.ToString(I)));

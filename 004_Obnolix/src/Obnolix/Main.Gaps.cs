@@ -1,6 +1,6 @@
 // Main's members that the shipped sources call and do not hold: the constructor that hooks the form's
 // events, Dispose, the toolbar's and the Mnu7 menu's clicks, the user photo, and the checks against
-// the maker's update server, which is not reachable here (they find nothing new).
+// the maker's update server (Lbmodule.LiveServer, stood in for by stubs/LiveServer).
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -96,16 +96,60 @@ namespace Obnolix
 		{
 		}
 
+		// The updater (LiveUpd.Exe, which Live Update starts) fetched from the maker's update server
+		// (Lbmodule.LiveServer) into the program folder when it is not there yet.
 		private void DownLoadLive()
 		{
+			string FlName = MyProject.Application.Info.DirectoryPath + "\\LiveUpd.Exe";
+			if (System.IO.File.Exists(FlName))
+				return;
+			try
+			{
+				using (System.Net.WebClient Web = new System.Net.WebClient())
+					System.IO.File.WriteAllBytes(FlName, Web.DownloadData(Lbmodule.LiveServer + "LiveUpd.Exe"));
+			}
+			catch (System.Net.WebException)
+			{
+			}
 		}
 
+		// Tells the maker's server that this copy runs (serial number, version, user, date); nothing when it is not reached.
 		public void NotifyUs()
 		{
+			try
+			{
+				using (System.Net.WebClient Web = new System.Net.WebClient())
+					Web.UploadString(Lbmodule.LiveServer + "notify", "serial=" + Lbmodule.Appl.SerialNo + "&version=" + Lbmodule.Appl.PrgVer + "&user=" + Conversions.ToString(Lbprog.Suser) + "&date=" + Strings.Format(DateAndTime.Now, "yyyyMMddHHmm"));
+			}
+			catch (System.Net.WebException)
+			{
+			}
 		}
 
+		// True when the maker's server holds a newer version than this one and (unless Silent) the user wants it.
 		public bool IntVersionCheck(bool Silent)
 		{
+			string NewVer;
+			try
+			{
+				using (System.Net.WebClient Web = new System.Net.WebClient())
+					NewVer = Strings.Trim(Web.DownloadString(Lbmodule.LiveServer + "version"));
+			}
+			catch (System.Net.WebException)
+			{
+				if (!Silent)
+					Interaction.MsgBox("Δεν υπάρχει σύνδεση με τον διακομιστή ενημερώσεων.", MsgBoxStyle.Critical, "Live Update");
+				return false;
+			}
+			Version Newer, This;
+			if (Version.TryParse(NewVer, out Newer) && Version.TryParse(Lbmodule.Appl.PrgVer, out This) && Newer > This)
+			{
+				if (Silent)
+					return true;
+				return Interaction.MsgBox("Υπάρχει νέα έκδοση του προγράμματος (" + NewVer + ").\r\nΝα γίνει η ενημέρωση;", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Live Update") == MsgBoxResult.Yes;
+			}
+			if (!Silent)
+				Interaction.MsgBox("Το πρόγραμμα είναι ενημερωμένο (έκδοση " + Lbmodule.Appl.PrgVer + ").", MsgBoxStyle.Information, "Live Update");
 			return false;
 		}
 	}
