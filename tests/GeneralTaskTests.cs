@@ -180,5 +180,39 @@ namespace Tests
 				System.IO.Directory.Delete(Folder, true);
 			}
 		}
+
+		[Fact]
+		public void EsoMisDtLinksACompanyToItsPayrollCompanyAndRefusesAnUnknownOne()
+		{
+			Db.Start();
+			Db.Execute("Delete From Company Where Ccode='AT7'");
+			Db.Execute("Insert Into Company (Ccode,Cepon) Values ('AT7','ΕΤΑΙΡΕΙΑ ΔΟΚΙΜΗΣ')");
+			try
+			{
+				using (Dialogs Answers = new Dialogs())
+				{
+					EsoMisDt Screen = new EsoMisDt();
+					Db.Run(Screen, "EsoMisDt_Load");
+					object Affected;
+					Lbmodule.MisCon.Execute("Delete From Company Where Ccode='T1'", out Affected, 1);
+					Lbmodule.MisCon.Execute("Insert Into Company (Ccode,Cepon,Cactive) Values ('T1','ΜΙΣΘΟΔΟΣΙΑ ΔΟΚΙΜΗΣ',1)", out Affected, 1);
+					Screen.Ccode.Text = "AT7";
+					Screen.Mcode.Text = "T9";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(new[] { "Η εγγραφή δεν υπάρχει." }, Answers.Texts);
+					Screen.Mcode.Text = "T1";
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("T1", Db.Value("Select Cmis From Company Where Ccode='AT7'"));
+					Screen.Ccode.Text = "AT7";
+					typeof(EsoMisDt).GetMethod("LoadComp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Screen, null);
+					Assert.Equal("ΜΙΣΘΟΔΟΣΙΑ ΔΟΚΙΜΗΣ", Screen.Mepon.Text);
+					Lbmodule.MisCon.Execute("Delete From Company Where Ccode='T1'", out Affected, 1);
+				}
+			}
+			finally
+			{
+				Db.Execute("Delete From Company Where Ccode='AT7'");
+			}
+		}
 	}
 }

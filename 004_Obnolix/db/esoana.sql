@@ -150,6 +150,7 @@ create table company (
 	ytayft text,
 	ythl text,
 	ytk text,
+	cmis text, -- the company's code in the payroll database (MisCon), which 706 EsoMisDt links
 	primary key (ccode)
 );
 

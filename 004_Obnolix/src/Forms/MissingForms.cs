@@ -40,10 +40,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EsoMisDt : Form
-	{
-	}
-
 	public partial class ImpELP : Form
 	{
 	}

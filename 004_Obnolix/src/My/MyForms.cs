@@ -255,6 +255,9 @@ namespace Obnolix.My
 			private LbCompDt m_LbCompDt;
 			public LbCompDt LbCompDt => m_LbCompDt = Create__Instance__(m_LbCompDt);
 
+			private LbCompMisSrch m_LbCompMisSrch;
+			public LbCompMisSrch LbCompMisSrch => m_LbCompMisSrch = Create__Instance__(m_LbCompMisSrch);
+
 			private LbCompSrch m_LbCompSrch;
 			public LbCompSrch LbCompSrch => m_LbCompSrch = Create__Instance__(m_LbCompSrch);
 
