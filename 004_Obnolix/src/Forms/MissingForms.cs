@@ -56,10 +56,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class LbLock : Form
-	{
-	}
-
 	public partial class LbScroll : Form
 	{
 	}
