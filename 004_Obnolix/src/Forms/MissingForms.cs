@@ -12,15 +12,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EsoMisDt : Form
-	{
-	}
-
 	public partial class ImpKinsHelp : Form
-	{
-	}
-
-	public partial class LbLock : Form
 	{
 	}
 
