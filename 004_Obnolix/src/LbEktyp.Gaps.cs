@@ -644,7 +644,7 @@ namespace Obnolix
 					}
 					else
 						Period[2] += Axia;
-					Lin = Fld(PagDate(RsKin.Fields[0].Value), 10) + Fld(RsKin.Fields[1].Value, 5) + Fld(RsKin.Fields[2].Value, 10) + Fld(RsKin.Fields[3].Value, 10) + Fld(RsKin.Fields[4].Value, 30) + Fld(RsKin.Fields[5].Value, 15) + Amt(Fpa != 0 ? Axia : 0, 12) + Amt(Fpa, 12) + Amt(Fpa != 0 ? 0 : Axia, 12);
+					Lin = Fld(PagDate(RsKin.Fields[0].Value), 15) + Fld(RsKin.Fields[1].Value, 5) + Fld(RsKin.Fields[2].Value, 10) + Fld(RsKin.Fields[3].Value, 10) + Fld(RsKin.Fields[4].Value, 25) + Fld(RsKin.Fields[5].Value, 15) + Amt(Fpa != 0 ? Axia : 0, 12) + Amt(Fpa, 12) + Amt(Fpa != 0 ? 0 : Axia, 12);
 					Prt.PutLine(Lin + L + "    ", Cc + Strings.StrDup(10 - Strings.Len(Cc), ' ') + Conversions.ToString(RsKin.Fields[8].Value));
 					LinNo++;
 					RsKin.MoveNext();
@@ -655,7 +655,7 @@ namespace Obnolix
 			}
 			RstRslt1.Close();
 			Prt.FixTitles("Βιβλίο Κοστολογίου από " + PagDate(Adate) + " έως " + PagDate(Edate), 0, false, new byte[] { });
-			string Cols = "Ημερομηνία|Παρ. |Αριθμός   |Προμηθ.   |Αιτιολογία                    |Λογαριασμός    | Αξία με ΦΠΑ|         ΦΠΑ| Αξία χ. ΦΠΑ|";
+			string Cols = "Ημερομηνία     |Παρ. |Αριθμός   |Προμηθ.   |Αιτιολογία               |Λογαριασμός    | Αξία με ΦΠΑ|         ΦΠΑ| Αξία χ. ΦΠΑ|";
 			string Head = "Έργο                                    |Διεύθυνση                     |Αρ.Άδειας      |Πόλη                                |";
 			Prt.FixTitles(Strings.StrDup(124, ' ') + "|", 1, false, new byte[] { });
 			if (Theor == 0)
