@@ -4,19 +4,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class BackRestCmp : Form
-	{
-	}
-
 	public partial class BackRestSql : Form
-	{
-	}
-
-	public partial class CopyKins : Form
-	{
-	}
-
-	public partial class DateDt : Form
 	{
 	}
 
@@ -24,23 +12,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EnhXrh : Form
-	{
-	}
-
-	public partial class EnhmLog : Form
-	{
-	}
-
-	public partial class EnhmNom : Form
-	{
-	}
-
 	public partial class EsoMisDt : Form
-	{
-	}
-
-	public partial class ImpELP : Form
 	{
 	}
 
@@ -52,15 +24,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class LbScrAtt : Form
-	{
-	}
-
 	public partial class LbScroll : Form
-	{
-	}
-
-	public partial class Manual : Form
 	{
 	}
 
@@ -69,14 +33,6 @@ namespace Obnolix
 	}
 
 	public partial class SendMonth : Form
-	{
-	}
-
-	public partial class SqlEkt : Form
-	{
-	}
-
-	public partial class SqlParam : Form
 	{
 	}
 }
