@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Tests
 {
-	// Jobs 501 (OikKinSrch → OikKinDt), 502 (OikSrch → OikDt) and 503 (PrtOikBibl: LbEktyp.PrtOikBiblio): the record
-	// screens' own Load and SaveBut_Click as their search lists set them up, and the cost book's lines.
+	// Jobs 501 (OikKinSrch → OikKinDt), 502 (OikSrch → OikDt), 503 (PrtOikBibl: LbEktyp.PrtOikBiblio) and 610 (ProsFor):
+	// the record screens' own Load and SaveBut_Click as their search lists set them up, the cost book's lines and the
+	// provisional tax form's sums.
 	public class BuildingTaxTests
 	{
 		private static OikDt Work(byte Job, string Code)
@@ -53,7 +54,7 @@ namespace Tests
 
 		private static void Clean()
 		{
-			foreach (string Table in new[] { "Company", "Oik", "OikDet", "OikKin", "Clog" })
+			foreach (string Table in new[] { "Company", "Oik", "OikDet", "OikKin", "Clog", "Kin", "KinDet" })
 				Db.Execute("Delete From " + Table + " Where Ccode='BT7'");
 		}
 
@@ -146,6 +147,41 @@ namespace Tests
 				Assert.Contains(Lines, L => L.StartsWith("Σύνολα Περιόδου") && L.Contains("1.000,00") && L.Contains("240,00") && L.Contains("300,00"));
 				Assert.Contains(Lines, L => L.StartsWith("Γενικό Σύνολο") && L.Contains("1.100,00") && L.Contains("264,00") && L.Contains("300,00"));
 				Assert.DoesNotContain(Lines, L => L.Contains("700,00"));
+			});
+		}
+
+		[Fact]
+		public void ProsForShowsTheWithheldTaxOfTheFeeAccountsAndLeavesTheOthersOut()
+		{
+			WithWorks(Answers =>
+			{
+				Lbmodule.Sdate = new DateTime(2025, 3, 31);
+				Db.Execute("Update Company Set " + string.Join(",", "Cdoy Cafm Cpatera Cdrast1 Cdrast2 Caddr Cpolh Ctk Cthl1 Yepon Yonoma Ypatera Yaddr Ypolh Ytk Ythl Lepon Laddr Ldoy Larimhtr Ladeias CtaxisCode CtaxisPass Lonoma CpelCode CpelPass Cmemo CnomCode CnomPass".Split(' ').Select(F => F + "=''")) + " Where Ccode='BT7'");
+				int Aa = 0;
+				foreach (string[] L in new[] { new[] { "20250305", "BT71", "100000", "20000" }, new[] { "20250320", "BT71", "50000", "10000" }, new[] { "20250321", "BT72", "30000", "0" }, new[] { "20250420", "BT71", "90000", "18000" } })
+				{
+					Aa++;
+					Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kflag,Kaxia,Kfpa) Values ('BT7'," + Aa + ",'" + L[0] + "','0'," + L[2] + ",0)");
+					Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Kheld) Values ('BT7'," + Aa + ",'" + L[1] + "'," + L[2] + ",0," + L[3] + ")");
+				}
+				ProsFor Screen = new ProsFor();
+				Db.Run(Screen, "ProsFor_Load");
+				Screen.Ccode0.Text = "BT7";
+				Screen.Ccode1.Text = "BT7";
+				Screen.Lcode0.Text = "BT71";
+				Screen.Lcode2.Text = "BT72";
+				Screen.ApoMon.Text = "3";
+				Screen.EosMon.Text = "3";
+				Screen.Etos.Text = "2025";
+				Lbmodule.PopSelected = 0;
+				Lbmodule.PrSum[0] = 0;
+				Lbmodule.PrSum[1] = 0;
+				Screen.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+				Db.Run(Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().Single(), "Entypa_Load");
+				Assert.Equal(150000, Lbmodule.PrSum[0]);
+				Assert.Equal(30000, Lbmodule.PrSum[1]);
+				foreach (Form F in Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().ToList())
+					F.Close();
 			});
 		}
 	}

@@ -208,6 +208,18 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 20:
+					// the provisional tax (ProsFor): per account of Llog its values of the period by the rate withheld on them (Kheld)
+					Sql = "";
+					for (I = 0; I <= 4; I++)
+					{
+						if (Operators.CompareString(Strings.Trim(Llog[I]), "", false) != 0)
+							Sql = Sql + (Sql == "" ? "'" : ",'") + Strings.Trim(Llog[I]).Replace("'", "''") + "'";
+					}
+					RstRslt1.Open("Select KinDet.Ccode,KinDet.Klog,Round(KinDet.Kheld*10000/KinDet.Kaxia),Sum(KinDet.Kaxia) From KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And KinDet.Kaxia<>0 And KinDet.Klog In (" + (Sql == "" ? "''" : Sql) + ") And Left(Kdate,6)>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Kdate,6)<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "' Group By KinDet.Ccode,KinDet.Klog,Round(KinDet.Kheld*10000/KinDet.Kaxia)", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					ShowPros();
+					RstRslt1.Close();
+					break;
 				case 15:
 					// the municipal tax of the period by its rate (Gparep), of the branch chosen in PrtDhmot, as PrtTelosLst sums it
 					Sql = "Select Gparep,Sum(KinDet.Kaxia) From ((KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.CLcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode Where Gparep<>0 And Kflag='0' And Ltrim(Clog.Cldfe)<>'' And Kin.Ccode='" + Cc + "' And Left(Kdate,6)>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Kdate,6)<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "'";
