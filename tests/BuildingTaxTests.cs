@@ -7,9 +7,9 @@ using Xunit;
 
 namespace Tests
 {
-	// Jobs 501 (OikKinSrch → OikKinDt), 502 (OikSrch → OikDt), 503 (PrtOikBibl: LbEktyp.PrtOikBiblio) and 610 (ProsFor):
-	// the record screens' own Load and SaveBut_Click as their search lists set them up, the cost book's lines and the
-	// provisional tax form's sums.
+	// Jobs 501 (OikKinSrch → OikKinDt), 502 (OikSrch → OikDt), 503 (PrtOikBibl: LbEktyp.PrtOikBiblio), 504/505 (PrtOikEnt)
+	// and 610 (ProsFor): the record screens' own Load and SaveBut_Click as their search lists set them up, the cost book's
+	// lines, the works handed to the cost forms and the provisional tax form's sums.
 	public class BuildingTaxTests
 	{
 		private static OikDt Work(byte Job, string Code)
@@ -182,6 +182,33 @@ namespace Tests
 				Assert.Equal(30000, Lbmodule.PrSum[1]);
 				foreach (Form F in Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().ToList())
 					F.Close();
+			});
+		}
+
+		[Fact]
+		public void PrtOikEntHandsTheChosenWorksInUseToTheCostFormAndRefusesARangeWithNone()
+		{
+			WithWorks(Answers =>
+			{
+				Db.Execute("Update Oik Set Oenerg=0,OproypAx0=500000 Where Ccode='BT7' And Ocode='E2'");
+				Lbprog.EntSel = 11;
+				PrtOikEnt Screen = new PrtOikEnt();
+				Db.Run(Screen, "PrtOikEnt_Load");
+				Screen.Ccode0.Text = "BT7";
+				Screen.Ccode1.Text = "BT7";
+				Lbmodule.PopSelected = 0;
+				MethodInfo PrtData = Screen.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic);
+				PrtData.Invoke(Screen, null);
+				Assert.Equal("BT7       ", Lbprog.EntRec);
+				Assert.Equal("E1   ", Lbprog.EntOik);
+				Entypa Form = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().Single();
+				Db.Run(Form, "Entypa_Load");
+				Assert.NotNull(((PictureBox)typeof(Entypa).GetProperty("Pict0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form)).Image);
+				Form.Close();
+				Screen.Ocode0.Text = "E2";
+				Screen.Ocode1.Text = "E2";
+				PrtData.Invoke(Screen, null);
+				Assert.Equal(new[] { "Δεν υπάρχουν εγγραφές." }, Answers.Texts);
 			});
 		}
 	}

@@ -208,6 +208,12 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 11:
+				case 12:
+				case 111:
+				case 112:
+					ShowOik(Lsel % 100 == 11);
+					break;
 				case 20:
 					// the provisional tax (ProsFor): per account of Llog its values of the period by the rate withheld on them (Kheld)
 					Sql = "";
@@ -271,6 +277,88 @@ namespace Obnolix
 			Text = "Έντυπα - " + Strings.Trim(Strings.Mid(Lrec, RecCnt, 10));
 			ShowPage(0);
 		}
+		// The budgeted (Proyp) or actual cost of the work of Loik that stands beside the company at RecCnt in Lrec, as OikDt
+		// keeps it: the work, its costs by kind (Oik's OproypAx / OapolAx, Okost, Ofpa) and their shares by flat (OikDet),
+		// written on a page of its own (no picture of this form ships with the program).
+		private void ShowOik(bool Proyp)
+		{
+			string Cc = Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''");
+			string Oc = Strings.Trim(Strings.Mid(Loik, (RecCnt - 1) / 2 + 1, 5)).Replace("'", "''");
+			RstRslt2.Open("Select Oik.*,Rtrim(Company.Cepon)+' '+Rtrim(Company.Conoma) From Oik Inner Join Company On Oik.Ccode=Company.Ccode Where Oik.Ccode='" + Cc + "' And Oik.Ocode='" + Oc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			if (RstRslt2.RecordCount == 0)
+			{
+				RstRslt2.Close();
+				return;
+			}
+			ADODB.Fields F = RstRslt2.Fields;
+			Bitmap Page = new Bitmap(1000, 1400);
+			Graphics G = Graphics.FromImage(Page);
+			G.Clear(Color.White);
+			Font Fnt = new Font("Courier New", 9f);
+			int Y = 40;
+			Action<string> Put = L => { G.DrawString(L, Fnt, Brushes.Black, 40f, Y); Y += 18; };
+			Func<object, string> Amt = V => Strings.Format(Conversion.Val(Information.IsDBNull(V) ? 0 : V) / 100.0, "#,###,##0.00");
+			Put(Proyp ? "ΠΡΟΥΠΟΛΟΓΙΣΤΙΚΟ ΚΟΣΤΟΣ ΟΙΚΟΔΟΜΙΚΟΥ ΕΡΓΟΥ" : "ΑΠΟΛΟΓΙΣΤΙΚΟ ΚΟΣΤΟΣ ΟΙΚΟΔΟΜΙΚΟΥ ΕΡΓΟΥ");
+			Put("");
+			Put("Εταιρεία: " + Conversions.ToString(F[F.Count - 1].Value));
+			Put("Έργο:     " + Oc + " " + Conversions.ToString(F["Odesc1"].Value) + Strings.RTrim(Conversions.ToString(F["Odesc2"].Value)));
+			Put("Διεύθυνση: " + Conversions.ToString(F["Oaddr"].Value) + " " + Conversions.ToString(F["Opolh"].Value) + " " + Conversions.ToString(F["Otk"].Value));
+			Put("Άδεια: " + Conversions.ToString(F["OadiaNo"].Value) + "   Πολεοδομία: " + Conversions.ToString(F["Opoleo1"].Value) + "   Χιλιοστά: " + Amt(F["OsynXil"].Value));
+			Put("");
+			double Tot = 0;
+			for (int K = 0; K <= 17; K++)
+			{
+				object V = F[(Proyp ? "OproypAx" : "OapolAx") + K.ToString()].Value;
+				if (Conversion.Val(Information.IsDBNull(V) ? 0 : V) != 0)
+				{
+					string Name = K >= 9 ? Conversions.ToString(F["Odapanh" + (K - 9).ToString()].Value) : "";
+					Put(Strings.Left("Δαπάνη " + (K + 1).ToString() + " " + Name + Strings.StrDup(50, " "), 50) + Strings.Right(Strings.StrDup(16, " ") + Amt(V), 16));
+					Tot += Conversion.Val(V);
+				}
+			}
+			if (Proyp)
+			{
+				double Tm = Conversion.Val(Information.IsDBNull(F["Otm"].Value) ? 0 : F["Otm"].Value) * Conversion.Val(Information.IsDBNull(F["Otmkost"].Value) ? 0 : F["Otmkost"].Value) / 100.0;
+				if (Tm != 0)
+					Put(Strings.Left("Τ.μ. " + Amt(F["Otm"].Value) + " x " + Amt(F["Otmkost"].Value) + Strings.StrDup(50, " "), 50) + Strings.Right(Strings.StrDup(16, " ") + Amt(Tm), 16));
+				Tot += Tm;
+			}
+			else
+			{
+				for (int K = 0; K <= 6; K++)
+				{
+					object V = F[K <= 4 ? "Okost" + K.ToString() : "Ofpa" + (K - 5).ToString()].Value;
+					if (Conversion.Val(Information.IsDBNull(V) ? 0 : V) != 0)
+					{
+						Put(Strings.Left((K <= 4 ? "Κόστος " + (K + 1).ToString() : "Φ.Π.Α. " + (K - 4).ToString()) + Strings.StrDup(50, " "), 50) + Strings.Right(Strings.StrDup(16, " ") + Amt(V), 16));
+						if (K <= 4)
+							Tot += Conversion.Val(V);
+					}
+				}
+			}
+			Put(Strings.StrDup(66, "-"));
+			Put(Strings.Left("Σύνολο" + Strings.StrDup(50, " "), 50) + Strings.Right(Strings.StrDup(16, " ") + Amt(Tot), 16));
+			RstRslt2.Close();
+			Put("");
+			Put(Proyp ? "Α/Α  Όροφος     Ιδιοκτησία           Χιλιοστά    Προϋπολογισμός" : "Α/Α  Όροφος     Ιδιοκτησία           Χιλιοστά         Κόστος          Τιμή     Διαφ.ΦΠΑ");
+			RstRslt2.Open("Select Odaa,Oorofos,Oidiokt,Oxil,Oproyp,Oapol,Opol,Odfpa From OikDet Where Ccode='" + Cc + "' And Ocode='" + Oc + "' Order By Odaa", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			while (!RstRslt2.EOF)
+			{
+				string L = Strings.Left(Conversions.ToString(RstRslt2.Fields[0].Value) + "     ", 5) + Strings.Left(Conversions.ToString(RstRslt2.Fields[1].Value) + Strings.StrDup(11, " "), 11) + Strings.Left(Conversions.ToString(RstRslt2.Fields[2].Value) + Strings.StrDup(21, " "), 21) + Strings.Right(Strings.StrDup(8, " ") + Amt(RstRslt2.Fields[3].Value), 8);
+				if (Proyp)
+					L = L + Strings.Right(Strings.StrDup(18, " ") + Amt(RstRslt2.Fields[4].Value), 18);
+				else
+					L = L + Strings.Right(Strings.StrDup(15, " ") + Amt(RstRslt2.Fields[5].Value), 15) + Strings.Right(Strings.StrDup(14, " ") + Amt(RstRslt2.Fields[6].Value), 14) + Strings.Right(Strings.StrDup(13, " ") + Amt(RstRslt2.Fields[7].Value), 13);
+				Put(L);
+				RstRslt2.MoveNext();
+			}
+			RstRslt2.Close();
+			G.Dispose();
+			Pict[0].Image = Page;
+			HScroll.Maximum = checked(Pict[0].Width - Frame.Width + HScroll.LargeChange - 1);
+			VScroll.Maximum = checked(Pict[0].Height - Frame.Height + VScroll.LargeChange - 1);
+		}
+
 		// the VAT lines of the period: movements booked on invoice, and those on payment (Kxreosh) by their receipts
 		private string FpaSql(string Cc, byte Apo, byte Eos)
 		{
