@@ -47,6 +47,10 @@ namespace Tests
 					Screen.Ccode.Text = "MT1";
 					Screen.Mcode.Text = "001";
 					Screen.Mepon.Text = "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ";
+					Screen.MsymPos.Text = "50,00";
+					Screen.Sepon.Text = "ΝΙΚΟΛΑΟΥ ΜΑΡΙΑ";
+					Screen.Dname1.Text = "ΒΗΤΑ ΑΕ";
+					Screen.Dkerdh1.Text = "1.234,56";
 					Db.Run(Screen, "SaveBut_Click");
 					Screen = Shareholder(1, "");
 					Screen.Ccode.Text = "MT1";
@@ -57,8 +61,13 @@ namespace Tests
 					Assert.Equal("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", Db.Value("Select Mepon1 From Met Where Ccode='MT1' And Mcode='001'"));
 				}
 
+				// the percentage and the profit in hundredths, as the E3/N forms read them; the companies' lines side by side
+				Assert.Equal(5000, Convert.ToInt32(Db.Value("Select MsymPos From Met Where Ccode='MT1'")));
+				Assert.Equal("ΒΗΤΑ ΑΕ", Convert.ToString(Db.Value("Select Mid(Dname, 31, 30) From Met Where Ccode='MT1'")).Trim());
+				MetDt Again = Shareholder(2, "MT1       001");
+				Assert.Equal(new[] { "ΝΙΚΟΛΑΟΥ ΜΑΡΙΑ", "ΒΗΤΑ ΑΕ", "1.234,56", "50,00" }, new[] { Again.Sepon.Text, Again.Dname1.Text, Again.Dkerdh1.Text, Again.MsymPos.Text });
+
 				// Πίνακας 4Α: salaries of the taxpayer and the spouse
-				Shareholder(2, "MT1       001");
 				E1Pin4A Pin4A = new E1Pin4A();
 				Db.Run(Pin4A, "E1Pin4A_Load");
 				Pin4A.P4Aypo0.Text = "20.000,00";

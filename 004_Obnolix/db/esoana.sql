@@ -571,26 +571,16 @@ create table kineispplhr (
 	eaxia numeric
 );
 
+-- Met in the order MetSrch's index reads it by place (Select Met.*): amounts and percentages in hundredths
 create table met (
-	ccode text,
-	mafm text,
-	mcode text,
-	mdecprok text,
-	mdoy text,
-	me3 text,
-	meadd text,
-	meidmet integer,
-	mepolh text,
-	mepon1 text,
-	mepon2 text,
-	methl text,
-	metk text,
-	midiot text,
-	mpat text,
-	msympos text,
-	safm text,
-	sepon text,
-	spat text,
+	ccode text, mcode text, mepon1 text, mepon2 text, mpat text, mdoy text, mafm text, mtayft text,
+	meadd text, mepolh text, metk text, methl text, mkaddr text, mkpolh text, mkthl text, mktk text,
+	msympos numeric, mepixam numeric, me3 numeric, meidmet numeric, midiot text, mdecprok numeric, sepon text, spat text,
+	safm text, stayft text, seaddr text, sepolh text, setk text, sethl text, eepon text, epat text,
+	eafm text, etayft text, ekaddr text, ekpolh text, ektk text, ekthl text, dname text, dnommorf text,
+	dafm text, daddr text, ddoy text, dkerdh0 numeric, dkerdh1 numeric, dkerdh2 numeric, dsympos0 numeric, dsympos1 numeric,
+	dsympos2 numeric, mamka text, mtekna numeric, masfhm text, mforhm text, mpinsenerg numeric, mkin text, skin text,
+	ekin text, metcode text, metpass text, depixepil numeric,
 	primary key (ccode, mcode)
 );
 

@@ -49,20 +49,41 @@ namespace Obnolix
 				AdoRslt.Open("Select " + MetFlds + " From Met Where Ccode='" + Strings.Replace(Code, "'", "''") + "' And Mcode='" + Strings.Replace(Mcod, "'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 				if (AdoRslt.RecordCount > 0)
 				{
-					// every column of Met goes to the control of the same name (Mepon1 + Mepon2 to Mepon, Meadd to Meaddr)
+					// every column of Met goes to the control of the same name (Mepon1 + Mepon2 to Mepon, Meadd to Meaddr,
+					// Dname/DnomMorf/Dafm/Daddr/Ddoy to the three lines of the companies' tab, each line its field's width)
 					for (int K = 0; K < MetFlds.Split(',').Length; K++)
 					{
-						Control Ctl = FldCtl(MetFlds.Split(',')[K]);
+						string Name = (MetFlds.Split(',')[K]).ToLower();
 						string Value = Information.IsDBNull(AdoRslt.Fields[K].Value) ? "" : Conversions.ToString(AdoRslt.Fields[K].Value);
-						if (Ctl == null)
+						TextBox[] Lines = FldLines(Name);
+						Control Ctl = FldCtl(Name);
+						if (Lines != null)
+						{
+							int Start = 1;
+							foreach (TextBox Line in Lines)
+							{
+								Line.Text = Strings.RTrim(Strings.Mid(Value, Start, Line.MaxLength));
+								Start += Line.MaxLength;
+							}
+						}
+						else if (Ctl == null)
 							continue;
-						if (Ctl is ComboBox)
+						else if (Ctl is ComboBox)
 							((ComboBox)Ctl).SelectedIndex = Math.Min(((ComboBox)Ctl).Items.Count - 1, Math.Max(0, (int)Math.Round(Conversion.Val(Value))));
-						else if (Ctl == Mepon && (MetFlds.Split(',')[K]).ToLower() == "mepon2")
+						else if (Ctl is CheckBox)
+							((CheckBox)Ctl).CheckState = (CheckState)(int)Math.Round(Conversion.Val(Value));
+						else if (MetHund.Contains("," + Name + ","))
+						{
+							Ctl.Text = Conversions.ToString(Conversion.Val(Value) / 100.0);
+							Lbmodule.FixNumTxt(Ctl, 2, Strings.Left(Name, 6) == "dkerdh");
+						}
+						else if (Ctl == Mepon && Name == "mepon2")
 							Mepon.Text = Mepon.Text + Value;
 						else
 							Ctl.Text = Strings.RTrim(Value);
 					}
+					for (int K = 0; K <= 2; K++)
+						Lbmodule.LoadDoyCod(Ddoy[K], DdoyName[K]);
 					Mepon.Text = Strings.Trim(Mepon.Text);
 					Text1 = Ccode.Text;
 					Text2 = "";
@@ -81,9 +102,7 @@ namespace Obnolix
 					Mcode.Enabled = false;
 				}
 			}
-			// the percentage as its Leave keeps it (a number: LoadE1 reads it as one), and the shareholder's E1 data,
-			// which the E1 screens show and save (a new one starts empty)
-			MdecProk_Leave(MdecProk, new EventArgs());
+			// the shareholder's E1 data, which the E1 screens show and save (a new one starts empty)
 			Lbe1e2.LoadE1(Code, Mcod, ref Lbe1e2.DtE1);
 			if (Lbprog.Ergasia[17] == 3)
 			{
@@ -94,8 +113,13 @@ namespace Obnolix
 			ActiveControl = Ccode;
 		}
 
-		// The columns of Met that the screen keeps.
-		private const string MetFlds = "Ccode,Mcode,Mafm,Mdecprok,Mdoy,Me3,Meadd,MeidMet,Mepolh,Mepon1,Mepon2,Methl,Metk,Midiot,Mpat,MsymPos,Safm,Sepon,Spat";
+		// The columns of Met that the screen keeps, in the order MetSrch's index (Select Met.*) reads them by place.
+		private const string MetFlds = "Ccode,Mcode,Mepon1,Mepon2,Mpat,Mdoy,Mafm,Mtayft,Meadd,Mepolh,Metk,Methl,Mkaddr,Mkpolh,Mkthl,Mktk,MsymPos,MepixAm,Me3,MeidMet,Midiot,MdecProk," +
+			"Sepon,Spat,Safm,Stayft,Seaddr,Sepolh,Setk,Sethl,Eepon,Epat,Eafm,Etayft,Ekaddr,Ekpolh,Ektk,Ekthl,Dname,DnomMorf,Dafm,Daddr,Ddoy," +
+			"Dkerdh0,Dkerdh1,Dkerdh2,DsymPos0,DsymPos1,DsymPos2,Mamka,Mtekna,MasfHm,MforHm,MpinsEnerg,Mkin,Skin,Ekin,MetCode,MetPass,DepixEpil";
+
+		// the amounts and percentages, kept in hundredths as the forms that read them (E1, E3, N) take them
+		private const string MetHund = ",msympos,mdecprok,dkerdh0,dkerdh1,dkerdh2,dsympos0,dsympos1,dsympos2,";
 
 		private Control FldCtl(string Column)
 		{
@@ -108,6 +132,20 @@ namespace Obnolix
 			if (P == null || !typeof(Control).IsAssignableFrom(P.PropertyType))
 				return null;
 			return (Control)P.GetValue(this, null);
+		}
+
+		// the three lines of the companies' tab that one column keeps side by side
+		private TextBox[] FldLines(string Column)
+		{
+			switch ((Column).ToLower())
+			{
+				case "dname": return Dname;
+				case "dnommorf": return DnomMorf;
+				case "dafm": return Dafm;
+				case "daddr": return Daddr;
+				case "ddoy": return Ddoy;
+			}
+			return null;
 		}
 
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
@@ -146,9 +184,26 @@ namespace Obnolix
 			{
 				string Name = (MetFlds.Split(',')[K]).ToLower();
 				Control Ctl = FldCtl(Name);
-				if (Ctl == null)
+				TextBox[] Lines = FldLines(Name);
+				string Value;
+				if (Lines != null)
+				{
+					Value = "";
+					foreach (TextBox Line in Lines)
+						Value = Value + Strings.Left(Strings.Trim(Line.Text) + Strings.Space(Line.MaxLength), Line.MaxLength);
+				}
+				else if (Ctl == null)
 					continue;
-				string Value = Ctl is ComboBox ? Conversions.ToString(Math.Max(0, ((ComboBox)Ctl).SelectedIndex)) : Strings.Trim(Ctl.Text);
+				else if (Ctl is ComboBox)
+					Value = Conversions.ToString(Math.Max(0, ((ComboBox)Ctl).SelectedIndex));
+				else if (Ctl is CheckBox)
+					Value = Conversions.ToString((int)((CheckBox)Ctl).CheckState);
+				else if (MetHund.Contains("," + Name + ","))
+					Value = Conversions.ToString(Math.Round((Versioned.IsNumeric(Ctl.Text) ? Conversions.ToDouble(Ctl.Text) : 0) * 100.0));
+				else if (Name == "mtekna")
+					Value = Conversions.ToString(Conversion.Val(Ctl.Text));
+				else
+					Value = Strings.Trim(Ctl.Text);
 				if (Name == "mepon2")
 					Value = "";
 				Value = Strings.Replace(Value, "'", "''");
