@@ -147,6 +147,56 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void E1MazikoTakesAnAmountByItsE1CodeAndRefusesAnUnknownCode()
+		{
+			Db.Start();
+			Clear();
+			try
+			{
+				Shareholder(1, "");
+				Obnolix.My.MyProject.Forms.MetDt.Ccode.Text = "MT1";
+				Obnolix.My.MyProject.Forms.MetDt.Mcode.Text = "004";
+				E1Maziko Screen = new E1Maziko();
+				Db.Run(Screen, "E1Maziko_Load");
+				Screen.Ccod0.Text = "999";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod0);
+				Assert.Equal("", Screen.Ccod0.Text);
+				Screen.Ccod0.Text = "301";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod0);
+				Assert.StartsWith("1.Αθροισμα καθαρών ποσών από μισθούς", Screen.Lbl0.Text);
+				Screen.Nypo0.Text = "20.000,00";
+				Screen.Ccod1.Text = "291";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod1);
+				Screen.Nsyz1.Text = "500,00";
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal(2000000, Convert.ToInt32(Db.Value("Select f2 From E14 Where Ccode='MT1' And Mcode='004'")));
+				Assert.Equal(50000, Convert.ToInt32(Db.Value("Select f57 From E14 Where Ccode='MT1' And Mcode='004'")));
+			}
+			finally
+			{
+				Obnolix.My.MyProject.Forms.MetDt.Close();
+				Clear();
+			}
+		}
+
+		// E1Anal (F6 in the E1 screens) shows CalcE1's results for the E1 data the screens hold
+		[Fact]
+		public void E1AnalShowsTheIncomeAndTaxOfTheE1DataOnScreen()
+		{
+			Db.Start();
+			Lbe1e2.ZeroE1(ref Lbe1e2.DtE1, true);
+			Lbe1e2.DtE1.P4Aypo[0] = 2000000;
+			using (Dialogs Answers = new Dialogs())
+			{
+				E1Anal Screen = new E1Anal();
+				Db.Run(Screen, "E1Anal_Load");
+				Assert.Equal("20.000,00", Screen.YpoRslt0.Text);
+				// with no card spending entered, CalcE1 tells what receipts are still missing
+				Assert.StartsWith("Υπολοίπονται αποδείξεις αξίας", Assert.Single(Answers.Texts));
+			}
+		}
+
 		// SaveE1 writes each annex whole and by place: the packed texts, the digits of the yes/no answers and the one
 		// amount of 17-19 that E14 keeps with its place come back as LoadE1 reads them
 		[Fact]
