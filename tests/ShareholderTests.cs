@@ -47,6 +47,10 @@ namespace Tests
 					Screen.Ccode.Text = "MT1";
 					Screen.Mcode.Text = "001";
 					Screen.Mepon.Text = "ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ";
+					Screen.MsymPos.Text = "50,00";
+					Screen.Sepon.Text = "ΝΙΚΟΛΑΟΥ ΜΑΡΙΑ";
+					Screen.Dname1.Text = "ΒΗΤΑ ΑΕ";
+					Screen.Dkerdh1.Text = "1.234,56";
 					Db.Run(Screen, "SaveBut_Click");
 					Screen = Shareholder(1, "");
 					Screen.Ccode.Text = "MT1";
@@ -57,8 +61,13 @@ namespace Tests
 					Assert.Equal("ΠΑΠΑΔΟΠΟΥΛΟΣ ΓΙΩΡΓΟΣ", Db.Value("Select Mepon1 From Met Where Ccode='MT1' And Mcode='001'"));
 				}
 
+				// the percentage and the profit in hundredths, as the E3/N forms read them; the companies' lines side by side
+				Assert.Equal(5000, Convert.ToInt32(Db.Value("Select MsymPos From Met Where Ccode='MT1'")));
+				Assert.Equal("ΒΗΤΑ ΑΕ", Convert.ToString(Db.Value("Select Mid(Dname, 31, 30) From Met Where Ccode='MT1'")).Trim());
+				MetDt Again = Shareholder(2, "MT1       001");
+				Assert.Equal(new[] { "ΝΙΚΟΛΑΟΥ ΜΑΡΙΑ", "ΒΗΤΑ ΑΕ", "1.234,56", "50,00" }, new[] { Again.Sepon.Text, Again.Dname1.Text, Again.Dkerdh1.Text, Again.MsymPos.Text });
+
 				// Πίνακας 4Α: salaries of the taxpayer and the spouse
-				Shareholder(2, "MT1       001");
 				E1Pin4A Pin4A = new E1Pin4A();
 				Db.Run(Pin4A, "E1Pin4A_Load");
 				Pin4A.P4Aypo0.Text = "20.000,00";
@@ -135,6 +144,56 @@ namespace Tests
 			{
 				Obnolix.My.MyProject.Forms.MetDt.Close();
 				Clear();
+			}
+		}
+
+		[Fact]
+		public void E1MazikoTakesAnAmountByItsE1CodeAndRefusesAnUnknownCode()
+		{
+			Db.Start();
+			Clear();
+			try
+			{
+				Shareholder(1, "");
+				Obnolix.My.MyProject.Forms.MetDt.Ccode.Text = "MT1";
+				Obnolix.My.MyProject.Forms.MetDt.Mcode.Text = "004";
+				E1Maziko Screen = new E1Maziko();
+				Db.Run(Screen, "E1Maziko_Load");
+				Screen.Ccod0.Text = "999";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod0);
+				Assert.Equal("", Screen.Ccod0.Text);
+				Screen.Ccod0.Text = "301";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod0);
+				Assert.StartsWith("1.Αθροισμα καθαρών ποσών από μισθούς", Screen.Lbl0.Text);
+				Screen.Nypo0.Text = "20.000,00";
+				Screen.Ccod1.Text = "291";
+				Leave(Screen, "Ccod_Leave", Screen.Ccod1);
+				Screen.Nsyz1.Text = "500,00";
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal(2000000, Convert.ToInt32(Db.Value("Select f2 From E14 Where Ccode='MT1' And Mcode='004'")));
+				Assert.Equal(50000, Convert.ToInt32(Db.Value("Select f57 From E14 Where Ccode='MT1' And Mcode='004'")));
+			}
+			finally
+			{
+				Obnolix.My.MyProject.Forms.MetDt.Close();
+				Clear();
+			}
+		}
+
+		// E1Anal (F6 in the E1 screens) shows CalcE1's results for the E1 data the screens hold
+		[Fact]
+		public void E1AnalShowsTheIncomeAndTaxOfTheE1DataOnScreen()
+		{
+			Db.Start();
+			Lbe1e2.ZeroE1(ref Lbe1e2.DtE1, true);
+			Lbe1e2.DtE1.P4Aypo[0] = 2000000;
+			using (Dialogs Answers = new Dialogs())
+			{
+				E1Anal Screen = new E1Anal();
+				Db.Run(Screen, "E1Anal_Load");
+				Assert.Equal("20.000,00", Screen.YpoRslt0.Text);
+				// with no card spending entered, CalcE1 tells what receipts are still missing
+				Assert.StartsWith("Υπολοίπονται αποδείξεις αξίας", Assert.Single(Answers.Texts));
 			}
 		}
 
