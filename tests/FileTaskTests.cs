@@ -31,7 +31,7 @@ namespace Tests
 
 		private static void Clean()
 		{
-			foreach (string Table in new[] { "Company", "Kin", "KinDet", "PistPer", "Ekath", "Clog", "Pel" })
+			foreach (string Table in new[] { "Company", "Kin", "KinDet", "PistPer", "Ekath", "Clog", "Pel", "Pro", "Parast" })
 				Db.Execute("Delete From " + Table + " Where Ccode In ('FT1','FT2')");
 			Db.Execute("Delete From Glog Where Gcode Like 'FTG%'");
 		}
@@ -281,6 +281,33 @@ namespace Tests
 			Assert.Equal(3, Count("Select Gchar From Glog Where Gcode='FTG7.01'"));
 			Assert.Equal("561_003", Db.Value("Select Gkat From Glog Where Gcode='FTG7.01'"));
 			Assert.Equal(0, Count("Select Gchar From Glog Where Gcode='FTG8'"));
+		}
+
+		[Fact]
+		public void ImpKinsAddsTheMovementsOfTheFileOnceAndRefusesAFileWithAWrongLine()
+		{
+			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,ParAuto,ParEis,ParEpis,LastUpd,Ptheor,Ptaxis,Pseira,Ptype) Values ('FT1','TPY','ΤΙΜΟΛΟΓΙΟ','',0,0,0,0,'01/01/2024',0,'','','1.1')");
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Clflags,Clsthlh,Cltitles,Cldfe,Cldesc1,Cldesc2) Values ('FT1','70.00','0',1,'','','ΠΩΛΗΣΕΙΣ',''),('FT1','64.00','1',1,'','','ΕΞΟΔΑ','')");
+			string Fl = Path.Combine(Path.GetTempPath(), "ftkins.txt");
+			string Good = "0;05/03/2024;1;P9;ΠΕΛΑΤΗΣ ΝΕΟΣ;ΟΔΟΣ 1;ΑΘΗΝΑ;10000;210;Α ΑΘΗΝΩΝ;ΠΩΛΗΣΗ;TPY;ΤΙΜ;101;;;70.00;100,00;24,00\n1;06/03/2024;1;S9;ΠΡΟΜΗΘΕΥΤΗΣ;;;;;;ΑΓΟΡΑ;TPY;ΤΙΜ;55;;;64.00;50.00;12.00;70.00;10,00;2,40\n";
+			File.WriteAllText(Fl, Good + "0;05/03/2023;1;P9;;;;;;;;TPY;ΤΙΜ;102;;;70.00;1,00;0,24\n");
+			ImpKins Screen = new ImpKins();
+			Screen.Ccode.Text = "FT1";
+			Screen.Etos.Text = "2024";
+			Screen.FlName.Text = Fl;
+			using (Dialogs Answers = new Dialogs(DialogResult.Yes))
+			{
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal("Λάθη στις γραμμές: 3 ", Answers.Texts[1]);
+				Assert.Equal(3, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+				File.WriteAllText(Fl, Good);
+				Db.Run(Screen, "SaveBut_Click");
+				Db.Run(Screen, "SaveBut_Click");
+			}
+			Assert.Equal(5, Count("Select Count(*) From Kin Where Ccode='FT1'"));
+			Assert.Equal(6000, Count("Select Kaxia From Kin Where Ccode='FT1' And Kaa=5 And Kflag='1' And Kpp='S9'"));
+			Assert.Equal(2, Count("Select Count(*) From KinDet Where Ccode='FT1' And Kaa=5"));
+			Assert.Equal("ΠΕΛΑΤΗΣ ΝΕΟΣ", Db.Value("Select Pname1 From Pel Where Ccode='FT1' And Pcode='P9'"));
 		}
 	}
 }

@@ -20,10 +20,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class ImpKinsHelp : Form
-	{
-	}
-
 	public partial class IntSrch : Form
 	{
 	}
