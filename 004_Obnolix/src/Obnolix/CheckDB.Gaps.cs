@@ -38,14 +38,14 @@ namespace Obnolix
                     Recs = "Λάθος: " + ex.Message;
                     ProjectData.ClearProjectError();
                 }
-                Prt.PutLine(Strings.Left(Strings.UCase(Tn) + Strings.Space(30), 30) + " Εγγραφές: " + Recs + Strings.Space(80) + "1    ");
+                Prt.PutLine(Strings.Left(Strings.Left(Strings.UCase(Tn) + Strings.Space(34), 34) + " Εγγραφές: " + Recs + Strings.Space(79), 79) + "1    ");
                 Fld.Open("Select Column_Name,Data_Type From Information_Schema.Columns Where Table_Schema='public' And Table_Name='" + SqlText(Tn) + "' Order By Ordinal_Position", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
                 Progbar1.Maximum = Fld.RecordCount + 1;
                 Progbar1.Value = 0;
                 while (!Fld.EOF)
                 {
                     Lbl1.Text = "Πεδία: " + Conversions.ToString(Fld.Fields[0].Value);
-                    Prt.PutLine(Strings.Space(4) + Strings.Left(Conversions.ToString(Fld.Fields[0].Value) + Strings.Space(30), 30) + Strings.Left(Conversions.ToString(Fld.Fields[1].Value) + Strings.Space(30), 30) + "1    ");
+                    Prt.PutLine(Strings.Left(Strings.Left(Strings.Space(4) + Conversions.ToString(Fld.Fields[0].Value) + Strings.Space(34), 34) + " " + Conversions.ToString(Fld.Fields[1].Value) + Strings.Space(79), 79) + "1    ");
                     Progbar1.Value = Progbar1.Value + 1;
                     Fld.MoveNext();
                 }
@@ -57,7 +57,7 @@ namespace Obnolix
             Tbl.Close();
             StopBut.Enabled = false;
             Prt.FixTitles("Έλεγχος Δομής Βάσης Δεδομένων", 0, false, new byte[] { });
-            Prt.FixTitles("Πίνακας / Πεδίο                Τύπος", 1, true, new byte[] { });
+            Prt.FixTitles(Strings.Left("Πίνακας / Πεδίο" + Strings.Space(34), 34) + "|" + Strings.Left("Τύπος / Εγγραφές" + Strings.Space(44), 44) + "|", 1, true, new byte[] { });
             Prt.FixTitles(Strings.StrDup(79, ' ') + "|", 2, false, new byte[] { });
             byte PrtSel = 0;
             bool PrtCancel = false;
