@@ -12,10 +12,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class ImpKinsHelp : Form
-	{
-	}
-
 	public partial class LbScroll : Form
 	{
 	}
