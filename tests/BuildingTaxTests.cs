@@ -9,7 +9,8 @@ namespace Tests
 {
 	// Jobs 501 (OikKinSrch → OikKinDt), 502 (OikSrch → OikDt), 503 (PrtOikBibl: LbEktyp.PrtOikBiblio), 504/505 (PrtOikEnt)
 	// and 610 (ProsFor): the record screens' own Load and SaveBut_Click as their search lists set them up, the cost book's
-	// lines, the works handed to the cost forms and the provisional tax form's sums.
+	// lines, the works handed to the cost forms and the provisional tax form's sums; 621-623, 630 (OristFor) on the payroll
+	// database's rows, as the payroll program leaves them.
 	public class BuildingTaxTests
 	{
 		private static OikDt Work(byte Job, string Code)
@@ -210,6 +211,73 @@ namespace Tests
 				PrtData.Invoke(Screen, null);
 				Assert.Equal(new[] { "Δεν υπάρχουν εγγραφές." }, Answers.Texts);
 			});
+		}
+
+		// OristFor for the menu's choice (Lbprog.EntSel) on payroll company M9's year 2025: what it printed, or null for
+		// the file; the messages it showed.
+		private static string[] Orist(byte Sel, string Year, Dialogs Answers)
+		{
+			Lbprog.EntSel = Sel;
+			OristFor Screen = new OristFor();
+			Db.Run(Screen, "OristFor_Load");
+			foreach (string Sql in new[] { "Delete From Company Where Ccode='M9'", "Delete From Ergaz Where Ccode='M9'", "Delete From KinsIst Where Ccode='M9'", "Insert Into Company (Ccode,Cepon,Cafmtayf,Cactive) Values ('M9','ΜΙΣΘΟΔΟΣΙΑ ΔΟΚΙΜΗ','094014201',1)", "Insert Into Ergaz (Ccode,Ecode,Eepon,Eonoma,Eafm) Values ('M9','1','ΑΛΦΑ','ΑΝΝΑ','111111111'),('M9','2','ΒΗΤΑ','ΒΑΣΩ','222222222')", "Insert Into KinsIst (Ccode,Ecode,Ietos,Imonth,Iapod,Iapodoxes,Ikrathseis,Iforos) Values ('M9','1',2025,1,0,100000,15000,5000),('M9','1',2025,2,0,100000,15000,5000),('M9','2',2025,1,0,80000,12000,0),('M9','1',2024,12,0,99900,0,9900)" })
+			{
+				object N;
+				Lbmodule.MisCon.Execute(Sql, out N, 1);
+			}
+			Screen.Mcode0.Text = "M9";
+			Screen.Mcode1.Text = "M9";
+			Screen.Etos.Text = Year;
+			Form Main = Obnolix.My.MyProject.Forms.Main;
+			foreach (Form F in Main.MdiChildren.OfType<Lbprint>().ToList())
+				F.Close();
+			Screen.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+			Lbprint Prt = Main.MdiChildren.OfType<Lbprint>().LastOrDefault();
+			if (Prt == null)
+				return null;
+			string[] Lines = ((string[])typeof(Lbprint).GetField("PrtLines", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt)).Where(L => !string.IsNullOrEmpty(L)).ToArray();
+			Prt.Close();
+			return Lines;
+		}
+
+		[Fact]
+		public void OristForSummaryTableListsEachEmployeesYearAndRefusesAYearWithoutPay()
+		{
+			Db.Start();
+			using (Dialogs Answers = new Dialogs())
+			{
+				string[] Lines = Orist(2, "2025", Answers);
+				Assert.Contains(Lines, L => L.StartsWith("1 ") && L.Contains("ΑΛΦΑ ΑΝΝΑ") && L.Contains("2.000,00") && L.Contains("300,00") && L.Contains("100,00"));
+				Assert.Contains(Lines, L => L.StartsWith("Σύνολα ΜΙΣΘΟΔΟΣΙΑ") && L.Contains("2.800,00") && L.Contains("420,00") && L.Contains("100,00"));
+				Assert.Null(Orist(2, "2023", Answers));
+				Assert.Equal(new[] { "Δεν υπάρχουν εγγραφές." }, Answers.Texts);
+			}
+		}
+
+		[Fact]
+		public void OristForFinalTaxFormSumsTheCompanysYear()
+		{
+			Db.Start();
+			using (Dialogs Answers = new Dialogs())
+			{
+				string[] Lines = Orist(1, "2025", Answers);
+				Assert.Contains(Lines, L => L.StartsWith("Αριθμός δικαιούχων") && L.Contains(" 2 "));
+				Assert.Contains(Lines, L => L.StartsWith("Ακαθάριστες") && L.Contains("2.800,00") && L.Contains("420,00") && L.Contains("100,00"));
+			}
+		}
+
+		[Fact]
+		public void OristForWritesTheCertificatesFileAndPrintsEachCertificate()
+		{
+			Db.Start();
+			using (Dialogs Answers = new Dialogs())
+			{
+				Assert.Null(Orist(3, "2025", Answers));
+				Assert.Equal(new[] { "094014201;111111111;ΑΛΦΑ ΑΝΝΑ;2025;2.000,00;300,00;100,00", "094014201;222222222;ΒΗΤΑ ΒΑΣΩ;2025;800,00;120,00;0,00" }, System.IO.File.ReadAllLines(System.IO.Path.Combine(Obnolix.My.MyProject.Application.Info.DirectoryPath, "Bebaioseis.txt"), System.Text.Encoding.GetEncoding(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ANSICodePage)));
+				string[] Lines = Orist(0, "2025", Answers);
+				Assert.Contains(Lines, L => L.StartsWith("Δικαιούχος: ΒΗΤΑ ΒΑΣΩ"));
+				Assert.Equal(2, Lines.Count(L => L.StartsWith("ΒΕΒΑΙΩΣΗ ΑΠΟΔΟΧΩΝ ΕΤΟΥΣ 2025")));
+			}
 		}
 	}
 }

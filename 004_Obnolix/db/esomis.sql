@@ -40,6 +40,9 @@ create table ergaz (
 	ccode text,
 	ecode text,
 	ehours integer,
+	eepon text,
+	eonoma text,
+	eafm text,
 	primary key (ccode, ecode)
 );
 
@@ -57,7 +60,10 @@ create table kinsist (
 	iepox smallint,
 	iypalorom smallint,
 	ihours integer,
-	iorario text
+	iorario text,
+	iapodoxes numeric,
+	ikrathseis numeric,
+	iforos numeric
 );
 
 -- Orario: working hours; Oores the hours of the days as text

@@ -16,10 +16,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class OristFor : Form
-	{
-	}
-
 	public partial class SendMonth : Form
 	{
 	}
