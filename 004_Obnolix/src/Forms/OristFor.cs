@@ -132,18 +132,18 @@ namespace Obnolix
 				{
 					if (Sel == 1)
 					{
-						Prt.PutLine(Fld("Εργοδότης: " + Oname + "   Α.Φ.Μ.: " + Oafm + "   Έτος: " + Yr.ToString(), 99) + "1^   ", Occ);
-						Prt.PutLine(Fld("Αριθμός δικαιούχων", 45) + Strings.Right(Strings.StrDup(14, " ") + Sums[3].ToString(), 14) + Strings.StrDup(40, " ") + "1    ", Occ);
+						Prt.PutLine(Fld("Εργοδότης: " + Oname + "   Α.Φ.Μ.: " + Oafm + "   Έτος: " + Yr.ToString(), 99) + "2^   ", Occ);
+						Prt.PutLine(Fld("Αριθμός δικαιούχων", 45) + Strings.Right(Strings.StrDup(14, " ") + Sums[3].ToString(), 14) + Strings.StrDup(40, " ") + "2    ", Occ);
 					}
 					else
-						Prt.PutLine(Strings.StrDup(100, " ") + "1^   ");
-					Prt.PutLine(Fld(Sel == 1 ? "Ακαθάριστες αποδοχές / Κρατήσεις / Φόρος" : "Σύνολα " + Oname, 60) + Amt(Sums[0], 12) + Amt(Sums[1], 12) + Amt(Sums[2], 12) + "1#   ", Occ);
+						Prt.PutLine(Strings.StrDup(100, " ") + "2^   ");
+					Prt.PutLine(Fld(Sel == 1 ? "Ακαθάριστες αποδοχές / Κρατήσεις / Φόρος" : "Σύνολα " + Oname, 60) + Amt(Sums[0], 12) + Amt(Sums[1], 12) + Amt(Sums[2], 12) + "2#   ", Occ);
 					Sums = new double[4];
 				}
 				if (Rs.EOF)
 					break;
 				if (Occ != Cc && Sel == 2)
-					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(Rs.Fields[1].Value) + "   Α.Φ.Μ.: " + Conversions.ToString(Rs.Fields[2].Value), 99) + "1^   ", Cc);
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(Rs.Fields[1].Value) + "   Α.Φ.Μ.: " + Conversions.ToString(Rs.Fields[2].Value), 99) + "2^   ", Cc);
 				Occ = Cc;
 				Oname = Conversions.ToString(Rs.Fields[1].Value);
 				Oafm = Conversions.ToString(Rs.Fields[2].Value);
@@ -151,10 +151,10 @@ namespace Obnolix
 				string Keys = Cc + Strings.StrDup(10 - Strings.Len(Cc), " ") + Strings.Trim(Conversions.ToString(Rs.Fields[3].Value));
 				if (Sel == 0)
 				{
-					Prt.PutLine(Fld("ΒΕΒΑΙΩΣΗ ΑΠΟΔΟΧΩΝ ΕΤΟΥΣ " + Yr.ToString(), 99) + "1^   ", Keys);
-					Prt.PutLine(Fld("Εργοδότης: " + Oname + "   Α.Φ.Μ.: " + Oafm, 99) + "1    ", Keys);
-					Prt.PutLine(Fld("Δικαιούχος: " + Conversions.ToString(Rs.Fields[5].Value) + "   Α.Φ.Μ.: " + Conversions.ToString(Rs.Fields[4].Value), 99) + "1    ", Keys);
-					Prt.PutLine(Fld("Ακαθάριστες αποδοχές / Κρατήσεις / Φόρος", 60) + Amt(V[0], 12) + Amt(V[1], 12) + Amt(V[2], 12) + "1#   ", Keys);
+					Prt.PutLine(Fld("ΒΕΒΑΙΩΣΗ ΑΠΟΔΟΧΩΝ ΕΤΟΥΣ " + Yr.ToString(), 99) + "2^   ", Keys);
+					Prt.PutLine(Fld("Εργοδότης: " + Oname + "   Α.Φ.Μ.: " + Oafm, 99) + "2    ", Keys);
+					Prt.PutLine(Fld("Δικαιούχος: " + Conversions.ToString(Rs.Fields[5].Value) + "   Α.Φ.Μ.: " + Conversions.ToString(Rs.Fields[4].Value), 99) + "2    ", Keys);
+					Prt.PutLine(Fld("Ακαθάριστες αποδοχές / Κρατήσεις / Φόρος", 60) + Amt(V[0], 12) + Amt(V[1], 12) + Amt(V[2], 12) + "2#   ", Keys);
 				}
 				else if (Sel == 2)
 					Prt.PutLine(Fld(Rs.Fields[3].Value, 6) + Fld(Rs.Fields[4].Value, 12) + Fld(Rs.Fields[5].Value, 40) + Amt(V[0], 12) + Amt(V[1], 12) + Amt(V[2], 12) + "1    ", Keys);
@@ -167,9 +167,10 @@ namespace Obnolix
 			Rs.Close();
 			Prt.FixTitles(Titles[Sel] + " έτους " + Yr.ToString(), 0, false, new byte[] { });
 			Prt.FixTitles("Κωδ.  |Α.Φ.Μ.      |Ονοματεπώνυμο                           |    Αποδοχές|   Κρατήσεις|       Φόρος|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(99, " ") + "|", 2, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
-			Prt.Initprint(100, 2, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.Initprint(100, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
 			Prt.PictPages();
 		}
 	}
