@@ -307,7 +307,7 @@ namespace Tests
 			Assert.Equal(5, Count("Select Count(*) From Kin Where Ccode='FT1'"));
 			Assert.Equal(6000, Count("Select Kaxia From Kin Where Ccode='FT1' And Kaa=5 And Kflag='1' And Kpp='S9'"));
 			Assert.Equal(2, Count("Select Count(*) From KinDet Where Ccode='FT1' And Kaa=5"));
-			Assert.Equal("ΠΕΛΑΤΗΣ ΝΕΟΣ", Db.Value("Select Pname1 From Pel Where Ccode='FT1' And Pcode='P9'"));
+			Assert.Equal("ΠΕΛΑΤΗΣ ΝΕΟΣ", Db.Value("Select Pname1+Pname2 From Pel Where Ccode='FT1' And Pcode='P9'"));
 		}
 	}
 }

@@ -90,7 +90,7 @@ namespace Obnolix
 				RecFnd = Conversions.ToInteger(RstRslt.Fields[0].Value) > 0;
 				RstRslt.Close();
 				if (!RecFnd)
-					Lbmodule.EsoCon.Execute("Insert Into " + Tbl + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pdoy) Values ('" + Cc + "','" + Wpp.Replace("'", "''") + "','" + Wepon.Replace("'", "''") + "','','" + Waddr.Replace("'", "''") + "','" + Wpolh.Replace("'", "''") + "','" + Wtk.Replace("'", "''") + "','" + Wthl.Replace("'", "''") + "','" + Wdoy.Replace("'", "''") + "')", out Affected, 1);
+					Lbmodule.EsoCon.Execute("Insert Into " + Tbl + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pdoy) Values ('" + Cc + "','" + Wpp.Replace("'", "''") + "','" + Strings.Left(Wepon, 10).Replace("'", "''") + "','" + Strings.Mid(Wepon, 11, 30).Replace("'", "''") + "','" + Waddr.Replace("'", "''") + "','" + Wpolh.Replace("'", "''") + "','" + Wtk.Replace("'", "''") + "','" + Wthl.Replace("'", "''") + "','" + Wdoy.Replace("'", "''") + "')", out Affected, 1);
 				RstRslt.Open("Select Max(Kaa) From Kin Where Ccode='" + Cc + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 				Wkaa = (int)Conversion.Val(Operators.ConcatenateObject("", RstRslt.Fields[0].Value)) + 1;
 				RstRslt.Close();
