@@ -22,12 +22,12 @@ namespace Tests
 			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01000','',50)");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01010','',50)");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01010',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00010','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
-			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ ΕΝΑ'),('TF2','P1','ΠΕΛΑΤΗΣ ΕΝΑ')");
-			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘΕΥΤΗΣ ΕΝΑ')");
+			foreach (string T in new[] { "Pel", "Pro" })
+				Db.Execute("Insert Into " + T + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pafm,Pepag,Pmyf,Pemfmyf) Values " + (T == "Pel" ? "('TF1','P1','ΠΕΛΑΤΗΣ ΕΝΑ','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0),('TF2','P1','ΠΕΛΑΤΗΣ ΕΝΑ','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0)" : "('TF1','S1','ΠΡΟΜΗΘΕΥΤΗΣ ΕΝΑ','','ΟΔΟΣ 7','ΠΑΤΡΑ','26221','094014220','',0,0)"));
 			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
 			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020')");
 		}
@@ -59,8 +59,9 @@ namespace Tests
 			Db.Run(Frm, Load);
 			foreach (string F in new[] { "Ccode0", "Ccode1", "Etos", "Mon0", "Mon1" })
 			{
-				TextBox Box = (TextBox)Frm.GetType().GetProperty(F, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Frm);
-				Box.Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF2" : F == "Etos" ? "2025" : F == "Mon0" ? "10" : "12";
+				PropertyInfo Box = Frm.GetType().GetProperty(F, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (Box != null)
+					((TextBox)Box.GetValue(Frm)).Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF2" : F == "Etos" ? "2025" : F == "Mon0" ? "10" : "12";
 			}
 			return Frm;
 		}
@@ -152,6 +153,37 @@ namespace Tests
 					Frm.Close();
 				}
 				Assert.Empty(Answers.Texts);
+			}
+		}
+
+		[Fact]
+		public void TheMyfStatementAndItsCoverListTheCustomersAndSuppliersAboveTheLimit()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.MyfSel = 0;
+				PrtMyf Myf = Screen<PrtMyf>("PrtMyf_Load");
+				Lbmodule.PopSelected = 1;
+				PrtData(Myf);
+				string[] L = Lines();
+				// TF1: customer P1 with one document above 300,00 (1.000,00), the two below go to the sum not cross-checked
+				Assert.Contains(L, X => X.Contains("094014210") && X.Contains("1.000,00"));
+				Assert.Contains(L, X => X.Contains("δεν υπόκεινται σε διασταύρωση") && X.Contains("500,00"));
+				Assert.Contains(L, X => X.Contains("094014220") && X.Contains("500,00"));
+
+				Lbprog.MyfSel = 1;
+				Myf = Screen<PrtMyf>("PrtMyf_Load");
+				PrtData(Myf);
+				L = Lines();
+				Assert.StartsWith("TF1", L[0]);
+				Assert.Contains("        1         1       1.000,00", L[1]);
+				Assert.Contains("        1         1         500,00", L[2]);
+				Assert.StartsWith("TF2", L[8]);
+
+				Myf.Ccode2.Text = "ZZ********";
+				PrtData(Myf);
+				Assert.Single(Answers.Texts);
 			}
 		}
 

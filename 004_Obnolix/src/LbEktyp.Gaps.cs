@@ -21,9 +21,115 @@ namespace Obnolix
 
 		public static void PrtAnam(string Ccode0, string Ccode1, string Ccode2, short Etos) { }
 
-		public static void PrtMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia, short PopSelected, byte Emfan) { }
+		// The company's particulars in the order the MYF pieces read them (PrtTitles_, WrtCommon_PrtMyf).
+		private static ADODB.Recordset OpenMyfComps(string Ccode0, string Ccode1, string Ccode2)
+		{
+			string Sqls = "Select Ccode,Cepon,Conoma,Rtrim(Cdrast1)+Rtrim(Cdrast2),Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cdoy,'',Cafm,'',Cpatera,Lafm,Rtrim(Lepon)+' '+Rtrim(Lonoma),Cdoy,(Select Dname From Doy Where Dcode=Cdoy) As Doy From Company Where Ccode>='" + SqlText(Strings.Trim(Ccode0)) + "'";
+			if (Strings.Trim(Ccode1) != "")
+				Sqls = Sqls + " And Ccode<='" + SqlText(Strings.Trim(Ccode1)) + "'";
+			if (Strings.Trim(Ccode2) != "" & Strings.Trim(Ccode2).Replace("*", "") != "")
+				Sqls = Sqls + " And Ccode Like '" + SqlText(Strings.Trim(Ccode2)) + "'";
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			Rs.Open(Sqls + " Order By Ccode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+			return Rs;
+		}
 
-		public static void PrtSygMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia) { }
+		// The customers' and suppliers' statements (Κατάσταση Μ.Υ.Φ.) of the year, Emfan 0 customers, 1 suppliers, 2 both: on the
+		// screen (PopSelected 0, 1) through FixXreMyf_/FixPisMyf_PrtMyf, else into the files IL01 (debit) and IL01.PIS (credit) of
+		// the program's folder (2 the file in DOS Greek, 3 the electronic submission's), whose first lines WrtCommon_PrtMyf writes.
+		public static void PrtMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia, short PopSelected, byte Emfan)
+		{
+			short Ergasia = (short)(PopSelected <= 1 ? 1 : PopSelected);
+			ADODB.Recordset Rs = OpenMyfComps(Ccode0, Ccode1, Ccode2);
+			if (Rs.RecordCount == 0)
+			{
+				Rs.Close();
+				short Msg = 18;
+				Lbmodule.ErrMess(ref Msg);
+				return;
+			}
+			Lbprint Prt = null;
+			if (Ergasia == 1)
+			{
+				Prt = new Lbprint();
+				Prt.InitTitles("PrtMyf", "Κατάσταση Μ.Υ.Φ.");
+			}
+			while (!Rs.EOF)
+			{
+				bool XreFnd = false;
+				bool PisFnd = false;
+				int SpolAxia = PolAxia;
+				int SlianAxia = LianAxia;
+				int SagoAxia = AgoAxia;
+				if (Ergasia != 1)
+				{
+					FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\IL01", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
+					FileSystem.FileOpen(2, My.MyProject.Application.Info.DirectoryPath + "\\IL01.PIS", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
+					WrtCommon_PrtMyf(Rs, Ergasia, Etos);
+				}
+				FixXreMyf_PrtMyf(Prt, Rs, Ergasia, ref XreFnd, ref PisFnd, Etos, TimAxia, Emfan, ref SpolAxia, ref SlianAxia, ref SagoAxia);
+				FixPisMyf_PrtMyf(Prt, Rs, Ergasia, ref XreFnd, ref PisFnd, Etos, TimAxia, Emfan, ref SpolAxia, ref SlianAxia, ref SagoAxia);
+				if (Ergasia != 1)
+				{
+					FileSystem.FileClose(1, 2);
+				}
+				Rs.MoveNext();
+			}
+			Rs.Close();
+			if (Ergasia == 1)
+			{
+				Prt.FixTitles(Strings.StrDup(132, ' ') + "|", 1, false, new byte[] { });
+				byte PrtSel = 0;
+				bool PrtCancel = false;
+				Prt.Initprint(132, 2, 0, 0, false, false, ref PrtSel, ref PrtCancel, "", "", "");
+				Prt.PictPages();
+			}
+		}
+
+		// The covering statement (Συνοδευτικό Μ.Υ.Φ.) of each company: the number of customers and suppliers, of their documents and
+		// their values, debit and credit, with the retail and not cross-checked sums, as SumKins_PrtSygMyf counts them.
+		public static void PrtSygMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia)
+		{
+			ADODB.Recordset Rs = OpenMyfComps(Ccode0, Ccode1, Ccode2);
+			if (Rs.RecordCount == 0)
+			{
+				Rs.Close();
+				short Msg = 18;
+				Lbmodule.ErrMess(ref Msg);
+				return;
+			}
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtMyf", "Συνοδευτικό Μ.Υ.Φ.");
+			string[] Names = new string[] { "Πελάτες (χρεωστικά)", "Προμηθευτές (χρεωστικά)", "Πελάτες (πιστωτικά)", "Προμηθευτές (πιστωτικά)" };
+			while (!Rs.EOF)
+			{
+				int SpolAxia = PolAxia;
+				int SlianAxia = LianAxia;
+				int SagoAxia = AgoAxia;
+				int[] TotEgg = new int[4];
+				int[] TotNo = new int[4];
+				int[] TotAxia = new int[4];
+				SumKins_PrtSygMyf(Rs, Etos, TimAxia, ref SpolAxia, ref SlianAxia, ref SagoAxia, ref TotEgg, ref TotNo, ref TotAxia);
+				string Cc = Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
+				Prt.PutLine(Fld(Cc + " " + Strings.Trim(Conversions.ToString(Rs.Fields[1].Value)) + " " + Strings.Trim(Conversions.ToString(Rs.Fields[2].Value)) + "  Α.Φ.Μ. " + Conversions.ToString(Rs.Fields[11].Value) + "  Δ.Ο.Υ. " + Conversions.ToString(Rs.Fields[Rs.Fields.Count - 1].Value) + "  Έτος " + Conversions.ToString(Etos), 85) + "2    ", Cc);
+				for (int I = 0; I <= 3; I++)
+				{
+					Prt.PutLine(Fld(Names[I], 40) + Strings.Right("         " + Conversions.ToString(TotEgg[I]), 9) + " " + Strings.Right("         " + Conversions.ToString(TotNo[I]), 9) + " " + Amt(TotAxia[I], 14) + Strings.StrDup(9, ' ') + "1    ", Cc);
+				}
+				Prt.PutLine(Fld("Λιανικές πωλήσεις", 40) + Strings.StrDup(20, ' ') + Amt(SlianAxia, 14) + Strings.StrDup(9, ' ') + "1    ", Cc);
+				Prt.PutLine(Fld("Πωλήσεις που δεν διασταυρώνονται", 40) + Strings.StrDup(20, ' ') + Amt(SpolAxia, 14) + Strings.StrDup(9, ' ') + "1    ", Cc);
+				Prt.PutLine(Fld("Αγορές που δεν διασταυρώνονται", 40) + Strings.StrDup(20, ' ') + Amt(SagoAxia, 14) + Strings.StrDup(9, ' ') + "1    ", Cc);
+				Rs.MoveNext();
+			}
+			Rs.Close();
+			Prt.FixTitles("Συνοδευτικό Μ.Υ.Φ. " + Conversions.ToString(Etos), 0, false, new byte[] { });
+			Prt.FixTitles(Strings.Left("Κατηγορία" + Strings.StrDup(40, ' '), 40) + "|" + Strings.Right(Strings.StrDup(9, ' ') + "Εγγραφές", 9) + "|" + Strings.Right(Strings.StrDup(9, ' ') + "Παραστατ.", 9) + "|" + Strings.Right(Strings.StrDup(14, ' ') + "Αξία", 14) + "|" + Strings.StrDup(8, ' ') + "|", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(85, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(86, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
 		public static void PrtApo(string Ccode0, string Ccode1, string Ccode2, string YpoCod0, string YpoCod1, string YpoCod2, string Acode0, string Acode1, string Acode2, string Akat0, string Akat1, short Etos, short Taxin, short Emfan) { }
 
