@@ -188,6 +188,23 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheBlankFormsShowTheChosenFormsPageAndABlankPageForOneNoFileNames()
+		{
+			Db.Start();
+			KenaEnt Kena = new KenaEnt();
+			Db.Run(Kena, "KenaEnt_Load");
+			ToolStripComboBox Epil = (ToolStripComboBox)typeof(KenaEnt).GetProperty("EntEpil", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Kena);
+			PictureBox Pict = (PictureBox)typeof(KenaEnt).GetProperty("Pict", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Kena);
+			Epil.SelectedIndex = 1;
+			Assert.Equal(new System.Drawing.Size(954, 1304), Pict.Image.Size);
+			System.Drawing.Image Ekath1 = Pict.Image;
+			Epil.SelectedIndex = 13;
+			Assert.NotSame(Ekath1, Pict.Image);
+			Assert.Equal(954, Pict.Image.Width);
+			Kena.Close();
+		}
+
+		[Fact]
 		public void PeriodicVatIsComputedFromTheQuartersMovementsAndAnUnknownMaskIsRefused()
 		{
 			Companies();
