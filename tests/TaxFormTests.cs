@@ -188,6 +188,32 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheYearlyMyfFileHoldsTheCustomersAndSuppliersAndAnUnknownCompanyIsRefused()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				SendMonth Send = new SendMonth();
+				Db.Run(Send, "SendMonth_Load");
+				Send.Ccode0.Text = "TF1";
+				Send.Ccode1.Text = "TF1";
+				Send.Etos.Text = "2025";
+				Db.Run(Send, "SendBut_Click");
+				string[] L = System.IO.File.ReadAllLines(Obnolix.My.MyProject.Application.Info.DirectoryPath + "/IL01", System.Text.Encoding.GetEncoding(1253));
+				// the company, customer P1 (one document of 1.000,00), the sums (500,00 not cross-checked), supplier S1, its sums
+				Assert.StartsWith("12025", L[1]);
+				Assert.StartsWith("200001094014210", L[2]);
+				Assert.StartsWith("3 0000000000000000 0000000000050000", L[3]);
+				Assert.StartsWith("400001094014220", L[4]);
+				Send.Ccode0.Text = "ZZ";
+				Send.Ccode1.Text = "ZZ";
+				Db.Run(Send, "SendBut_Click");
+				Assert.Single(Answers.Texts);
+				Send.Close();
+			}
+		}
+
+		[Fact]
 		public void TheBlankFormsShowTheChosenFormsPageAndABlankPageForOneNoFileNames()
 		{
 			Db.Start();

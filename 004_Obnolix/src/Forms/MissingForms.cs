@@ -88,10 +88,6 @@ namespace Obnolix
 	{
 	}
 
-	public partial class SendMonth : Form
-	{
-	}
-
 	public partial class SqlEkt : Form
 	{
 	}
