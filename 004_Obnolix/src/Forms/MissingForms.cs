@@ -4,27 +4,7 @@ using System.Windows.Forms;
 
 namespace Obnolix
 {
-	public partial class Aade : Form
-	{
-	}
-
-	public partial class AadeSendPar : Form
-	{
-	}
-
-	public partial class BackRestCmp : Form
-	{
-	}
-
 	public partial class BackRestSql : Form
-	{
-	}
-
-	public partial class CopyKins : Form
-	{
-	}
-
-	public partial class DateDt : Form
 	{
 	}
 
@@ -32,23 +12,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class EnhXrh : Form
-	{
-	}
-
-	public partial class EnhmLog : Form
-	{
-	}
-
-	public partial class EnhmNom : Form
-	{
-	}
-
 	public partial class EsoMisDt : Form
-	{
-	}
-
-	public partial class ImpELP : Form
 	{
 	}
 
@@ -56,19 +20,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class IntSrch : Form
-	{
-	}
-
-	public partial class KinSrch : Form
-	{
-	}
-
 	public partial class LbLock : Form
-	{
-	}
-
-	public partial class LbScrAtt : Form
 	{
 	}
 
@@ -76,23 +28,7 @@ namespace Obnolix
 	{
 	}
 
-	public partial class Manual : Form
-	{
-	}
-
 	public partial class OristFor : Form
-	{
-	}
-
-	public partial class ParDt : Form
-	{
-	}
-
-	public partial class SqlEkt : Form
-	{
-	}
-
-	public partial class SqlParam : Form
 	{
 	}
 }

@@ -15,6 +15,12 @@ namespace Obnolix.My
 		{
 			// The program is written for Greek regional settings (dates dd/MM/yyyy, decimal comma, code page 1253).
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("el-GR");
+			// Under Mono the screens' font (Tahoma, which FixColors sets) is fontconfig's stand-in, whose 9-point
+			// line is too tall for a 22-pixel button: Mono then draws no caption (Windows draws it clipped).
+			// The program's fonts.conf names a stand-in that fits; it is read once GDI+ starts.
+			string Fonts = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonts.conf");
+			if (Type.GetType("Mono.Runtime") != null && Environment.GetEnvironmentVariable("FONTCONFIG_FILE") == null && System.IO.File.Exists(Fonts))
+				Environment.SetEnvironmentVariable("FONTCONFIG_FILE", Fonts);
 			System.Windows.Forms.Application.EnableVisualStyles();
 			System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 			System.Windows.Forms.Application.Run(MyProject.Forms.Main);
@@ -43,7 +49,48 @@ namespace Obnolix.My
 		{
 			private static T Create__Instance__<T>(T Instance) where T : Form, new()
 			{
-				return Instance == null || Instance.IsDisposed ? new T() : Instance;
+				if (Instance == null || Instance.IsDisposed)
+					FocusKeeper.Keep(Instance = new T());
+				return Instance;
+			}
+
+			// Windows keeps a form's focused field while another MDI child (an F3 picker) is active, and
+			// the screen's Activated reads it (ActiveControl.Name) when the picker closes. Mono clears it
+			// when the other child is activated, so under Mono the field is kept at Deactivate and given
+			// back once the form has taken the focus again, before Mono raises its Activated.
+			private sealed class FocusKeeper : IWindowTarget
+			{
+				private static readonly System.Reflection.FieldInfo ActiveField = typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+				private readonly Form form;
+				private readonly IWindowTarget target;
+				private Control kept;
+
+				private FocusKeeper(Form form)
+				{
+					this.form = form;
+					target = form.WindowTarget;
+				}
+
+				public static void Keep(Form form)
+				{
+					if (Type.GetType("Mono.Runtime") == null || ActiveField == null)
+						return;
+					FocusKeeper keeper = new FocusKeeper(form);
+					form.WindowTarget = keeper;
+					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
+				}
+
+				public void OnHandleChange(IntPtr newHandle)
+				{
+					target.OnHandleChange(newHandle);
+				}
+
+				public void OnMessage(ref Message m)
+				{
+					target.OnMessage(ref m);
+					if (m.Msg == 7 && form.ActiveControl == null && kept != null && !kept.IsDisposed && form.Contains(kept))
+						ActiveField.SetValue(form, kept);
+				}
 			}
 		}
 	}
