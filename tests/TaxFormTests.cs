@@ -19,17 +19,17 @@ namespace Tests
 				Db.Execute("Delete From " + T + " Where Ccode In ('TF1','TF2')");
 			Db.Execute("Delete From Doy Where Dcode='T01'");
 			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T01','Α ΑΘΗΝΩΝ')");
-			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00')");
+			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00','T64.00')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm,C42,C43,C44,C61,Yeidos,Ytayft) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','','0','0','0','0','1','1')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01010','',50)");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01010',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00010','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'00010','',50)");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'00010',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'01010',''),('T64.00','ΠΡΟΣΤΙΜΑ','               ',0,'01000005','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
 			foreach (string T in new[] { "Pel", "Pro" })
 				Db.Execute("Insert Into " + T + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pafm,Pepag,Pmyf,Pemfmyf) Values " + (T == "Pel" ? "('TF1','P1','ΠΕΛΑΤΗΣ Α','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0),('TF2','P1','ΠΕΛΑΤΗΣ Α','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0)" : "('TF1','S1','ΠΡΟΜΗΘ Α','','ΟΔΟΣ 7','ΠΑΤΡΑ','26221','094014220','',0,0)"));
-			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
-			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020')");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400),('TF1',5,'20250301',0,'1','S1',15000,0)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020'),('TF1',5,'T64.00',15000,0,'20250301')");
 		}
 
 		private static void PrtData(Form Screen)
@@ -188,6 +188,26 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheAdjustmentStatementListsTheYearsExpensesOfAccountsWithAnAdjustmentCategory()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				PrtAnam Anam = Screen<PrtAnam>("PrtAnam_Load");
+				PrtData(Anam);
+				string[] L = Lines();
+				// TF1: the fine of 150,00 on T64.00 (category 5, E3 code 2005); TF2 has none
+				Assert.Equal(4, L.Length);
+				Assert.StartsWith("TF1", L[0]);
+				Assert.StartsWith("2005   T64.00", L[1]);
+				Assert.Contains("150,00", L[3]);
+				Anam.Ccode2.Text = "ZZ********";
+				PrtData(Anam);
+				Assert.Single(Answers.Texts);
+			}
+		}
+
+		[Fact]
 		public void TheYearlyMyfFileHoldsTheCustomersAndSuppliersAndAnUnknownCompanyIsRefused()
 		{
 			Companies();
@@ -246,6 +266,9 @@ namespace Tests
 				Screen.Mon1.Text = "12";
 				Screen.OldFpa.CheckState = CheckState.Unchecked;
 				Lbmodule.PopSelected = 0;
+				Db.Run(Screen, "CalcDap_Click");
+				Assert.Equal("500,00", Screen.DapAx.Text);
+				Assert.Equal("120,00", Screen.DapFpa.Text);
 				PrtData(Screen);
 				Entypa Form = Shown().Single();
 				Db.Run(Form, "Entypa_Load");

@@ -205,7 +205,58 @@ namespace Obnolix
 			Prt.PictPages();
 		}
 
-		public static void PrtAnam(string Ccode0, string Ccode1, string Ccode2, short Etos) { }
+		// The tax adjustment statement (Κατάσταση Αναμόρφωσης) of the year: per company, the expenses booked on the accounts that the
+		// chart gives an adjustment category (Gflags 7-8, GlogDt's Gana: 1 the E3 code 2001 ... 21 the code 2021, 22 on 2023 ...),
+		// by category and account, with the category's and the company's sums.
+		public static void PrtAnam(string Ccode0, string Ccode1, string Ccode2, short Etos)
+		{
+			ADODB.Recordset RsCom = OpenComps(Ccode0, Ccode1, Ccode2);
+			if (RsCom.RecordCount == 0)
+			{
+				RsCom.Close();
+				short Msg = 18;
+				Lbmodule.ErrMess(ref Msg);
+				return;
+			}
+			Lbprint Prt = new Lbprint();
+			Prt.InitTitles("PrtAnam", "Κατάσταση Αναμόρφωσης");
+			ADODB.Recordset Rs = new ADODB.Recordset();
+			while (!RsCom.EOF)
+			{
+				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value));
+				Rs.Open("Select Mid(Glog.Gflags,7,2),KinDet.Klog,Max(Glog.Gdesc1),Sum(KinDet.Kaxia) From (KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode Where KinDet.Ccode='" + SqlText(Cc) + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(Etos) + "' And Mid(Glog.Gflags,2,1)='1' And Mid(Glog.Gflags,7,2)>'00' Group By Mid(Glog.Gflags,7,2),KinDet.Klog Order By Mid(Glog.Gflags,7,2),KinDet.Klog", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				if (Rs.RecordCount > 0)
+				{
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 79) + "2    ", Cc);
+					double Total = 0;
+					while (!Rs.EOF)
+					{
+						string Kat = Conversions.ToString(Rs.Fields[0].Value);
+						int Kn = (int)Conversion.Val(Kat);
+						double Sum = 0;
+						while (!Rs.EOF && Conversions.ToString(Rs.Fields[0].Value) == Kat)
+						{
+							Sum += Num(Rs.Fields[3].Value);
+							Prt.PutLine(Fld(Conversions.ToString(Kn <= 21 ? 2000 + Kn : 2001 + Kn), 6) + Fld(Rs.Fields[1].Value, 15) + Fld(Rs.Fields[2].Value, 40) + Amt(Num(Rs.Fields[3].Value), 15) + "1    ", Cc);
+							Rs.MoveNext();
+						}
+						Prt.PutLine(Strings.StrDup(22, ' ') + Fld("Σύνολο κωδικού " + Conversions.ToString(Kn <= 21 ? 2000 + Kn : 2001 + Kn), 40) + Amt(Sum, 15) + "1    ", Cc);
+						Total += Sum;
+					}
+					Prt.PutLine(Strings.StrDup(22, ' ') + Fld("Σύνολο αναμόρφωσης", 40) + Amt(Total, 15) + "1    ", Cc);
+				}
+				Rs.Close();
+				RsCom.MoveNext();
+			}
+			RsCom.Close();
+			Prt.FixTitles("Κατάσταση Αναμόρφωσης " + Conversions.ToString(Etos), 0, false, new byte[] { });
+			Prt.FixTitles("Κωδ.  |Λογαριασμός    |Περιγραφή                               |          Ποσό |", 1, true, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(79, ' ') + "|", 2, false, new byte[] { });
+			byte PrtSel = 0;
+			bool PrtCancel = false;
+			Prt.Initprint(80, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.PictPages();
+		}
 
 		// The company's particulars in the order the MYF pieces read them (PrtTitles_, WrtCommon_PrtMyf).
 		private static ADODB.Recordset OpenMyfComps(string Ccode0, string Ccode1, string Ccode2)

@@ -27,7 +27,7 @@ namespace Obnolix
 		private void CalcDap_Click(object sender, EventArgs e)
 		{
 			string Etx = Strings.Trim(Etos.Text).Replace("'", "''");
-			RstRslt.Open("Select Sum(KinDet.Kaxia),Sum(KinDet.Kfpa) From (KinDet Inner Join Glog On KinDet.Klog=Glog.Gcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Strings.Trim(Ccode[0].Text).Replace("'", "''") + "' And Mid(Glog.Gflags,2,1)='0' And Kin.Kdate>='" + Etx + Strings.Format(Conversion.Val(Mon[0].Text), "00") + "01' And Kin.Kdate<='" + Etx + Strings.Format(Conversion.Val(Mon[1].Text), "00") + "31'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+			RstRslt.Open("Select Sum(KinDet.Kaxia),Sum(KinDet.Kfpa) From (KinDet Inner Join Glog On KinDet.Klog=Glog.Gcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Strings.Trim(Ccode[0].Text).Replace("'", "''") + "' And Mid(Glog.Gflags,2,1)='1' And Kin.Kdate>='" + Etx + Strings.Format(Conversion.Val(Mon[0].Text), "00") + "01' And Kin.Kdate<='" + Etx + Strings.Format(Conversion.Val(Mon[1].Text), "00") + "31'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 			DapAx.Text = Strings.Format((Information.IsDBNull(RstRslt.Fields[0].Value) ? 0 : Conversions.ToDouble(RstRslt.Fields[0].Value)) / 100.0, "#,##0.00");
 			DapFpa.Text = Strings.Format((Information.IsDBNull(RstRslt.Fields[1].Value) ? 0 : Conversions.ToDouble(RstRslt.Fields[1].Value)) / 100.0, "#,##0.00");
 			RstRslt.Close();
