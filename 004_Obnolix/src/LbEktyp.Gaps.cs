@@ -240,10 +240,10 @@ namespace Obnolix
 							Prt.PutLine(Fld(Conversions.ToString(Kn <= 21 ? 2000 + Kn : 2001 + Kn), 6) + Fld(Rs.Fields[1].Value, 15) + Fld(Rs.Fields[2].Value, 40) + Amt(Num(Rs.Fields[3].Value), 15) + "1    ", Cc);
 							Rs.MoveNext();
 						}
-						Prt.PutLine(Strings.StrDup(22, ' ') + Fld("Σύνολο κωδικού " + Conversions.ToString(Kn <= 21 ? 2000 + Kn : 2001 + Kn), 40) + Amt(Sum, 15) + "1    ", Cc);
+						Prt.PutLine(Strings.StrDup(23, ' ') + Fld("Σύνολο κωδικού " + Conversions.ToString(Kn <= 21 ? 2000 + Kn : 2001 + Kn), 40) + Amt(Sum, 15) + "1    ", Cc);
 						Total += Sum;
 					}
-					Prt.PutLine(Strings.StrDup(22, ' ') + Fld("Σύνολο αναμόρφωσης", 40) + Amt(Total, 15) + "1    ", Cc);
+					Prt.PutLine(Strings.StrDup(23, ' ') + Fld("Σύνολο αναμόρφωσης", 40) + Amt(Total, 15) + "1    ", Cc);
 				}
 				Rs.Close();
 				RsCom.MoveNext();
