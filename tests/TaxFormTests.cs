@@ -22,8 +22,8 @@ namespace Tests
 			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00','T64.00')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm,C42,C43,C44,C61,Yeidos,Ytayft) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','','0','0','0','0','1','1')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'00010','',50)");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'00010',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'01010',''),('T64.00','ΠΡΟΣΤΙΜΑ','               ',0,'01000005','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep,Gchar,Gkat,GinDetTyp) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'00010','',50,0,'','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'00010','',0,'',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'01010','',0,'',''),('T64.00','ΠΡΟΣΤΙΜΑ','               ',0,'01000005','',0,'','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
 			foreach (string T in new[] { "Pel", "Pro" })
@@ -289,7 +289,7 @@ namespace Tests
 
 				// 268: the yearly statement of 2014 (codes of the old form): sales 1.000,00 at 23%, purchases 400,00 at 23%
 				Db.Execute("Delete From Glog Where Gcode In ('T71.00','T24.00')");
-				Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T71.00','ΠΩΛΗΣΕΙΣ 23%','Π203          ',2300,'01000',''),('T24.00','ΑΓΟΡΕΣ 23%','Π253          ',2300,'00000','')");
+				Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('T71.00','ΠΩΛΗΣΕΙΣ 23%','Π203          ',2300,'00000','',0,'',''),('T24.00','ΑΓΟΡΕΣ 23%','Π253          ',2300,'01000','',0,'','')");
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('TF1','T71.00',''),('TF1','T24.00','')");
 				Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp) Values ('TF1',10,'20140310',0,'0','P1'),('TF1',11,'20140620',0,'1','S1')");
 				Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa) Values ('TF1',10,'T71.00',100000,23000),('TF1',11,'T24.00',40000,9200)");
