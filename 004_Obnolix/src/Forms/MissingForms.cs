@@ -19,8 +19,4 @@ namespace Obnolix
 	public partial class OristFor : Form
 	{
 	}
-
-	public partial class SendMonth : Form
-	{
-	}
 }
