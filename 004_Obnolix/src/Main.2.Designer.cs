@@ -339,8 +339,8 @@ namespace Obnolix
 					var _with1 = MainTools;
 					Lbmodule.LoadMenuImages(ref _with1);
 					MainTools = _with1;
+					My.MyProject.Forms.BmpFrm.Close(); // closed, the default instance is made anew
 					var _with2 = My.MyProject.Forms.BmpFrm;
-					_with2.Close();
 					_with2.MdiParent = this;
 					_with2.Show();
 					_with2.SendToBack();
@@ -376,8 +376,8 @@ namespace Obnolix
 							LoadFile();
 							if (Lbmodule.PhotoNumber == 7)
 							{
+								My.MyProject.Forms.BmpFrm.Close(); // closed, the default instance is made anew
 								var _with5 = My.MyProject.Forms.BmpFrm;
-								_with5.Close();
 								_with5.MdiParent = this;
 								_with5.Show();
 								_with5.SendToBack();
@@ -393,8 +393,8 @@ namespace Obnolix
 
 							if (Index != 7)
 								Lbmodule.PhotoNumber = checked((byte)Index);
+							My.MyProject.Forms.BmpFrm.Close(); // closed, the default instance is made anew
 							var _with6 = My.MyProject.Forms.BmpFrm;
-							_with6.Close();
 							_with6.MdiParent = this;
 							_with6.Show();
 							_with6.SendToBack();
