@@ -92,6 +92,8 @@ namespace Obnolix
 			Lbmodule.SaveParam();
 		}
 
+		// Windows' registry settings of Internet Explorer for the program's browser windows (as RemoveCompat reads
+		// them): there is no Internet Explorer nor its registry here (the browser is a stand-in), so nothing to set.
 		private void FixRegistry()
 		{
 		}
