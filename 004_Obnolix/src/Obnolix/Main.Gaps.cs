@@ -59,6 +59,26 @@ namespace Obnolix
 		{
 			var e = (ToolStripMenuItem)eventSender;
 			Index = Conversions.ToShort(Strings.Mid(e.Name, 4, 3));
+			// The user's task bar (753-756), which Main's CtrlUserBut, SaveUserBut and DeleteUserBut keep: building
+			// it (the jobs clicked then become its buttons), saving it, deleting it, showing or hiding it.
+			if (Index is >= 753 and <= 756 && !Lbprog.MnuDezine)
+			{
+				if (Index == 753)
+					Lbmodule.BuildUserTool = true;
+				else if (Index == 754)
+				{
+					Lbmodule.BuildUserTool = false;
+					SaveUserBut(true);
+				}
+				else if (Index == 755)
+				{
+					DeleteUserBut();
+					MyProject.Forms.UserBut.Visible = false;
+				}
+				else
+					MyProject.Forms.UserBut.Visible = !MyProject.Forms.UserBut.Visible & MyProject.Forms.UserBut.UserTools.Items.Count > 0;
+				return;
+			}
 			if (Index is not 7 and not 701 and not 702 and not 748)
 			{
 				if (Lbprog.MnuDezine == false && Lbmodule.BuildUserTool == false)
