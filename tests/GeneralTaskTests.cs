@@ -71,6 +71,7 @@ namespace Tests
 		public void LbScrAttKeepsTheChosenColourInParamBt()
 		{
 			Db.Start();
+			Lbmodule.LoadParam();
 			int Old = Lbmodule.Param.Colors[7];
 			try
 			{
