@@ -15,8 +15,4 @@ namespace Obnolix
 	public partial class LbScroll : Form
 	{
 	}
-
-	public partial class OristFor : Form
-	{
-	}
 }
