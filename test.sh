@@ -7,6 +7,7 @@ command -v mono >/dev/null || need="$need mono-complete"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
 command -v openbox >/dev/null || need="$need openbox"
 [ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
+[ -d /usr/share/fonts/opentype/urw-base35 ] || need="$need fonts-urw-base35"
 if [ -n "$need" ]; then
 	apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends $need >/dev/null || exit 1
 fi
