@@ -19,17 +19,17 @@ namespace Tests
 				Db.Execute("Delete From " + T + " Where Ccode In ('TF1','TF2')");
 			Db.Execute("Delete From Doy Where Dcode='T01'");
 			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T01','Α ΑΘΗΝΩΝ')");
-			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00')");
+			Db.Execute("Delete From Glog Where Gcode In ('T70.00','T70.01','T20.00','T64.00')");
 			foreach (string C in new[] { "TF1", "TF2" })
-				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','')");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'01000','',50)");
-			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'01000',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'00000','')");
+				Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cpatera,Ctitlos,Caddr,Cpolh,Ctk,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,C41,C10,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,CtaxisCode,CtaxisPass,DtEnarx,DtLhxh,Cmemo,CpelCode,CpelPass,CnomCode,CnomPass,Cdrast1,Cdrast2,Yepon,Yonoma,Yaddr,Ypolh,Ytk,Ythl,Yafm,C42,C43,C44,C61,Yeidos,Ytayft) Values ('" + C + "','ΕΤΑΙΡΕΙΑ " + C + "','ΕΠΕ','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','2100000000','094014201','1','1','T01','1','1','','','','','','','','','','','','','','','','','','ΕΜΠΟΡΙΟ','','','','','','','','','0','0','0','0','1','1')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gparep,Gchar,Gkat,GinDetTyp) Values ('T70.00','ΠΩΛΗΣΕΙΣ 24%','Ε603          ',2400,'00010','',50,0,'','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('T70.01','ΠΩΛΗΣΕΙΣ 13%','Ε601          ',1300,'00010','',0,'',''),('T20.00','ΑΓΟΡΕΣ 24%','Ε651          ',2400,'01010','',0,'',''),('T64.00','ΠΡΟΣΤΙΜΑ','               ',0,'01000005','',0,'','')");
 			foreach (string C in new[] { "TF1", "TF2" })
 				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('" + C + "','T70.00','" + (C == "TF1" ? "2.1" : "") + "'),('" + C + "','T70.01',''),('" + C + "','T20.00','')");
-			Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1) Values ('TF1','P1','ΠΕΛΑΤΗΣ Α'),('TF2','P1','ΠΕΛΑΤΗΣ Α')");
-			Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1) Values ('TF1','S1','ΠΡΟΜΗΘ Α')");
-			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400)");
-			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020')");
+			foreach (string T in new[] { "Pel", "Pro" })
+				Db.Execute("Insert Into " + T + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pafm,Pepag,Pmyf,Pemfmyf) Values " + (T == "Pel" ? "('TF1','P1','ΠΕΛΑΤΗΣ Α','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0),('TF2','P1','ΠΕΛΑΤΗΣ Α','','ΟΔΟΣ 5','ΑΘΗΝΑ','10431','094014210','',0,0)" : "('TF1','S1','ΠΡΟΜΗΘ Α','','ΟΔΟΣ 7','ΠΑΤΡΑ','26221','094014220','',0,0)"));
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('TF1',1,'20251005',0,'0','P1',100000,24000),('TF1',2,'20251110',0,'1','S1',50000,12000),('TF1',3,'20251201',0,'0','P1',20000,2600),('TF1',4,'20250915',0,'0','P1',30000,7200),('TF2',1,'20251020',0,'0','P1',10000,2400),('TF1',5,'20250301',0,'1','S1',15000,0)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('TF1',1,'T70.00',100000,24000,'20251005'),('TF1',2,'T20.00',50000,12000,'20251110'),('TF1',3,'T70.01',20000,2600,'20251201'),('TF1',4,'T70.00',30000,7200,'20250915'),('TF2',1,'T70.00',10000,2400,'20251020'),('TF1',5,'T64.00',15000,0,'20250301')");
 		}
 
 		private static void PrtData(Form Screen)
@@ -59,8 +59,9 @@ namespace Tests
 			Db.Run(Frm, Load);
 			foreach (string F in new[] { "Ccode0", "Ccode1", "Etos", "Mon0", "Mon1" })
 			{
-				TextBox Box = (TextBox)Frm.GetType().GetProperty(F, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Frm);
-				Box.Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF2" : F == "Etos" ? "2025" : F == "Mon0" ? "10" : "12";
+				PropertyInfo Box = Frm.GetType().GetProperty(F, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (Box != null)
+					((TextBox)Box.GetValue(Frm)).Text = F == "Ccode0" ? "TF1" : F == "Ccode1" ? "TF2" : F == "Etos" ? "2025" : F == "Mon0" ? "10" : "12";
 			}
 			return Frm;
 		}
@@ -156,6 +157,100 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheMyfStatementAndItsCoverListTheCustomersAndSuppliersAboveTheLimit()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.MyfSel = 0;
+				PrtMyf Myf = Screen<PrtMyf>("PrtMyf_Load");
+				Lbmodule.PopSelected = 1;
+				PrtData(Myf);
+				string[] L = Lines();
+				// TF1: customer P1 with one document above 300,00 (1.000,00), the two below go to the sum not cross-checked
+				Assert.Contains(L, X => X.Contains("094014210") && X.Contains("1.000,00"));
+				Assert.Contains(L, X => X.Contains("δεν υπόκεινται σε διασταύρωση") && X.Contains("500,00"));
+				Assert.Contains(L, X => X.Contains("094014220") && X.Contains("500,00"));
+
+				Lbprog.MyfSel = 1;
+				Myf = Screen<PrtMyf>("PrtMyf_Load");
+				PrtData(Myf);
+				L = Lines();
+				Assert.StartsWith("TF1", L[0]);
+				Assert.Contains("        1         1       1.000,00", L[1]);
+				Assert.Contains("        1         1         500,00", L[2]);
+				Assert.StartsWith("TF2", L[8]);
+
+				Myf.Ccode2.Text = "ZZ********";
+				PrtData(Myf);
+				Assert.Single(Answers.Texts);
+			}
+		}
+
+		[Fact]
+		public void TheAdjustmentStatementListsTheYearsExpensesOfAccountsWithAnAdjustmentCategory()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				PrtAnam Anam = Screen<PrtAnam>("PrtAnam_Load");
+				PrtData(Anam);
+				string[] L = Lines();
+				// TF1: the fine of 150,00 on T64.00 (category 5, E3 code 2005); TF2 has none
+				Assert.Equal(4, L.Length);
+				Assert.StartsWith("TF1", L[0]);
+				Assert.StartsWith("2005   T64.00", L[1]);
+				Assert.Contains("150,00", L[3]);
+				Anam.Ccode2.Text = "ZZ********";
+				PrtData(Anam);
+				Assert.Single(Answers.Texts);
+			}
+		}
+
+		[Fact]
+		public void TheYearlyMyfFileHoldsTheCustomersAndSuppliersAndAnUnknownCompanyIsRefused()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				SendMonth Send = new SendMonth();
+				Db.Run(Send, "SendMonth_Load");
+				Send.Ccode0.Text = "TF1";
+				Send.Ccode1.Text = "TF1";
+				Send.Etos.Text = "2025";
+				Db.Run(Send, "SendBut_Click");
+				string[] L = System.IO.File.ReadAllLines(Obnolix.My.MyProject.Application.Info.DirectoryPath + "/IL01", System.Text.Encoding.GetEncoding(1253));
+				// the company, customer P1 (one document of 1.000,00), the sums (500,00 not cross-checked), supplier S1, its sums
+				Assert.StartsWith("12025", L[1]);
+				Assert.StartsWith("200001094014210", L[2]);
+				Assert.StartsWith("3 0000000000000000 0000000000050000", L[3]);
+				Assert.StartsWith("400001094014220", L[4]);
+				Send.Ccode0.Text = "ZZ";
+				Send.Ccode1.Text = "ZZ";
+				Db.Run(Send, "SendBut_Click");
+				Assert.Single(Answers.Texts);
+				Send.Close();
+			}
+		}
+
+		[Fact]
+		public void TheBlankFormsShowTheChosenFormsPageAndABlankPageForOneNoFileNames()
+		{
+			Db.Start();
+			KenaEnt Kena = new KenaEnt();
+			Db.Run(Kena, "KenaEnt_Load");
+			ToolStripComboBox Epil = (ToolStripComboBox)typeof(KenaEnt).GetProperty("EntEpil", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Kena);
+			PictureBox Pict = (PictureBox)typeof(KenaEnt).GetProperty("Pict", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Kena);
+			Epil.SelectedIndex = 1;
+			Assert.Equal(new System.Drawing.Size(954, 1304), Pict.Image.Size);
+			System.Drawing.Image Ekath1 = Pict.Image;
+			Epil.SelectedIndex = 13;
+			Assert.NotSame(Ekath1, Pict.Image);
+			Assert.Equal(954, Pict.Image.Width);
+			Kena.Close();
+		}
+
+		[Fact]
 		public void PeriodicVatIsComputedFromTheQuartersMovementsAndAnUnknownMaskIsRefused()
 		{
 			Companies();
@@ -171,6 +266,9 @@ namespace Tests
 				Screen.Mon1.Text = "12";
 				Screen.OldFpa.CheckState = CheckState.Unchecked;
 				Lbmodule.PopSelected = 0;
+				Db.Run(Screen, "CalcDap_Click");
+				Assert.Equal("500,00", Screen.DapAx.Text);
+				Assert.Equal("120,00", Screen.DapFpa.Text);
 				PrtData(Screen);
 				Entypa Form = Shown().Single();
 				Db.Run(Form, "Entypa_Load");
@@ -187,6 +285,26 @@ namespace Tests
 				object Next = typeof(Entypa).GetProperty("Button04", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
 				typeof(Entypa).GetMethod("Tools_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Next, EventArgs.Empty });
 				Assert.Equal(2400, LbFpa.Nums[71]);
+				Form.Close();
+
+				// 268: the yearly statement of 2014 (codes of the old form): sales 1.000,00 at 23%, purchases 400,00 at 23%
+				Db.Execute("Delete From Glog Where Gcode In ('T71.00','T24.00')");
+				Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('T71.00','ΠΩΛΗΣΕΙΣ 23%','Π203          ',2300,'00000','',0,'',''),('T24.00','ΑΓΟΡΕΣ 23%','Π253          ',2300,'01000','',0,'','')");
+				Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('TF1','T71.00',''),('TF1','T24.00','')");
+				Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp) Values ('TF1',10,'20140310',0,'0','P1'),('TF1',11,'20140620',0,'1','S1')");
+				Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa) Values ('TF1',10,'T71.00',100000,23000),('TF1',11,'T24.00',40000,9200)");
+				Lbprog.EntSel = 1;
+				PrtFpa Ekath = new PrtFpa();
+				Db.Run(Ekath, "PrtFpa_Load");
+				Ekath.Ccode0.Text = "TF1";
+				Ekath.Ccode1.Text = "TF1";
+				Ekath.Etos.Text = "2014";
+				PrtData(Ekath);
+				Form = Shown().Single();
+				Db.Run(Form, "Entypa_Load");
+				Assert.Equal(23000, LbFpa.Nums[21]);
+				Assert.Equal(13800, LbFpa.Nums[71]);
+				Assert.NotNull(Form.Pict1.Image);
 				Form.Close();
 
 				Screen.Ccode2.Text = "ZZ";
