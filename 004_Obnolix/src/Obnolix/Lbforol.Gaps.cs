@@ -1,14 +1,121 @@
+using System;
+using Microsoft.VisualBasic;
+
 namespace Obnolix
 {
 	static partial class LbForol
 	{
-		// minimal: should sum the movements (E3InDt) into the E3 form's boxes (E3Out.Fnums, Pins1, Pins2)
+		// The year's movement lines (E3InDt, DimNo of them) summed by the E3 codes of their account (Clog.Cldfe 16-30, as
+		// CheckDfeNew lets them be typed) into the E3 form's boxes, on top of what LoadE3/LoadApogr put there:
+		// a code of 3 digits (ccc) is the box Fnums[ccc]; one of 5 (cccNN) also adds to line NN of its table, the tables
+		// the form's pages read: 102/202/302/313 Pins1[0..3], 161 Pins2[0], 185 [1], 181 [2], 198 [3], 800-803 [4..7]
+		// (column by 800/820/840/860), 144 [9], 150 [10]; the column is the first digit (1 trade, 2 production, 3 services,
+		// 4 farming). The sales (x00) by the activity code Kads (1-4) beside the code go to Pins2[8] (Page5E3's table).
+		// Then each column's result (x29 = income + closing stock - opening stock - purchases - impairment - expenses -
+		// depreciation - interest), less its deductions (x52 = x29 - x42), with its additions (x40 = x52 + x41), and the
+		// totals: the 5xx column sums each code of the four columns, 880-883 the 800 table's, 555 the total result.
 		public static void CalcNewE3(int DimNo, string Flags, byte BiblKat, byte FpaKat, bool DoEpim)
 		{
+			int I;
+			int J;
+			int Kod;
+			int Row;
+			int Col;
+			int Sub;
+			int Kad;
+			for (I = 0; I <= DimNo - 1; I++)
+			{
+				for (J = 3; J <= 5; J++)
+				{
+					Kod = checked((int)Math.Round(Conversion.Val(E3InDt[I].Cldfe[J])));
+					if (Kod <= 0 | Kod > 99999)
+					{
+						continue;
+					}
+					Row = Kod > 999 ? Kod / 100 : Kod;
+					E3Out.Fnums[Row] += E3InDt[I].Kaxia;
+					if (Kod > 999)
+					{
+						Col = Row / 100 - 1;
+						Sub = Kod % 100 - 1;
+						if (Row >= 800)
+						{
+							E3Out.Pins2[4 + (Row - 800) % 20, ((Row - 800) / 20) & 3, Sub % 24] += E3InDt[I].Kaxia;
+						}
+						else if (Col <= 3 && Sub <= 23)
+						{
+							switch (Row % 100)
+							{
+								case 2:
+									E3Out.Pins1[Col % 3, Sub % 6] += E3InDt[I].Kaxia;
+									break;
+								case 13:
+									E3Out.Pins1[3, Sub % 6] += E3InDt[I].Kaxia;
+									break;
+								case 61:
+									E3Out.Pins2[0, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+								case 85:
+									E3Out.Pins2[1, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+								case 81:
+									E3Out.Pins2[2, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+								case 98:
+									E3Out.Pins2[3, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+								case 44:
+									E3Out.Pins2[9, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+								case 50:
+									E3Out.Pins2[10, Col, Sub] += E3InDt[I].Kaxia;
+									break;
+							}
+						}
+					}
+					else if (Kod >= 100 && Kod <= 400 && Kod % 100 == 0 && E3InDt[I].Kads != null)
+					{
+						Kad = checked((int)Math.Round(Conversion.Val(E3InDt[I].Kads[J - 3])));
+						if (Kad >= 1 && Kad <= 4)
+						{
+							E3Out.Pins2[8, Kod / 100 - 1, Kad - 1] += E3InDt[I].Kaxia;
+						}
+					}
+				}
+			}
+			for (Col = 100; Col <= 400; Col += 100)
+			{
+				E3Out.Fnums[Col + 29] = E3Out.Fnums[Col] + E3Out.Fnums[Col + 22] + E3Out.Fnums[Col + 27] + E3Out.Fnums[Col + 4] + E3Out.Fnums[Col + 9] - E3Out.Fnums[Col + 1] - E3Out.Fnums[Col + 7] - E3Out.Fnums[Col + 2] - E3Out.Fnums[Col + 3] - E3Out.Fnums[Col + 23] - E3Out.Fnums[Col + 25] - E3Out.Fnums[Col + 28];
+				E3Out.Fnums[Col + 52] = E3Out.Fnums[Col + 29] - E3Out.Fnums[Col + 42];
+				E3Out.Fnums[Col + 40] = E3Out.Fnums[Col + 52] + E3Out.Fnums[Col + 41];
+			}
+			for (I = 0; I <= 99; I++)
+			{
+				E3Out.Fnums[500 + I] = E3Out.Fnums[100 + I] + E3Out.Fnums[200 + I] + E3Out.Fnums[300 + I] + E3Out.Fnums[400 + I];
+				if (I <= 3)
+				{
+					E3Out.Fnums[880 + I] = E3Out.Fnums[800 + I] + E3Out.Fnums[820 + I] + E3Out.Fnums[840 + I] + E3Out.Fnums[860 + I];
+				}
+			}
+			E3Out.Fnums[555] = E3Out.Fnums[540];
 		}
-		// minimal: the same for the old E3 form (before the new codes)
+		// The old E3 form (the codes of Clog.Cldfe 1-15, as CheckDfeOld lets them be typed): each line's value into its box.
 		public static void CalcOldE3(int DimNo, string Flags, byte BiblKat, byte FpaKat, byte CompType, int Apogr1, int Apogr2)
 		{
+			int I;
+			int J;
+			int Kod;
+			for (I = 0; I <= DimNo - 1; I++)
+			{
+				for (J = 0; J <= 2; J++)
+				{
+					Kod = checked((int)Math.Round(Conversion.Val(E3InDt[I].Cldfe[J])));
+					if (Kod > 0 && Kod <= 999)
+					{
+						E3Out.Fnums[Kod] += E3InDt[I].Kaxia;
+					}
+				}
+			}
 		}
 	}
 }
