@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Obnolix;
+using Xunit;
+
+namespace Tests
+{
+	// The E3 figures (issue 15): LbForol.CalcNewE3 over the year's movements, as the forms that show them run it.
+	public class E3Tests
+	{
+		// A company whose accounts carry the current E3 codes (Clog.Cldfe 16-30, the activity code after them):
+		// sales (100), purchases of merchandise (10201), expenses (123); movements of 2025 and one of 2024.
+		private static void Company()
+		{
+			Db.Start();
+			foreach (string T in new[] { "Company", "Clog", "Kin", "KinDet" })
+				Db.Execute("Delete From " + T + " Where Ccode='E3A'");
+			Db.Execute("Delete From Glog Where Gcode In ('E70.00','E20.00','E64.00')");
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cafm,Cface,C41,C43,Cgemi,CnomMorf,Caddr,Cpolh,Ctk,DtEnarx,DtLhxh) Values ('E3A','ΕΜΠΟΡΙΚΗ','ΑΕ','094014201',1,'1','0','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('E70.00','ΠΩΛΗΣΕΙΣ','',2400,'00010','',0,'',''),('E20.00','ΑΓΟΡΕΣ','',2400,'01010','',0,'',''),('E64.00','ΕΞΟΔΑ','',0,'01000','',0,'','')");
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('E3A','E70.00','" + new string(' ', 15) + "100  " + new string(' ', 10) + "1  '),('E3A','E20.00','" + new string(' ', 15) + "10201" + new string(' ', 13) + "'),('E3A','E64.00','" + new string(' ', 15) + "123  " + new string(' ', 13) + "')");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('E3A',1,'20250110',0,'0','P1',100000,24000),('E3A',2,'20250620',0,'0','P1',50000,12000),('E3A',3,'20250301',0,'1','S1',30000,7200),('E3A',4,'20250401',0,'1','S1',20000,0),('E3A',5,'20240501',0,'0','P1',40000,9600)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('E3A',1,'E70.00',100000,24000,'20250110'),('E3A',2,'E70.00',50000,12000,'20250620'),('E3A',3,'E20.00',30000,7200,'20250301'),('E3A',4,'E64.00',20000,0,'20250401'),('E3A',5,'E70.00',40000,9600,'20240501')");
+		}
+
+		// 274 Κατάσταση Αποτελεσμάτων Β.6: PrtE3 as the menu opens it (EntSel 19), its PrtData, the viewer's Load
+		// (ShowKatApot computes the E3 of 2024 and of 2025); an empty range of companies is refused.
+		[Fact]
+		public void TheStatementOfResultsSumsTheYearsMovementsByTheirE3CodesAndAnEmptyRangeIsRefused()
+		{
+			Company();
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.EntSel = 19;
+				PrtE3 Screen = new PrtE3();
+				Db.Run(Screen, "PrtE3_Load");
+				Screen.Ccode0.Text = "E3A";
+				Screen.Ccode1.Text = "E3A";
+				Screen.Etos.Text = "2025";
+				Lbmodule.PopSelected = 1;
+				typeof(PrtE3).GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+				Entypa Frm = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>().Single();
+				Db.Run(Frm, "Entypa_Load");
+				Frm.Close();
+				// the figures of 2025 (the last year computed): sales, purchases with their table line, expenses, result, totals
+				Assert.Equal(150000, LbForol.E3Out.Fnums[100]);
+				Assert.Equal(150000, LbForol.E3Out.Fnums[500]);
+				Assert.Equal(150000, LbForol.E3Out.Pins2[8, 0, 0]);
+				Assert.Equal(30000, LbForol.E3Out.Fnums[102]);
+				Assert.Equal(30000, LbForol.E3Out.Pins1[0, 0]);
+				Assert.Equal(20000, LbForol.E3Out.Fnums[123]);
+				Assert.Equal(100000, LbForol.E3Out.Fnums[129]);
+				Assert.Equal(100000, LbForol.E3Out.Fnums[529]);
+				Assert.Empty(Answers.Texts);
+
+				Screen.Ccode0.Text = "ZZZ";
+				Screen.Ccode1.Text = "ZZZ";
+				typeof(PrtE3).GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+				Assert.Single(Answers.Texts);
+				Assert.Empty(Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>());
+				Screen.Close();
+			}
+		}
+	}
+}
