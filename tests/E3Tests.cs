@@ -21,7 +21,7 @@ namespace Tests
 			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Cafm,Cface,C41,C43,Cgemi,CnomMorf,Caddr,Cpolh,Ctk,DtEnarx,DtLhxh) Values ('E3A','ΕΜΠΟΡΙΚΗ','ΑΕ','094014201',1,'1','0','','','ΟΔΟΣ 1','ΑΘΗΝΑ','10000','','')");
 			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('E70.00','ΠΩΛΗΣΕΙΣ','',2400,'00010','',0,'',''),('E20.00','ΑΓΟΡΕΣ','',2400,'01010','',0,'',''),('E64.00','ΕΞΟΔΑ','',0,'01000','',0,'','')");
 			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('E3A','E70.00','" + new string(' ', 15) + "100  " + new string(' ', 10) + "1  '),('E3A','E20.00','" + new string(' ', 15) + "10201" + new string(' ', 13) + "'),('E3A','E64.00','" + new string(' ', 15) + "123  " + new string(' ', 13) + "')");
-			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('E3A',1,'20250110',0,'0','P1',100000,24000),('E3A',2,'20250620',0,'0','P1',50000,12000),('E3A',3,'20250301',0,'1','S1',30000,7200),('E3A',4,'20250401',0,'1','S1',20000,0),('E3A',5,'20240501',0,'0','P1',40000,9600)");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kypo,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('E3A',1,'20250110','0',0,'0','P1',100000,24000),('E3A',2,'20250620','0',0,'0','P1',50000,12000),('E3A',3,'20250301','0',0,'1','S1',30000,7200),('E3A',4,'20250401','0',0,'1','S1',20000,0),('E3A',5,'20240501','0',0,'0','P1',40000,9600)");
 			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('E3A',1,'E70.00',100000,24000,'20250110'),('E3A',2,'E70.00',50000,12000,'20250620'),('E3A',3,'E20.00',30000,7200,'20250301'),('E3A',4,'E64.00',20000,0,'20250401'),('E3A',5,'E70.00',40000,9600,'20240501')");
 		}
 
@@ -62,6 +62,50 @@ namespace Tests
 				Assert.Empty(Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Entypa>());
 				Screen.Close();
 			}
+		}
+	
+		// The lines a report handed to its print window, squeezed; the window is closed.
+		private static string[] Printed()
+		{
+			Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+			int Count = Convert.ToInt32(typeof(Lbprint).GetField("PrtCount", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt));
+			string[] All = (string[])typeof(Lbprint).GetField("PrtLines", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt);
+			Prt.Close();
+			return All.Take(Count).Select(L => string.Join(" ", L.Substring(0, L.Length - 5).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToArray();
+		}
+
+		private static TextBox Box(Form Frm, string Name)
+		{
+			return (TextBox)Frm.GetType().GetProperty(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Frm, null);
+		}
+
+		// 241 Εικόνα Επιχείρησης and 208 Στατιστικά: their E3 part now shows the figures of the movements (2025; 2024-2025).
+		[Fact]
+		public void CompanyViewAndStatisticsPrintTheE3FiguresOfTheMovements()
+		{
+			Company();
+			PrtCompView View = new PrtCompView();
+			Db.Run(View, "PrtCompView_Load");
+			Box(View, "Ccode0").Text = "E3A";
+			Box(View, "Ccode1").Text = "E3A";
+			Box(View, "Etos").Text = "2025";
+			Box(View, "Mon").Text = "12";
+			View.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(View, null);
+			string[] Lines = Printed();
+			Assert.Contains("Ακαθάριστα έσοδα 1.500,00 0,00 0,00 0,00", Lines);
+			Assert.Contains("Αγορές χρήσης 300,00 0,00 0,00", Lines);
+			Assert.Contains("Μικτά κέρδη χρήσης 1.000,00 0,00 0,00 0,00", Lines);
+			View.Close();
+
+			EktStats Stats = new EktStats();
+			Db.Run(Stats, "EktStats_Load");
+			Box(Stats, "Ccode").Text = "E3A";
+			Box(Stats, "Etos0").Text = "2024";
+			Box(Stats, "Etos1").Text = "2025";
+			Stats.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Stats, null);
+			Lines = Printed();
+			Assert.Contains("Ακαθάριστα έσοδα 1.900,00 0,00 0,00", Lines);
+			Stats.Close();
 		}
 	}
 }
