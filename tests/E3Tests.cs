@@ -79,11 +79,16 @@ namespace Tests
 			return (TextBox)Frm.GetType().GetProperty(Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Frm, null);
 		}
 
-		// 241 Εικόνα Επιχείρησης and 208 Στατιστικά: their E3 part now shows the figures of the movements (2025; 2024-2025).
+		// 241 Εικόνα Επιχείρησης, 208 Στατιστικά and 249 Μηνιαία Οικονομική Αναφορά: their E3 part shows the figures of the
+		// movements (2025; 2024-2025; 2025 by month, for a company with its E3 of the year, E31/E32, put in as E3Dt would).
 		[Fact]
-		public void CompanyViewAndStatisticsPrintTheE3FiguresOfTheMovements()
+		public void CompanyViewStatisticsAndMonthlyReportPrintTheE3FiguresOfTheMovements()
 		{
 			Company();
+			Db.Execute("Delete From E31 Where Ccode='E3A'");
+			Db.Execute("Delete From E32 Where Ccode='E3A'");
+			Db.Execute("Insert Into E31 (Ccode,E3Etos,E3Flags) Values ('E3A',2025,'1')");
+			Db.Execute("Insert Into E32 (Ccode,E3Etos) Values ('E3A',2025)");
 			PrtCompView View = new PrtCompView();
 			Db.Run(View, "PrtCompView_Load");
 			Box(View, "Ccode0").Text = "E3A";
@@ -106,6 +111,17 @@ namespace Tests
 			Lines = Printed();
 			Assert.Contains("Ακαθάριστα έσοδα 1.900,00 0,00 0,00", Lines);
 			Stats.Close();
+
+			PrtOikAnaf Anaf = new PrtOikAnaf();
+			Db.Run(Anaf, "PrtOikAnaf_Load");
+			Box(Anaf, "Ccode0").Text = "E3A";
+			Box(Anaf, "Ccode1").Text = "E3A";
+			Box(Anaf, "Etos").Text = "2025";
+			Box(Anaf, "Mon").Text = "12";
+			Anaf.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Anaf, null);
+			Lines = Printed();
+			Assert.Contains("ΕΣΟΔΑ ΕΜΠΟΡΙΚΗΣ ΔΡΑΣΤ/ΤΑΣ 1000,00 0,00 0,00 0,00 0,00 500,00 0,00 0,00 0,00 0,00 0,00 0,00 1500,00", Lines);
+			Anaf.Close();
 		}
 	}
 }
