@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Obnolix;
 using Xunit;
 
@@ -122,6 +123,40 @@ namespace Tests
 			Lines = Printed();
 			Assert.Contains("ΕΣΟΔΑ ΕΜΠΟΡΙΚΗΣ ΔΡΑΣΤ/ΤΑΣ 1000,00 0,00 0,00 0,00 0,00 500,00 0,00 0,00 0,00 0,00 0,00 0,00 1500,00", Lines);
 			Anaf.Close();
+		}
+
+		// 273 Ν: the legal persons' form. E5Dt (from the company screen) saves its boxes to E5 and shows them again; PrtE5
+		// refuses a range with no company. (The viewer's ShowE5 loads its pages from Application.StartupPath, which under
+		// the test runner is the runner's folder: it is tried from the menu instead.)
+		[Fact]
+		public void TheLegalPersonsFormsBoxesAreSavedAndShownAgainAndAnEmptyRangeIsRefused()
+		{
+			Company();
+			Db.Execute("Delete From E5 Where Ccode='E3A'");
+			Lbmodule.Sdate = new DateTime(2025, 12, 31);
+			Lbprog.Gcode[0] = "E3A";
+			using (Dialogs Answers = new Dialogs())
+			{
+				E5Dt Dt = new E5Dt();
+				Db.Run(Dt, "E5Dt_Load");
+				Dt.E008.Text = "1.234,50";
+				Dt.E009.Text = "100,00";
+				Db.Run(Dt, "SaveBut_Click");
+				Assert.Equal(123450, Convert.ToInt32(Db.Value("Select E5_008 From E5 Where Ccode='E3A' And E5Etos=2025")));
+				Dt = new E5Dt();
+				Db.Run(Dt, "E5Dt_Load");
+				Assert.Equal(1234.5, Conversion.Val(Dt.E008.Text.Replace(".", "").Replace(",", ".")));
+				Dt.Close();
+
+				PrtE5 Screen = new PrtE5();
+				Db.Run(Screen, "PrtE5_Load");
+				Lbmodule.PopSelected = 1;
+				Assert.Empty(Answers.Texts);
+				Box(Screen, "Ccode2").Text = "ZZ*";
+				typeof(PrtE5).GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, null);
+				Assert.Single(Answers.Texts);
+				Screen.Close();
+			}
 		}
 	}
 }
