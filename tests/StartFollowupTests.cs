@@ -60,6 +60,51 @@ namespace Tests
 		}
 
 		[Fact]
+		public void KinSrchHandsItsMovementBackToTheMovementNumber()
+		{
+			Db.Start();
+			Db.Execute("Delete From Kin Where Ccode='AT7'");
+			Db.Execute("Delete From Company Where Ccode='AT7'");
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass) Values ('AT7','ΔΟΚΙΜΗ','','0','0',1,'','0','','','')");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kypo,Kpp,Kaitio,KparCod,Kparast,Kparnum,Kseira,Kflag,KtroPlhr,Keispr,KparNo,Kisot,Kmark,Ksended,Smark,KautTim,Kaxia,Kfpa) Values ('AT7',2,'20261205','','','ΠΩΛΗΣΗ ΔΥΟ','TP','','2','','0',0,0,0,0,'',0,'',0,200,48)");
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800 };
+			Dialogs Answers = new Dialogs();
+			try
+			{
+				Parent.Show();
+				Lbmodule.Sdate = new DateTime(2026, 12, 10);
+				KinDt Screen = Obnolix.My.MyProject.Forms.KinDt;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Pump();
+				Screen.Ccode.Text = "AT7";
+				Screen.Kdate.Focus();
+				Pump();
+				Screen.Kaa.Focus();
+				Pump();
+				// F3 in the movement number (KinDt_KeyDown keeps the key and opens the movements' list).
+				typeof(KinDt).GetField("KeyPr", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Screen, (short)114);
+				KinSrch Picker = Obnolix.My.MyProject.Forms.KinSrch;
+				Picker.MdiParent = Parent;
+				Picker.Show();
+				Pump();
+				Lbprog.Gcode[18] = "AT7       2";
+				Picker.Close();
+				Pump();
+				Assert.Equal("2", Screen.Kaa.Text);
+				Assert.Equal("ΠΩΛΗΣΗ ΔΥΟ", Screen.Kaitio.Text);
+				Screen.Dispose();
+			}
+			finally
+			{
+				Answers.Dispose();
+				Parent.Dispose();
+				Db.Execute("Delete From Kin Where Ccode='AT7'");
+				Db.Execute("Delete From Company Where Ccode='AT7'");
+			}
+		}
+
+		[Fact]
 		public void AMovementTakesTheNextDocumentNumberAndStoresTheCounter()
 		{
 			Db.Start();

@@ -88,8 +88,16 @@ namespace Obnolix.My
 				public void OnMessage(ref Message m)
 				{
 					target.OnMessage(ref m);
-					if (m.Msg == 7 && form.ActiveControl == null && kept != null && !kept.IsDisposed && form.Contains(kept))
+					if (m.Msg != 7)
+						return;
+					if (kept == null)
+						return;
+					// Mono raises no Activated when its MDI parent still holds the form as its active control
+					if (form.MdiParent != null && form.MdiParent.ActiveControl == form)
+						ActiveField.SetValue(form.MdiParent, null);
+					if (form.ActiveControl == null && !kept.IsDisposed && form.Contains(kept))
 						ActiveField.SetValue(form, kept);
+					kept = null;
 				}
 			}
 		}
