@@ -64,6 +64,7 @@ namespace Obnolix.My
 				private readonly Form form;
 				private readonly IWindowTarget target;
 				private Control kept;
+				private bool shown;
 
 				private FocusKeeper(Form form)
 				{
@@ -90,6 +91,9 @@ namespace Obnolix.My
 					target.OnMessage(ref m);
 					if (m.Msg != 7)
 						return;
+					if (!shown && form.ActiveControl == null)
+						form.SelectNextControl(null, true, true, true, false); // the first field, as Windows gives a form shown anew
+					shown = true;
 					if (kept == null)
 						return;
 					// Mono raises no Activated when its MDI parent still holds the form as its active control
