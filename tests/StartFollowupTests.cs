@@ -105,6 +105,31 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AScreenShownAnewHasAFieldActiveForItsFirstActivated()
+		{
+			Db.Start();
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800 };
+			try
+			{
+				Parent.Show();
+				Lbprog.Scomp = "";
+				Lbprog.Ergasia[13] = 1;
+				// OikDt_Activated (502) picks its tab by ActiveControl.TabIndex on its first activation.
+				OikDt Screen = Obnolix.My.MyProject.Forms.OikDt;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Pump();
+				Assert.NotNull(Screen.ActiveControl);
+				Screen.Dispose();
+			}
+			finally
+			{
+				Lbprog.Ergasia[13] = 0;
+				Parent.Dispose();
+			}
+		}
+
+		[Fact]
 		public void AMovementTakesTheNextDocumentNumberAndStoresTheCounter()
 		{
 			Db.Start();
