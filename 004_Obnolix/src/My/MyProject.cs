@@ -64,6 +64,7 @@ namespace Obnolix.My
 				private readonly Form form;
 				private readonly IWindowTarget target;
 				private Control kept;
+				private bool shown;
 
 				private FocusKeeper(Form form)
 				{
@@ -88,8 +89,19 @@ namespace Obnolix.My
 				public void OnMessage(ref Message m)
 				{
 					target.OnMessage(ref m);
-					if (m.Msg == 7 && form.ActiveControl == null && kept != null && !kept.IsDisposed && form.Contains(kept))
+					if (m.Msg != 7)
+						return;
+					if (!shown && form.ActiveControl == null)
+						form.SelectNextControl(null, true, true, true, false); // the first field, as Windows gives a form shown anew
+					shown = true;
+					if (kept == null)
+						return;
+					// Mono raises no Activated when its MDI parent still holds the form as its active control
+					if (form.MdiParent != null && form.MdiParent.ActiveControl == form)
+						ActiveField.SetValue(form.MdiParent, null);
+					if (form.ActiveControl == null && !kept.IsDisposed && form.Contains(kept))
 						ActiveField.SetValue(form, kept);
+					kept = null;
 				}
 			}
 		}
