@@ -1250,18 +1250,6 @@ namespace Obnolix
 			Rs.Close();
 		}
 
-		// The title tells Εισαγωγή from Μεταβολή (LoadKin, ZeroAll). Windows repaints an MDI child's caption when its
-		// Text changes; Mono draws it only with the frame (a move, an activation), so the frame is painted here. Only under Mono.
-		protected override void OnTextChanged(EventArgs e)
-		{
-			base.OnTextChanged(e);
-			if (IsMdiChild && IsHandleCreated && Type.GetType("Mono.Runtime") != null)
-			{
-				Message NcPaint = Message.Create(Handle, 0x85, IntPtr.Zero, IntPtr.Zero);
-				WndProc(ref NcPaint);
-			}
-		}
-
 		// Writes the movement (Kin, its lines in KinDet and its payments in KinEispPlhr) for Lbprog.Ergasia[18]
 		// (1 new, 2 change, 3 delete), as AadeKin.SaveBut_Click does; a new one only within the demo limit (Lbmodule.Demo).
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)

@@ -79,6 +79,16 @@ namespace Obnolix.My
 					FocusKeeper keeper = new FocusKeeper(form);
 					form.WindowTarget = keeper;
 					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
+					// Windows repaints an MDI child's caption when its Text changes (KinDt's Εισαγωγή/Μεταβολή); Mono
+					// draws it only with the frame, so the frame is painted then.
+					form.TextChanged += (sender, e) =>
+					{
+						if (form.IsMdiChild && form.IsHandleCreated)
+						{
+							Message NcPaint = Message.Create(form.Handle, 0x85, IntPtr.Zero, IntPtr.Zero);
+							keeper.target.OnMessage(ref NcPaint);
+						}
+					};
 				}
 
 				public void OnHandleChange(IntPtr newHandle)
