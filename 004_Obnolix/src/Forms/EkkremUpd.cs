@@ -8,7 +8,7 @@ namespace Obnolix
 {
 	// ενημέρωση εκκρεμοτήτων εταιρείας: Cekkrem.Cekkr κρατά "1"/"0" ανά Chk (θέση I+1), όπως τη διαβάζει η EkkremPrt·
 	// οι θέσεις των Chk ανά μήνα ορίζονται από τη Lbmodule.FixChkPosistions
-	public partial class EkkremUpd
+	public partial class EkkremUpd : Form
 	{
 		public CheckBox[] Chk = new CheckBox[69];
 		public ComboBox Etos = new ComboBox();

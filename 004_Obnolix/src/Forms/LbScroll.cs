@@ -7,7 +7,7 @@ namespace Obnolix
 {
 	// λίστα επιλογής: οι γραμμές χωρίζονται με "|"· μία επιλογή επιστρέφει στο Lbprog.ScrSel (1,2,..., 0 = καμία),
 	// πολλαπλή επιλογή στο Lbprog.ScrStr ("1"/"0" ανά γραμμή)
-	public partial class LbScroll
+	public partial class LbScroll : Form
 	{
 		private ListBox Lst;
 		private CheckedListBox ChkLst;

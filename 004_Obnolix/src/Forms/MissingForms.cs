@@ -7,12 +7,4 @@ namespace Obnolix
 	public partial class BackRestSql : Form
 	{
 	}
-
-	public partial class EkkremUpd : Form
-	{
-	}
-
-	public partial class LbScroll : Form
-	{
-	}
 }
