@@ -336,7 +336,8 @@ create table e23 (
 
 -- the company's E3 of a year as the readers take it by position (E31.*): the activity codes (2 of 12 characters in
 -- each of e3kads1-2, Page5E3), the flags (4: LoadApogr/LoadTekmApogr by their 1st and 10th character), the status
--- flags (53, Page1E3), the boxes that LoadE3 reads (124-139); the other positions are E3Dt's boxes
+-- flags (53, Page1E3), the boxes that LoadE3 reads (124-139); the other positions are E3Dt's boxes (E3Dt.E3Map: the
+-- documents' numbering, Apo then Eos, in 7-119 with 53 aside, three integers in 120-122)
 create table e31 (
 	ccode text,
 	e3etos integer,
@@ -482,7 +483,7 @@ create table e31 (
 );
 
 -- the rest of it, by position (E32.*): the boxes and tables that LoadE3 (4-35, 84-109) and LoadE5 (85-107) read,
--- the texts that Page1E3 writes (36-38, 48-52, 57-65)
+-- the texts that Page1E3 writes (36-38, 48-52, 57-65); 110-111 E3Dt's boxes that no reader reads (IE2Symb, IE2Topo)
 create table e32 (
 	ccode text,
 	e3etos integer,
@@ -594,6 +595,8 @@ create table e32 (
 	e3n107 integer default 0,
 	e3n108 integer default 0,
 	e3n109 integer default 0,
+	e3t110 text default '',
+	e3t111 text default '',
 	primary key (ccode, e3etos)
 );
 

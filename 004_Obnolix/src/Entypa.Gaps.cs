@@ -264,6 +264,14 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 26:
+					// Φ6 (the farmers' VAT refund): the company and its representative in the order ShowAgrot reads them, the choice of
+					// field 10 (Cface), the IBAN (11) and the bank (16) of the first account typed in E3Dt, of the company's latest E3
+					Sql = "(Select Max(E3Etos) From E32 Where E32.Ccode=Company.Ccode)";
+					RstRslt1.Open("Select Cepon,Conoma,Cpatera,Cafm,(Select Dname From Doy Where Dcode=Cdoy),Ctayft,Cthl1,Caddr,Cpolh,Ctk,Cface,(Select Mid(E3t058,1,27) From E32 Where E32.Ccode=Company.Ccode And E3Etos=" + Sql + "),Yepon,Yonoma,Ypatera,Yafm,(Select Mid(E3t065,1,30) From E32 Where E32.Ccode=Company.Ccode And E3Etos=" + Sql + ") From Company Where Ccode='" + Cc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					ShowAgrot();
+					RstRslt1.Close();
+					break;
 				case 5:
 				case 19:
 					// the movement lines with their account's E3 codes (Clog.Cldfe): of the year for the legal persons' form (E5),

@@ -31,7 +31,7 @@ namespace Obnolix
 
         private void ApoPar_Leave(object eventSender, EventArgs eventArgs)
         {
-            short short_ = Conversions.ToShort(Strings.Mid(((TextBox)eventSender).Name, 7, 1));
+            short short_ = Conversions.ToShort(Strings.Mid(((TextBox)eventSender).Name, 7, 2));
             if (Operators.CompareString(Strings.Trim(ParPerMax[short_].Text), "", false) == 0)
             {
                 ApoPar[short_].Text = "0";
@@ -47,7 +47,7 @@ namespace Obnolix
 
         private void EosPar_Leave(object eventSender, EventArgs eventArgs)
         {
-            short short_ = Conversions.ToShort(Strings.Mid(((TextBox)eventSender).Name, 7, 1));
+            short short_ = Conversions.ToShort(Strings.Mid(((TextBox)eventSender).Name, 7, 2));
             if (Operators.CompareString(Strings.Trim(ParPerMax[short_].Text), "", false) == 0)
             {
                 EosPar[short_].Text = "0";
