@@ -79,6 +79,13 @@ namespace Obnolix.My
 					FocusKeeper keeper = new FocusKeeper(form);
 					form.WindowTarget = keeper;
 					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
+					// a screen shown modally that disposes itself (ExitBut's Dispose, E3Dt or E5Dt from the viewer) ends its
+					// dialog as Windows does; Mono would leave the other windows disabled
+					form.HandleDestroyed += (sender, e) =>
+					{
+						if (form.Modal)
+							form.DialogResult = DialogResult.Cancel;
+					};
 					// Windows repaints an MDI child's caption when its Text changes (KinDt's Εισαγωγή/Μεταβολή); Mono
 					// draws it only with the frame, so the frame is painted then.
 					form.TextChanged += (sender, e) =>
