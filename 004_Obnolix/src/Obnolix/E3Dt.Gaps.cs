@@ -352,11 +352,11 @@ namespace Obnolix
 			Lbmodule.CountCtrls(this, ref FldCnt);
 			string Cc = Strings.Trim(Lbprog.Gcode[0]).Replace("'", "''");
 			ADODB.Recordset Rs = new ADODB.Recordset();
-			Rs.Open("Select ParCod From Parast Where Ccode='" + Cc + "' And ParAuto=1 Order By ParCod", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
+			Rs.Open("Select ParCod,ParMax From Parast Where Ccode='" + Cc + "' And ParAuto=1 Order By ParCod", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
 			for (I = 0; I <= 55 && !Rs.EOF; I++)
 			{
 				ParCod[I] = Conversions.ToString(Rs.Fields[0].Value);
-				ParPer[I] = ParCod[I];
+				ParPer[I] = ParCod[I] + " " + Strings.Trim(Conversions.ToString(Operators.ConcatenateObject("", Rs.Fields[1].Value)));
 				Rs.MoveNext();
 			}
 			Rs.Close();
