@@ -279,6 +279,23 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 22:
+					// the company (0 code, 1-2 name, 3 ΑΦΜ, 4-6 address, 7 Δ.Ο.Υ., 8 title, 9-10 book and VAT kind as CalcE5 takes them),
+					// its partners' E5 figures (CalcMet: CntMet1 the last), one certificate a page (ShowEpixAm draws partner CntMet2 on Pict 0)
+					RstRslt1.Open("Select Ccode,Cepon,Conoma,Cafm,Caddr,Cpolh,Ctk,(Select Dname From Doy Where Dcode=Cdoy),Ctitlos,Val(C41),Val(C43) From Company Where Ccode='" + Cc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					CntMet1 = -1;
+					if (RstRslt1.RecordCount > 0)
+					{
+						CalcMet();
+					}
+					for (CntMet2 = Math.Min(CntMet1, (short)8); CntMet2 >= 0; CntMet2--)
+					{
+						ShowEpixAm();
+						Pict[CntMet2].Image = Pict[0].Image;
+						PgBut[CntMet2].Visible = true;
+					}
+					RstRslt1.Close();
+					break;
 				case 7:
 				case 8:
 					LoadIntra(Cc);

@@ -204,7 +204,7 @@ namespace Obnolix
 			Lbprog.EntEos = 0;
 			Lbprog.EntSel = 22;
 			Lbprog.EntRec = "";
-			string sql = "Select Ccode From Company Where Cface=1 And Ccode>='" + SqlText(array[0]) + "' And Ccode<='" + SqlText(array[1]) + "'";
+			string sql = "Select Ccode From Company Where Cface=1 And Ccode>='" + SqlText(Strings.Trim(array[0])) + "' And Ccode<='" + SqlText(array[1]) + "'";
 			if (Operators.CompareString(array[2], Strings.StrDup(10, "*"), false) != 0)
 			{
 				sql = sql + " And Ccode Like '" + SqlText(array[2]) + "'";
