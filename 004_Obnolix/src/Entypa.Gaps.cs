@@ -264,6 +264,9 @@ namespace Obnolix
 					}
 					RstRslt1.Close();
 					break;
+				case 4:
+					ShowE3();
+					break;
 				case 5:
 				case 19:
 					// the movement lines with their account's E3 codes (Clog.Cldfe): of the year for the legal persons' form (E5),
