@@ -80,7 +80,8 @@ namespace Obnolix
 				PrtPict();
 			}
 		}
-		// lays out the pictures' frame, the scroll bars and the page buttons under them
+		// lays out the pictures' frame, the scroll bars and the page buttons under them, and for the forms 4 and 5 the row of
+		// E3But/Nbut, which Entypa_Activated shows only after Load has laid out the first page
 		private void Entypa_Resize(object sender, EventArgs e)
 		{
 			if (WindowState == FormWindowState.Minimized || Pict == null)
@@ -89,7 +90,7 @@ namespace Obnolix
 			}
 			checked
 			{
-				int Bot = PgBut0.Height + 2 + (E3But.Visible | Nbut.Visible ? E3But.Height : 0);
+				int Bot = PgBut0.Height + 2 + (Lsel == 4 | Lsel == 5 ? E3But.Height : 0);
 				Frame.Top = Tools.Height + 1;
 				Frame.Left = 0;
 				Frame.Width = Math.Max(ClientRectangle.Width - VScroll.Width - 1, 1);
