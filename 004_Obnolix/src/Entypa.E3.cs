@@ -29,7 +29,7 @@ namespace Obnolix
 				LbForol.InitE3();
 				RstRslt1.Open("Select Clog.Cldfe,Kin.Kdate,Kin.Kypo,Kin.Kpp,Kin.Kflag,KinDet.Kaxia,KinDet.Kfpa From (KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(Letos) + "' Order By Kin.Kdate", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 				Cnt = RstRslt1.RecordCount;
-				LbForol.E3InDt = new LbForol.E3InRec[Math.Max(Cnt, 1)];
+				LbForol.E3InDt = new LbForol.E3InRec[Cnt];
 				for (I = 0; I < Cnt; I++)
 				{
 					string Dfe = Conversions.ToString(RstRslt1.Fields[0].Value);
