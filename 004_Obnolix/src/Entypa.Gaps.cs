@@ -226,6 +226,22 @@ namespace Obnolix
 					ShowPros();
 					RstRslt1.Close();
 					break;
+				case 27:
+					// the certificates of withheld tax (PrtBebFor): a page for each supplier (Kpp) with expenses of the year on the accounts
+					// of Llog, on the terms of ShowBebApod's own list, which draws the supplier at RstRslt1's row on Pict[0]
+					RstRslt1.Open("Select Distinct Kin.Kpp From (KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Pro On Kin.Ccode=Pro.Ccode And Kin.Kpp=Pro.Pcode Where (Klog='" + SqlText(Llog[0]) + "' Or Klog='" + SqlText(Llog[1]) + "' Or Klog='" + SqlText(Llog[2]) + "' Or Klog='" + SqlText(Llog[3]) + "' Or Klog='" + SqlText(Llog[4]) + "') And Kin.Kflag='1' And KinDet.Ccode='" + Cc + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(Letos) + "' And KinDet.Kaxia<>0 Order By Kin.Kpp", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					Image[] Pages = new Image[9];
+					for (I = 0; I <= 8 && !RstRslt1.EOF; I++)
+					{
+						ShowBebApod();
+						Pages[I] = Pict[0].Image;
+						PgBut[I].Visible = true;
+						RstRslt1.MoveNext();
+					}
+					for (I = 0; I <= 8; I++)
+						Pict[I].Image = Pages[I];
+					RstRslt1.Close();
+					break;
 				case 15:
 					// the municipal tax of the period by its rate (Gparep), of the branch chosen in PrtDhmot, as PrtTelosLst sums it
 					Sql = "Select Gparep,Sum(KinDet.Kaxia) From ((KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.CLcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode Where Gparep<>0 And Kflag='0' And Ltrim(Clog.Cldfe)<>'' And Kin.Ccode='" + Cc + "' And Left(Kdate,6)>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Kdate,6)<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "'";

@@ -19,6 +19,12 @@ namespace Obnolix
 			Lbprog.EntEtos = checked((int)Math.Round(Conversion.Val(this.Etos.Text)));
 			Lbprog.EntApo = 1;
 			Lbprog.EntEos = 12;
+			// the screen has no accounts: the tax accounts of the parameters (703), where ProsFor's LoadLogs puts them
+			Lbprog.EntLog[0] = Strings.Trim(Lbprog.Lfor);
+			Lbprog.EntLog[1] = "";
+			Lbprog.EntLog[2] = Strings.Trim(Lbprog.LnoFor);
+			Lbprog.EntLog[3] = "";
+			Lbprog.EntLog[4] = "";
 			Lbprog.EntSel = 27;
 			Lbprog.ShowEntypa(C);
 		}
