@@ -80,7 +80,8 @@ namespace Obnolix
 				PrtPict();
 			}
 		}
-		// lays out the pictures' frame, the scroll bars and the page buttons under them
+		// lays out the pictures' frame, the scroll bars and the page buttons under them, and for the forms 4 and 5 the row of
+		// E3But/Nbut, which Entypa_Activated shows only after Load has laid out the first page
 		private void Entypa_Resize(object sender, EventArgs e)
 		{
 			if (WindowState == FormWindowState.Minimized || Pict == null)
@@ -89,7 +90,7 @@ namespace Obnolix
 			}
 			checked
 			{
-				int Bot = PgBut0.Height + 2 + (E3But.Visible | Nbut.Visible ? E3But.Height : 0);
+				int Bot = PgBut0.Height + 2 + (Lsel == 4 | Lsel == 5 ? E3But.Height : 0);
 				Frame.Top = Tools.Height + 1;
 				Frame.Left = 0;
 				Frame.Width = Math.Max(ClientRectangle.Width - VScroll.Width - 1, 1);
@@ -226,6 +227,22 @@ namespace Obnolix
 					ShowPros();
 					RstRslt1.Close();
 					break;
+				case 27:
+					// the certificates of withheld tax (PrtBebFor): a page for each supplier (Kpp) with expenses of the year on the accounts
+					// of Llog, on the terms of ShowBebApod's own list, which draws the supplier at RstRslt1's row on Pict[0]
+					RstRslt1.Open("Select Distinct Kin.Kpp From (KinDet Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Pro On Kin.Ccode=Pro.Ccode And Kin.Kpp=Pro.Pcode Where (Klog='" + SqlText(Llog[0]) + "' Or Klog='" + SqlText(Llog[1]) + "' Or Klog='" + SqlText(Llog[2]) + "' Or Klog='" + SqlText(Llog[3]) + "' Or Klog='" + SqlText(Llog[4]) + "') And Kin.Kflag='1' And KinDet.Ccode='" + Cc + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(Letos) + "' And KinDet.Kaxia<>0 Order By Kin.Kpp", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					Image[] Pages = new Image[9];
+					for (I = 0; I <= 8 && !RstRslt1.EOF; I++)
+					{
+						ShowBebApod();
+						Pages[I] = Pict[0].Image;
+						PgBut[I].Visible = true;
+						RstRslt1.MoveNext();
+					}
+					for (I = 0; I <= 8; I++)
+						Pict[I].Image = Pages[I];
+					RstRslt1.Close();
+					break;
 				case 15:
 					// the municipal tax of the period by its rate (Gparep), of the branch chosen in PrtDhmot, as PrtTelosLst sums it
 					Sql = "Select Gparep,Sum(KinDet.Kaxia) From ((KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.CLcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa) Inner Join Glog On KinDet.Klog=Glog.Gcode Where Gparep<>0 And Kflag='0' And Ltrim(Clog.Cldfe)<>'' And Kin.Ccode='" + Cc + "' And Left(Kdate,6)>='" + Conversions.ToString(Letos) + Strings.Format(Lapo, "00") + "' And Left(Kdate,6)<='" + Conversions.ToString(Letos) + Strings.Format(Leos, "00") + "'";
@@ -272,6 +289,9 @@ namespace Obnolix
 					ShowAgrot();
 					RstRslt1.Close();
 					break;
+				case 4:
+					ShowE3();
+					break;
 				case 5:
 				case 19:
 					// the movement lines with their account's E3 codes (Clog.Cldfe): of the year for the legal persons' form (E5),
@@ -284,6 +304,23 @@ namespace Obnolix
 					else if (RstRslt1.RecordCount > 0)
 					{
 						ShowKatApot();
+					}
+					RstRslt1.Close();
+					break;
+				case 22:
+					// the company (0 code, 1-2 name, 3 ΑΦΜ, 4-6 address, 7 Δ.Ο.Υ., 8 title, 9-10 book and VAT kind as CalcE5 takes them),
+					// its partners' E5 figures (CalcMet: CntMet1 the last), one certificate a page (ShowEpixAm draws partner CntMet2 on Pict 0)
+					RstRslt1.Open("Select Ccode,Cepon,Conoma,Cafm,Caddr,Cpolh,Ctk,(Select Dname From Doy Where Dcode=Cdoy),Ctitlos,Val(C41),Val(C43) From Company Where Ccode='" + Cc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+					CntMet1 = -1;
+					if (RstRslt1.RecordCount > 0)
+					{
+						CalcMet();
+					}
+					for (CntMet2 = Math.Min(CntMet1, (short)8); CntMet2 >= 0; CntMet2--)
+					{
+						ShowEpixAm();
+						Pict[CntMet2].Image = Pict[0].Image;
+						PgBut[CntMet2].Visible = true;
 					}
 					RstRslt1.Close();
 					break;
