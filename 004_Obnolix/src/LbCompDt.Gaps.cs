@@ -339,11 +339,6 @@ namespace Obnolix
 			Rslt = null;
 		}
 
-		private static int Cents(string Txt)
-		{
-			return (int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Txt, ".", ""), ",", ".")) * 100);
-		}
-
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
 		{
 			object RecAff;
@@ -409,26 +404,26 @@ namespace Obnolix
 			{
 				Lbprog.DtComp.Pist.Period[I] = (byte)Period[I].CheckState;
 				Lbprog.DtComp.Pist.Pchange[I] = (byte)Pchange[I].CheckState;
-				Lbprog.DtComp.Pist.Pposo[I] = Cents(Pxreosh[I].Text) - Cents(Ppistosh[I].Text);
-				Lbprog.DtComp.Pist.Pekpt[I] = Cents(Pekpt[I].Text);
+				Lbprog.DtComp.Pist.Pposo[I] = Lbmodule.Cents(Pxreosh[I].Text) - Lbmodule.Cents(Ppistosh[I].Text);
+				Lbprog.DtComp.Pist.Pekpt[I] = Lbmodule.Cents(Pekpt[I].Text);
 			}
 			Lbprog.SavePist(Code, (short)DateAndTime.Year(Lbmodule.Sdate), ref Lbprog.DtComp);
-			Lbprog.DtComp.Ekath.Etotpay = Cents(Etotpay.Text);
-			Lbprog.DtComp.Ekath.Earxikh = Cents(Earxikh.Text);
+			Lbprog.DtComp.Ekath.Etotpay = Lbmodule.Cents(Etotpay.Text);
+			Lbprog.DtComp.Ekath.Earxikh = Lbmodule.Cents(Earxikh.Text);
 			Lbprog.DtComp.Ekath.Eprorata = (byte)Math.Round(Conversion.Val(Eprorata.Text));
 			Lbprog.DtComp.Ekath.Eergaz = (short)Math.Round(Conversion.Val(Eergaz.Text));
-			Lbprog.DtComp.Ekath.EkostPol = Cents(EkostPol.Text);
-			Lbprog.DtComp.Ekath.EoldPist = Cents(EoldPist.Text);
+			Lbprog.DtComp.Ekath.EkostPol = Lbmodule.Cents(EkostPol.Text);
+			Lbprog.DtComp.Ekath.EoldPist = Lbmodule.Cents(EoldPist.Text);
 			for (I = 0; I <= 4; I++)
 			{
 				Lbprog.DtComp.Ekath.Eprorat[I] = (byte)Math.Round(Conversion.Val(Eprorat[I].Text));
-				Lbprog.DtComp.Ekath.Eaxia0[I] = Cents(Eaxia0[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia1[I] = Cents(Eaxia1[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia2[I] = Cents(Eaxia2[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia3[I] = Cents(Eaxia3[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia4[I] = Cents(Eaxia4[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia5[I] = Cents(Eaxia5[I].Text);
-				Lbprog.DtComp.Ekath.Eaxia6[I] = Cents(Eaxia6[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia0[I] = Lbmodule.Cents(Eaxia0[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia1[I] = Lbmodule.Cents(Eaxia1[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia2[I] = Lbmodule.Cents(Eaxia2[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia3[I] = Lbmodule.Cents(Eaxia3[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia4[I] = Lbmodule.Cents(Eaxia4[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia5[I] = Lbmodule.Cents(Eaxia5[I].Text);
+				Lbprog.DtComp.Ekath.Eaxia6[I] = Lbmodule.Cents(Eaxia6[I].Text);
 			}
 			Lbprog.SaveEkath(Code, (short)DateAndTime.Year(Lbmodule.Sdate), ref Lbprog.DtComp);
 			if (Code == Strings.Trim(Lbprog.Scomp))

@@ -54,7 +54,7 @@ namespace Obnolix
 			{
 				string D = Strings.Trim(Adate.Text);
 				D = Strings.Mid(D, 7, 4) + Strings.Mid(D, 4, 2) + Strings.Mid(D, 1, 2);
-				int Poso = (int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Aposo.Text, ".", ""), ",", ".")) * 100);
+				int Poso = Lbmodule.Cents(Aposo.Text);
 				Lbmodule.EsoCon.Execute("Insert Into MetApod (Ccode,Mcode,Aafm,Aepon,Adate,Anum,Aeidos,Aposo) Values ('" + Strings.Trim(Strings.Mid(Lbprog.Gcode[17], 1, 10)).Replace("'", "''") + "','" + Strings.Trim(Strings.Mid(Lbprog.Gcode[17], 11, 10)).Replace("'", "''") + "','" + Strings.Trim(Aafm.Text).Replace("'", "''") + "','" + Strings.Trim(Aepon.Text).Replace("'", "''") + "','" + D + "','" + Strings.Trim(Anum.Text).Replace("'", "''") + "','" + Strings.Trim(Aeidos.Text).Replace("'", "''") + "'," + Conversions.ToString(Poso) + ")", out RecAff, 1);
 			}
 			Close();

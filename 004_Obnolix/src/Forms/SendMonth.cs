@@ -56,7 +56,7 @@ namespace Obnolix
 			string C1 = Ccode1.Text;
 			string C2 = new string('*', 10);
 			LbEktyp.FixOria(ref C0, ref C1, ref C2, 10);
-			int Tim = checked((int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(TimAxia.Text, ".", ""), ",", ".")) * 100));
+			int Tim = Lbmodule.Cents(TimAxia.Text);
 			LbEktyp.PrtMyf(C0, C1, C2, checked((short)Math.Round(Conversion.Val(Etos.Text))), Tim, 0, 0, 0, 3, 2);
 		}
 	}

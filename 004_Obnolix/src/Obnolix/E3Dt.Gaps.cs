@@ -405,11 +405,6 @@ namespace Obnolix
 			FixNums();
 		}
 
-		private static int Cents(string Txt)
-		{
-			return checked((int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Txt, ".", ""), ",", ".")) * 100));
-		}
-
 		// The boxes back to E31 and E32 of the company and year (the rows replaced), each where E3Map puts it; then it closes.
 		private void SaveBut_Click(object eventSender, EventArgs eventArgs)
 		{
@@ -443,7 +438,7 @@ namespace Obnolix
 					else if (Wd == -2)
 						Vt[Pos + K - 4] = Strings.Trim(Box.Text);
 					else
-						Vt[Pos + K - 4] = Conversions.ToString(Wd == 0 ? checked((int)Math.Round(Conversion.Val(Box.Text))) : Cents(Box.Text));
+						Vt[Pos + K - 4] = Conversions.ToString(Wd == 0 ? checked((int)Math.Round(Conversion.Val(Box.Text))) : Lbmodule.Cents(Box.Text));
 				}
 			}
 			for (I = 0; I <= 55; I++)

@@ -50,20 +50,15 @@ namespace Obnolix
 				Fl = Fl + Conversions.ToString(Math.Max(Flags[I].SelectedIndex, 0));
 			}
 			TextBox[] Boxes = new TextBox[] { E008, E009, E111, E610, E620, E022, E100, E026, E461, E039, E046, E061, E060, E059, E400, E410, Enarxh, E406, E408, E071, E411, E909, E041, PosFor[1], E579, E575, E462, E076, E576, E577, E578, E550, E099, E052, E751, E749, E459, E475, E010, E044, E409, E054, E056, EdecProk };
-			string Vals = "'" + Cc + "'," + Etos + "," + Conversions.ToString(Cents(PosFor[0].Text)) + ",'" + Fl + "'";
+			string Vals = "'" + Cc + "'," + Etos + "," + Conversions.ToString(Lbmodule.Cents(PosFor[0].Text)) + ",'" + Fl + "'";
 			foreach (TextBox Box in Boxes)
 			{
-				Vals = Vals + "," + (Box == Enarxh ? "'" + Strings.Trim(Enarxh.Text).Replace("'", "''") + "'" : Conversions.ToString(Cents(Box.Text)));
+				Vals = Vals + "," + (Box == Enarxh ? "'" + Strings.Trim(Enarxh.Text).Replace("'", "''") + "'" : Conversions.ToString(Lbmodule.Cents(Box.Text)));
 			}
 			object RecAff;
 			Lbmodule.EsoCon.Execute("Delete From E5 Where Ccode='" + Cc + "' And E5Etos=" + Etos, out RecAff, 1);
 			Lbmodule.EsoCon.Execute("Insert Into E5 Values (" + Vals + ")", out RecAff, 1);
 			Close();
-		}
-
-		private static int Cents(string Txt)
-		{
-			return (int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Txt, ".", ""), ",", ".")) * 100);
 		}
 	}
 }

@@ -7,6 +7,12 @@ namespace Obnolix
 {
     internal static partial class Lbmodule
     {
+        // ένα ποσό όπως το δείχνει η οθόνη (1.234,56) σε λεπτά
+        public static int Cents(string Txt)
+        {
+            return checked((int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Txt, ".", ""), ",", ".")) * 100));
+        }
+
         // ο αριθμός του πεδίου με Dec δεκαδικά, με διαχωριστικό χιλιάδων όταν Xil (όπως FixNumLbl)
         public static void FixNumTxt(Control Numb, short Dec, bool Xil = false)
         {

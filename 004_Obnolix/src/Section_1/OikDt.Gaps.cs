@@ -847,7 +847,7 @@ namespace Obnolix
 				Sets = Sets + "," + Nm + "='" + V.Replace("'", "''") + "'";
 			}
 			foreach (string Nm in OikNum)
-				Sets = Sets + "," + Nm + "=" + Conversions.ToString(Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Strings.Trim(Controls.Find(Nm, true)[0].Text), ".", ""), ",", ".")) * 100.0));
+				Sets = Sets + "," + Nm + "=" + Conversions.ToString(Lbmodule.Cents(Controls.Find(Nm, true)[0].Text));
 			Lbmodule.EsoCon.Execute("Update Oik Set " + Sets + " Where Ccode='" + Wc + "' And Ocode='" + Wo + "'", out Recs, 1);
 			SaveDet(0);
 			Lbprog.SaveOikDet(Strings.Trim(Ccode.Text), Strings.Trim(Ocode.Text), ref Lbprog.DtOik);

@@ -18,7 +18,7 @@ namespace Obnolix
 			Lbprog.EntEtos = checked((int)Math.Round(Conversion.Val(Etos.Text)));
 			Lbprog.EntApo = checked((byte)Math.Round(Conversion.Val(Mon[0].Text)));
 			Lbprog.EntEos = checked((byte)Math.Round(Conversion.Val(Mon[1].Text)));
-			Lbprog.EntPros = checked((int)Math.Round(Conversion.Val(Strings.Replace(Strings.Replace(Pros.Text, ".", ""), ",", ".")) * 100));
+			Lbprog.EntPros = Lbmodule.Cents(Pros.Text);
 			Lbprog.EntFarmak = Farmak.CheckState == System.Windows.Forms.CheckState.Checked;
 			Lbprog.EntOldFpa = OldFpa.CheckState == System.Windows.Forms.CheckState.Checked;
 			Lbprog.ShowEntypa(C);
