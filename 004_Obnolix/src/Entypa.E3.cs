@@ -10,8 +10,9 @@ namespace Obnolix
 		// The E3 (Lsel 4) of the company at RecCnt for the year Letos, on the pages E31.jpg-E37.jpg: its particulars in
 		// RstRslt2 in the order Page1E3-Page7E3 read them (11 legal form, 12 book kind, 14 VAT kind, 27-34 the accountant,
 		// 35-36 start and end, the two tax offices last), its E31/E32 rows of the year (E31 with the activities' names
-		// last, as Page5E3 reads them; E3Exist when both stand), and the year's movement lines summed by their accounts'
-		// E3 codes (CalcNewE3) on top of what LoadE3/LoadApogr put in. No E31 row of the year: no page (E3Dt writes it).
+		// last, as Page5E3 reads them; E3Exist when both stand), and the year's movement lines (RstRslt1, opened by LoadData)
+		// summed by their accounts' E3 codes (CalcNewE3) on top of what LoadE3/LoadApogr put in. No E31 row of the year: no
+		// page (E3Dt writes it).
 		private void ShowE3()
 		{
 			Recordset E31 = new Recordset();
@@ -19,7 +20,6 @@ namespace Obnolix
 			string Cc = Strings.Trim(Strings.Mid(Lrec, RecCnt, 10)).Replace("'", "''");
 			string Kad = "(Select KadPer1 + ' ' + KadPer2 From Kad Where Kad.KadCod=";
 			string Flags = "";
-			int Cnt = 0;
 			RstRslt2.Open("Select Cepon,Conoma,Cpatera,Caddr,Cpolh,Cthl1,Cafm,Ceidos,Ctayft,Cdoy,Ctk,Cface,Val(C41),C10,Val(C43),C61,Yepon,Yonoma,Ypatera,Yaddr,Ypolh,Ytk,Ydoy,Yafm,Yeidos,Ytayft,Ythl,Lepon,Lonoma,Laddr,Lpolh,Ltk,Lafm,Larimhtr,Ladeias,DtEnarx,DtLhxh,(Select Dname From Doy Where Dcode=Cdoy) As Doy1,(Select Dname From Doy Where Dcode=Ldoy) As Doy2 From Company Where Ccode='" + Cc + "'", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 			E31.Open("Select E31.*," + Kad + "Left(E3Kads1,12))," + Kad + "Mid(E3Kads1,13,12))," + Kad + "Left(E3Kads2,12))," + Kad + "Mid(E3Kads2,13,12)) From E31 Where Ccode='" + Cc + "' And E3Etos=" + Conversions.ToString(Letos), Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 			E32.Open("Select * From E32 Where Ccode='" + Cc + "' And E3Etos=" + Conversions.ToString(Letos), Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
@@ -27,28 +27,7 @@ namespace Obnolix
 			{
 				bool E3Exist = E32.RecordCount > 0;
 				LbForol.InitE3();
-				RstRslt1.Open("Select Clog.Cldfe,Kin.Kdate,Kin.Kypo,Kin.Kpp,Kin.Kflag,KinDet.Kaxia,KinDet.Kfpa From (KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(Letos) + "' Order By Kin.Kdate", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
-				Cnt = RstRslt1.RecordCount;
-				LbForol.E3InDt = new LbForol.E3InRec[Cnt];
-				for (I = 0; I < Cnt; I++)
-				{
-					string Dfe = Conversions.ToString(RstRslt1.Fields[0].Value);
-					LbForol.E3InDt[I].Initialize();
-					for (J = 0; J <= 5; J++)
-					{
-						LbForol.E3InDt[I].Cldfe[J] = Strings.Mid(Dfe, J * 5 + 1, 5);
-						if (J <= 2)
-							LbForol.E3InDt[I].Kads[J] = Strings.Mid(Dfe, J + 31, 1);
-					}
-					LbForol.E3InDt[I].Kdate = Conversions.ToString(RstRslt1.Fields[1].Value);
-					LbForol.E3InDt[I].Kypo = Conversions.ToString(RstRslt1.Fields[2].Value);
-					LbForol.E3InDt[I].Kpp = Conversions.ToString(RstRslt1.Fields[3].Value);
-					LbForol.E3InDt[I].Kflag = checked((byte)Math.Round(Conversion.Val(RstRslt1.Fields[4].Value)));
-					LbForol.E3InDt[I].Kaxia = Conversions.ToInteger(RstRslt1.Fields[5].Value);
-					LbForol.E3InDt[I].Kfpa = Conversions.ToInteger(RstRslt1.Fields[6].Value);
-					RstRslt1.MoveNext();
-				}
-				RstRslt1.Close();
+				int Cnt = LbForol.LoadE3In(RstRslt1);
 				if (E3Exist)
 				{
 					LbForol.LoadE3(E31, E32, Conversions.ToByte(RstRslt2.Fields[11].Value));

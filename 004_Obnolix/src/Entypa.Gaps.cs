@@ -290,14 +290,16 @@ namespace Obnolix
 					RstRslt1.Close();
 					break;
 				case 4:
-					ShowE3();
-					break;
 				case 5:
 				case 19:
-					// the movement lines with their account's E3 codes (Clog.Cldfe): of the year for the legal persons' form (E5),
-					// of the year and the one before, by date, for the statement of results (ShowKatApot counts them by year)
+					// the movement lines with their account's E3 codes (Clog.Cldfe): of the year for the E3 and the legal persons'
+					// form (E5), of the year and the one before, by date, for the statement of results (ShowKatApot counts them by year)
 					RstRslt1.Open("Select Clog.Cldfe,Kin.Kdate,Kin.Kypo,Kin.Kpp,Kin.Kflag,KinDet.Kaxia,KinDet.Kfpa From (KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Cc + "' And Left(Kin.Kdate,4)>='" + Conversions.ToString(Lsel == 19 ? Letos - 1 : Letos) + "' And Left(Kin.Kdate,4)<='" + Conversions.ToString(Letos) + "' Order By Kin.Kdate", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
-					if (Lsel == 5)
+					if (Lsel == 4)
+					{
+						ShowE3();
+					}
+					else if (Lsel == 5)
 					{
 						ShowE5();
 					}

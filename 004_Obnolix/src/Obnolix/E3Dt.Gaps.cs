@@ -463,19 +463,9 @@ namespace Obnolix
 		private void Calc1_Click(object eventSender, EventArgs eventArgs)
 		{
 			ADODB.Recordset Rs = new ADODB.Recordset();
-			int N = 0;
 			LbForol.InitE3();
-			Rs.Open("Select Clog.Cldfe,KinDet.Kaxia From (KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Strings.Trim(Lbprog.Gcode[0]).Replace("'", "''") + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
-			LbForol.E3InDt = new LbForol.E3InRec[Rs.RecordCount];
-			while (!Rs.EOF)
-			{
-				LbForol.E3InDt[N].Initialize();
-				for (int J = 0; J <= 5; J++)
-					LbForol.E3InDt[N].Cldfe[J] = Strings.Mid(Conversions.ToString(Rs.Fields[0].Value), J * 5 + 1, 5);
-				LbForol.E3InDt[N].Kaxia = Conversions.ToInteger(Rs.Fields[1].Value);
-				N++;
-				Rs.MoveNext();
-			}
+			Rs.Open("Select Clog.Cldfe,Kin.Kdate,Kin.Kypo,Kin.Kpp,Kin.Kflag,KinDet.Kaxia,KinDet.Kfpa From (KinDet Inner Join Clog On KinDet.Ccode=Clog.Ccode And KinDet.Klog=Clog.Clcode) Inner Join Kin On KinDet.Ccode=Kin.Ccode And KinDet.Kaa=Kin.Kaa Where KinDet.Ccode='" + Strings.Trim(Lbprog.Gcode[0]).Replace("'", "''") + "' And Left(Kin.Kdate,4)='" + Conversions.ToString(DateAndTime.Year(Lbmodule.Sdate)) + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly);
+			int N = LbForol.LoadE3In(Rs);
 			Rs.Close();
 			LbForol.CalcNewE3(N, "", 0, 0, false);
 			LbForol.E3InDt = null;

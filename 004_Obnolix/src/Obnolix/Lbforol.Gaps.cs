@@ -1,5 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obnolix
 {
@@ -116,6 +117,33 @@ namespace Obnolix
 					}
 				}
 			}
+		}
+
+		// The movement lines of Rs (Cldfe, Kdate, Kypo, Kpp, Kflag, Kaxia, Kfpa) into E3InDt for CalcNewE3: the six E3 codes of
+		// 5 characters and the three activity codes (31-33) of Cldfe; the number of lines.
+		public static int LoadE3In(ADODB.Recordset Rs)
+		{
+			int Cnt = Rs.RecordCount;
+			E3InDt = new E3InRec[Cnt];
+			for (int I = 0; I < Cnt; I++)
+			{
+				string Dfe = Conversions.ToString(Rs.Fields[0].Value);
+				E3InDt[I].Initialize();
+				for (int J = 0; J <= 5; J++)
+				{
+					E3InDt[I].Cldfe[J] = Strings.Mid(Dfe, J * 5 + 1, 5);
+					if (J <= 2)
+						E3InDt[I].Kads[J] = Strings.Mid(Dfe, J + 31, 1);
+				}
+				E3InDt[I].Kdate = Conversions.ToString(Rs.Fields[1].Value);
+				E3InDt[I].Kypo = Conversions.ToString(Rs.Fields[2].Value);
+				E3InDt[I].Kpp = Conversions.ToString(Rs.Fields[3].Value);
+				E3InDt[I].Kflag = checked((byte)Math.Round(Conversion.Val(Rs.Fields[4].Value)));
+				E3InDt[I].Kaxia = Conversions.ToInteger(Rs.Fields[5].Value);
+				E3InDt[I].Kfpa = Conversions.ToInteger(Rs.Fields[6].Value);
+				Rs.MoveNext();
+			}
+			return Cnt;
 		}
 	}
 }
