@@ -173,8 +173,9 @@ namespace Obnolix
 			}
 			Rslt0.Close();
 			Prt.FixTitles("Μηνιαία Οικονομική Αναφορά " + Conversions.ToString(Mon) + "/" + Conversions.ToString(Etos), 0, false, new byte[] { });
-			Prt.FixTitles("                            |Ιανουάριος |Φεβρουάριος|  Μάρτιος  | Απρίλιος  |   Μάιος   |  Ιούνιος  |  Ιούλιος  | Αύγουστος |Σεπτέμβριος| Οκτώβριος | Νοέμβριος | Δεκέμβριος|   Σύνολο  |", 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(183, ' ') + "|", 2, false, new byte[] { });
+			// PrtOne_OikAnaf's company lines take layout 1, its month lines layout 2: a label of 28 and 13 amounts of 11 and a space
+			Prt.FixTitles(Strings.StrDup(171, ' ') + "|", 1, false, new byte[] { });
+			Prt.FixTitles("                           |Ιανουάριος |Φεβρουάριος|  Μάρτιος  | Απρίλιος  |   Μάιος   |  Ιούνιος  |  Ιούλιος  | Αύγουστος |Σεπτέμβριος| Οκτώβριος | Νοέμβριος | Δεκέμβριος|   Σύνολο  |", 2, true, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
 			Prt.Initprint(184, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
