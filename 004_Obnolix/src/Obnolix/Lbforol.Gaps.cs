@@ -24,6 +24,7 @@ namespace Obnolix
 			int Col;
 			int Sub;
 			int Kad;
+			int Pair;
 			for (I = 0; I <= DimNo - 1; I++)
 			{
 				for (J = 3; J <= 5; J++)
@@ -83,9 +84,34 @@ namespace Obnolix
 						}
 					}
 				}
+				// The statement's lines are the same amounts as the result's (241, 249 and 274 read both): the sales x00 are the
+				// turnover x61, the depreciation x25 is x87, the interest x28 is x86, and the employees' and other expenses
+				// x81-x89 are among the expenses x23 (Λοιπά έξοδα = x23 - x81). A line counts once in each: what its codes
+				// leave out of a pair is added.
+				string Rows = ",";
+				for (J = 3; J <= 5; J++)
+				{
+					Kod = checked((int)Math.Round(Conversion.Val(E3InDt[I].Cldfe[J])));
+					Rows = Rows + Conversions.ToString(Kod > 999 ? Kod / 100 : Kod) + ",";
+				}
+				for (J = 3; J <= 5; J++)
+				{
+					Kod = checked((int)Math.Round(Conversion.Val(E3InDt[I].Cldfe[J])));
+					Row = Kod > 999 ? Kod / 100 : Kod;
+					Sub = Row % 100;
+					Pair = Sub == 0 ? 61 : Sub == 61 ? 0 : Sub == 25 ? 87 : Sub == 87 ? 25 : Sub == 28 ? 86 : Sub == 86 ? 28 : Sub >= 81 && Sub <= 89 ? 23 : -1;
+					if (Row >= 100 && Row < 500 && Pair >= 0 && !Rows.Contains("," + Conversions.ToString(Row - Sub + Pair) + ","))
+					{
+						E3Out.Fnums[Row - Sub + Pair] += E3InDt[I].Kaxia;
+						Rows = Rows + Conversions.ToString(Row - Sub + Pair) + ",";
+					}
+				}
 			}
 			for (Col = 100; Col <= 400; Col += 100)
 			{
+				// the cost of the goods (249 shows x20 less the purchases as the change of the stocks) and the expenses with the depreciation (x80)
+				E3Out.Fnums[Col + 20] = E3Out.Fnums[Col + 1] + E3Out.Fnums[Col + 7] + E3Out.Fnums[Col + 2] + E3Out.Fnums[Col + 3] - E3Out.Fnums[Col + 4] - E3Out.Fnums[Col + 9];
+				E3Out.Fnums[Col + 80] = E3Out.Fnums[Col + 23] + E3Out.Fnums[Col + 25];
 				E3Out.Fnums[Col + 29] = E3Out.Fnums[Col] + E3Out.Fnums[Col + 22] + E3Out.Fnums[Col + 27] + E3Out.Fnums[Col + 4] + E3Out.Fnums[Col + 9] - E3Out.Fnums[Col + 1] - E3Out.Fnums[Col + 7] - E3Out.Fnums[Col + 2] - E3Out.Fnums[Col + 3] - E3Out.Fnums[Col + 23] - E3Out.Fnums[Col + 25] - E3Out.Fnums[Col + 28];
 				E3Out.Fnums[Col + 52] = E3Out.Fnums[Col + 29] - E3Out.Fnums[Col + 42];
 				E3Out.Fnums[Col + 40] = E3Out.Fnums[Col + 52] + E3Out.Fnums[Col + 41];
