@@ -125,6 +125,57 @@ namespace Tests
 			Anaf.Close();
 		}
 
+		// The company's E3 of 2025 (E31/E32), which 249 asks for, and a report's screen run as its menu opens it for E3A up to 12/2025.
+		private static Lbprint Report<T>(string Load) where T : Form, new()
+		{
+			Db.Execute("Delete From E31 Where Ccode='E3A'");
+			Db.Execute("Delete From E32 Where Ccode='E3A'");
+			Db.Execute("Insert Into E31 (Ccode,E3Etos,E3Flags) Values ('E3A',2025,'1')");
+			Db.Execute("Insert Into E32 (Ccode,E3Etos) Values ('E3A',2025)");
+			T Frm = new T();
+			Db.Run(Frm, Load);
+			foreach (string F in new[] { "Ccode0", "Ccode1", "Etos", "Mon" })
+				Box(Frm, F).Text = F == "Etos" ? "2025" : F == "Mon" ? "12" : "E3A";
+			Frm.GetType().GetMethod("PrtData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, null);
+			Frm.Close();
+			return Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+		}
+
+		// 249: the print window draws a month line by the fields of its layout, the month headings: each amount under its month.
+		[Fact]
+		public void MonthlyReportsAmountsStandUnderTheirMonthsHeadings()
+		{
+			Company();
+			Lbprint Prt = Report<PrtOikAnaf>("PrtOikAnaf_Load");
+			Lbmodule.Titles T = (Lbmodule.Titles)typeof(Lbprint).GetField("WinTitles", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt);
+			string Line = ((string[])typeof(Lbprint).GetField("PrtLines", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt)).First(L => L.StartsWith("ΕΣΟΔΑ ΕΜΠΟΡΙΚΗΣ"));
+			Prt.Close();
+			int No = Line[Line.Length - 5] - '0';
+			Func<string, int, string> Field = (S, F) => T.FldLen[No, F] == 0 ? "" : S.Substring(T.FldStart[No, F] - 1, T.FldLen[No, F]).Trim();
+			Assert.Equal(new[] { "Ιανουάριος", "1000,00", "Ιούνιος", "500,00", "Σύνολο", "1500,00" }, new[] { Field(T.Tit[No], 1), Field(Line, 1), Field(T.Tit[No], 6), Field(Line, 6), Field(T.Tit[No], 13), Field(Line, 13) });
+		}
+
+		// 241 and 249: an expense coded by the statement alone (18101, the employees) is among the year's expenses: 241's other
+		// expenses are those less the employees', both results deduct it, and 249's turnover is 241's.
+		[Fact]
+		public void AnExpenseOfTheStatementCountsInBothStatementsAndTheirTurnoverIsTheSales()
+		{
+			Company();
+			Db.Execute("Delete From Glog Where Gcode='E60.00'");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gclasm,Gfpa,Gflags,Gdfe,Gchar,Gkat,GinDetTyp) Values ('E60.00','ΜΙΣΘΟΙ','',0,'01000','',0,'','')");
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('E3A','E60.00','" + new string(' ', 15) + "18101" + new string(' ', 13) + "')");
+			Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kypo,Kxreosh,Kflag,Kpp,Kaxia,Kfpa) Values ('E3A',6,'20250501','0',0,'1','S1',5000,0)");
+			Db.Execute("Insert Into KinDet (Ccode,Kaa,Klog,Kaxia,Kfpa,Xdate) Values ('E3A',6,'E60.00',5000,0,'20250501')");
+			Report<PrtCompView>("PrtCompView_Load");
+			string[] Lines = Printed();
+			foreach (string L in new[] { "Κύκλος Εργασιών 1.500,00", "Παροχές σε εργαζόμενους 50,00", "Λοιπά έξοδα και ζημιές 200,00", "Αποτελέσματα πρό φόρων 950,00" })
+				Assert.Contains(L, Lines);
+			Report<PrtOikAnaf>("PrtOikAnaf_Load");
+			Lines = Printed();
+			foreach (string L in new[] { "ΚΥΚΛΟΣ ΕΡΓΑΣΙΩΝ 1500,00", "ΜΕΤΑΒΟΛΕΣ ΑΠΟΘΕΜΑΤΩΝ 0,00", "ΠΑΡΟΧΕΣ ΣΕ ΕΡΓΑΖΟΜΕΝΟΥΣ 50,00", "ΛΟΙΠΑ ΕΞΟΔΑ ΚΑΙ ΖΗΜΙΕΣ 200,00", "ΑΠΟΤΕΛΕΣΜΑ ΠΡΟ ΦΟΡΩΝ 950,00" })
+				Assert.Contains(L, Lines);
+		}
+
 		// 273 Ν: the legal persons' form. E5Dt (from the company screen) saves its boxes to E5 and shows them again; PrtE5
 		// refuses a range with no company. (The viewer's ShowE5 loads its pages from Application.StartupPath, which under
 		// the test runner is the runner's folder: it is tried from the menu instead.)
