@@ -314,5 +314,29 @@ namespace Tests
 				Assert.Single(Answers.Texts);
 			}
 		}
+
+		[Fact]
+		public void TheYearlyStatementOfAYearOfTheNewFormIsFilledFromTheYearsMovements()
+		{
+			Companies();
+			// the account of the fine in TF1's chart, as 101 adds an account that it books to
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('TF1','T64.00','')");
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.EntSel = 1;
+				PrtFpa Ekath = new PrtFpa();
+				Db.Run(Ekath, "PrtFpa_Load");
+				Ekath.Ccode0.Text = "TF1";
+				Ekath.Ccode1.Text = "TF1";
+				Ekath.Etos.Text = "2025";
+				Entypa Frm = Form(Ekath);
+				// TF1's 2025 (codes Ε): sales 1.300,00 at 24% and 200,00 at 13%, purchases 500,00 at 24%
+				Assert.Equal(150000, LbFpa.Nums[6]);
+				Assert.Equal(33800, LbFpa.Nums[21]);
+				Assert.Equal(12000, LbFpa.Nums[56]);
+				Assert.Equal(21800, LbFpa.Nums[71]);
+				Frm.Close();
+			}
+		}
 	}
 }

@@ -1677,6 +1677,11 @@ namespace Obnolix
         public static void CalcEkathFpa(int DimNo, byte BiblKat, int Pist, short YpoCnt, int AposbAxia, bool Farmak, short Etos)
         {
             // Ypologismos paxwn Ekathtoy
+            if (Etos >= 2015) // the form of 2015 on (codes Ε), as LbEktyp takes the year's figures
+            {
+                CalcPerFpa2015(DimNo, Pist, Etos, AposbAxia, false, 0, "");
+                return;
+            }
             int I;
             int J = 0;
             do
