@@ -96,6 +96,22 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void TheVatCheckListsACompanyWhoseOnlyDocumentOfThePeriodIsOnPaymentAndUnpaid()
+		{
+			Companies();
+			// TF2's sale of 100,00 as 101 saves it: its whole value on payment (Kxreosh), nothing paid yet
+			Db.Execute("Update Kin Set Kxreosh=12400 Where Ccode='TF2'");
+			using (Dialogs Answers = new Dialogs())
+			{
+				PrtData(Screen<CheckFpa>("CheckFpa_Load"));
+				string[] L = Lines();
+				Assert.Equal(6 + 4, L.Length);
+				Assert.StartsWith("TF2", L[6]);
+				Assert.Contains("124,00         0,00         0,00       0,00       0,00       0,00", L[7]);
+			}
+		}
+
 		// The dark points of a page between two heights: the figures that a form drew there.
 		private static int Ink(System.Drawing.Image Page, int Y0, int Y1)
 		{

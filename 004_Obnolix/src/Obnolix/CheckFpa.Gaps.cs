@@ -7,7 +7,8 @@ namespace Obnolix
 {
 	public partial class CheckFpa : System.Windows.Forms.Form
 	{
-		// Per company Ccode[0]..Ccode[1], the documents of Etos/Mon[0]-Mon[1] whose lines carry VAT (accounts classified Ε6..):
+		// Per company Ccode[0]..Ccode[1], the documents of Etos/Mon[0]-Mon[1] whose lines carry VAT (accounts classified Ε6..), those
+		// on payment (Kxreosh) listed also when nothing is paid, and the earlier ones on payment paid in the period:
 		// Axia/Fpa [0] the lines booked on the invoice, [1] those booked on payment (Kxreosh) for the part paid in the period,
 		// [2] the VAT of expenses that is declared as output tax (Ε663), EispPlhr[0] the payments of the period; FixLin prints
 		// the document, PrtSyn the company's totals of income and expenses.
@@ -40,7 +41,7 @@ namespace Obnolix
 			{
 				string Cc = Strings.Trim(Conversions.ToString(RsCom.Fields[0].Value)).Replace("'", "''");
 				int[] Syn = new int[4];
-				Rslt0.Open("Select Kaa,Kdate,Kflag,Kaxia+Kfpa,Kxreosh,(Select Sum(Eaxia) From KinEispPlhr Where KinEispPlhr.Ccode=Kin.Ccode And KinEispPlhr.Kaa=Kin.Kaa And Edate>='" + D0 + "' And Edate<='" + D1 + "'),Kpp,(Select Max(Rtrim(Pname1)) From (Select Pname1 From Pel Where Pel.Ccode=Kin.Ccode And Pel.Pcode=Kin.Kpp And Kin.Kflag='0' Union All Select Pname1 From Pro Where Pro.Ccode=Kin.Ccode And Pro.Pcode=Kin.Kpp And Kin.Kflag<>'0') As P) From Kin Where Ccode='" + Cc + "' And ((Kxreosh=0 And Kdate>='" + D0 + "' And Kdate<='" + D1 + "') Or (Kxreosh<>0 And Exists (Select * From KinEispPlhr Where KinEispPlhr.Ccode=Kin.Ccode And KinEispPlhr.Kaa=Kin.Kaa And Edate>='" + D0 + "' And Edate<='" + D1 + "'))) Order By Kdate,Kaa", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
+				Rslt0.Open("Select Kaa,Kdate,Kflag,Kaxia+Kfpa,Kxreosh,(Select Sum(Eaxia) From KinEispPlhr Where KinEispPlhr.Ccode=Kin.Ccode And KinEispPlhr.Kaa=Kin.Kaa And Edate>='" + D0 + "' And Edate<='" + D1 + "'),Kpp,(Select Max(Rtrim(Pname1)) From (Select Pname1 From Pel Where Pel.Ccode=Kin.Ccode And Pel.Pcode=Kin.Kpp And Kin.Kflag='0' Union All Select Pname1 From Pro Where Pro.Ccode=Kin.Ccode And Pro.Pcode=Kin.Kpp And Kin.Kflag<>'0') As P) From Kin Where Ccode='" + Cc + "' And ((Kdate>='" + D0 + "' And Kdate<='" + D1 + "') Or (Kxreosh<>0 And Exists (Select * From KinEispPlhr Where KinEispPlhr.Ccode=Kin.Ccode And KinEispPlhr.Kaa=Kin.Kaa And Edate>='" + D0 + "' And Edate<='" + D1 + "'))) Order By Kdate,Kaa", Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 				string Ocomp = "";
 				while (!Rslt0.EOF)
 				{
@@ -49,12 +50,14 @@ namespace Obnolix
 					int[] EispPlhr = new int[] { Information.IsDBNull(Rslt0.Fields[5].Value) ? 0 : Conversions.ToInteger(Rslt0.Fields[5].Value) };
 					int Total = Conversions.ToInteger(Rslt0.Fields[3].Value);
 					bool Xreosh = Conversions.ToDouble(Rslt0.Fields[4].Value) != 0;
+					bool Fpa6 = false;
 					RsDet.Open("Select Glog.Gclasm,KinDet.Kaxia,KinDet.Kfpa From KinDet Inner Join Glog On KinDet.Klog=Glog.Gcode Where KinDet.Ccode='" + Cc + "' And KinDet.Kaa=" + Conversions.ToString(Rslt0.Fields[0].Value), Lbmodule.EsoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, -1);
 					while (!RsDet.EOF)
 					{
 						string Clasm = Conversions.ToString(RsDet.Fields[0].Value);
 						if (Strings.InStr(Clasm, "Ε6") > 0)
 						{
+							Fpa6 = true;
 							int A = Conversions.ToInteger(RsDet.Fields[1].Value);
 							int F = Conversions.ToInteger(RsDet.Fields[2].Value);
 							if (Strings.InStr(Clasm, "Ε663") > 0)
@@ -76,7 +79,7 @@ namespace Obnolix
 						RsDet.MoveNext();
 					}
 					RsDet.Close();
-					if (Axia[0] + Axia[1] + Axia[2] + Fpa[0] + Fpa[1] + Fpa[2] != 0)
+					if (Fpa6)
 					{
 						if (Operators.CompareString(Ocomp, "", false) == 0)
 						{
