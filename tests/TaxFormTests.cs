@@ -250,6 +250,24 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheYearlyMyfFileOfARangeHoldsEveryCompany()
+		{
+			Companies();
+			using (Dialogs Answers = new Dialogs())
+			{
+				SendMonth Send = new SendMonth();
+				Db.Run(Send, "SendMonth_Load");
+				Send.Ccode0.Text = "TF1";
+				Send.Ccode1.Text = "TF2";
+				Send.Etos.Text = "2025";
+				Db.Run(Send, "SendBut_Click");
+				foreach (string F in new[] { "/IL01", "/IL01.PIS" })
+					Assert.Equal(2, System.IO.File.ReadAllLines(Obnolix.My.MyProject.Application.Info.DirectoryPath + F, System.Text.Encoding.GetEncoding(1253)).Count(X => X.StartsWith("12025")));
+				Send.Close();
+			}
+		}
+
+		[Fact]
 		public void TheBlankFormsShowTheChosenFormsPageAndABlankPageForOneNoFileNames()
 		{
 			Db.Start();

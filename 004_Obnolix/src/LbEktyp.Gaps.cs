@@ -273,7 +273,7 @@ namespace Obnolix
 
 		// The customers' and suppliers' statements (Κατάσταση Μ.Υ.Φ.) of the year, Emfan 0 customers, 1 suppliers, 2 both: on the
 		// screen (PopSelected 0, 1) through FixXreMyf_/FixPisMyf_PrtMyf, else into the files IL01 (debit) and IL01.PIS (credit) of
-		// the program's folder (2 the file in DOS Greek, 3 the electronic submission's), whose first lines WrtCommon_PrtMyf writes.
+		// the program's folder (2 the file in DOS Greek, 3 the electronic submission's), one company after another, each begun by WrtCommon_PrtMyf.
 		public static void PrtMyf(string Ccode0, string Ccode1, string Ccode2, short Etos, int TimAxia, int LianAxia, int PolAxia, int AgoAxia, short PopSelected, byte Emfan)
 		{
 			short Ergasia = (short)(PopSelected <= 1 ? 1 : PopSelected);
@@ -291,6 +291,11 @@ namespace Obnolix
 				Prt = new Lbprint();
 				Prt.InitTitles("PrtMyf", "Κατάσταση Μ.Υ.Φ.");
 			}
+			else
+			{
+				FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\IL01", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
+				FileSystem.FileOpen(2, My.MyProject.Application.Info.DirectoryPath + "\\IL01.PIS", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
+			}
 			while (!Rs.EOF)
 			{
 				bool XreFnd = false;
@@ -300,16 +305,10 @@ namespace Obnolix
 				int SagoAxia = AgoAxia;
 				if (Ergasia != 1)
 				{
-					FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\IL01", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
-					FileSystem.FileOpen(2, My.MyProject.Application.Info.DirectoryPath + "\\IL01.PIS", OpenMode.Output, OpenAccess.Write, OpenShare.LockReadWrite, -1);
 					WrtCommon_PrtMyf(Rs, Ergasia, Etos);
 				}
 				FixXreMyf_PrtMyf(Prt, Rs, Ergasia, ref XreFnd, ref PisFnd, Etos, TimAxia, Emfan, ref SpolAxia, ref SlianAxia, ref SagoAxia);
 				FixPisMyf_PrtMyf(Prt, Rs, Ergasia, ref XreFnd, ref PisFnd, Etos, TimAxia, Emfan, ref SpolAxia, ref SlianAxia, ref SagoAxia);
-				if (Ergasia != 1)
-				{
-					FileSystem.FileClose(1, 2);
-				}
 				Rs.MoveNext();
 			}
 			Rs.Close();
@@ -320,6 +319,10 @@ namespace Obnolix
 				bool PrtCancel = false;
 				Prt.Initprint(132, 2, 0, 0, false, false, ref PrtSel, ref PrtCancel, "", "", "");
 				Prt.PictPages();
+			}
+			else
+			{
+				FileSystem.FileClose(1, 2);
 			}
 		}
 
