@@ -186,6 +186,10 @@ namespace Microsoft.VisualBasic
 				fileName = space < 0 ? command : command.Substring(0, space);
 				arguments = space < 0 ? "" : command.Substring(space + 1).TrimStart();
 			}
+			// a bare name is looked for in the program's folder first, as Windows does (Mono looks in the current folder and PATH)
+			string beside = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
+			if (fileName.IndexOfAny(new char[] { '/', '\\' }) < 0 && File.Exists(beside))
+				fileName = beside;
 			ProcessStartInfo info = new ProcessStartInfo(fileName, arguments);
 			info.UseShellExecute = false;
 			switch ((int)Style) {
