@@ -8,6 +8,7 @@ command -v xvfb-run >/dev/null || need="$need xvfb xauth"
 command -v openbox >/dev/null || need="$need openbox"
 [ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
 [ -d /usr/share/fonts/opentype/urw-base35 ] || need="$need fonts-urw-base35"
+command -v xcalc >/dev/null || need="$need x11-apps"
 if [ -n "$need" ]; then
 	apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends $need >/dev/null || exit 1
 fi

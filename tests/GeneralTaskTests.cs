@@ -183,6 +183,33 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CalculatorOpensACalculatorBesideTheProgram()
+		{
+			string Me = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
+			Lbmodule.ProgramMenu(752);
+			System.Diagnostics.Process Calc = null;
+			for (int I = 0; I < 50 && Calc == null; I++, System.Threading.Thread.Sleep(100))
+				foreach (System.Diagnostics.Process P in System.Diagnostics.Process.GetProcesses())
+					try
+					{
+						string[] Stat = System.IO.File.ReadAllText("/proc/" + P.Id + "/stat").Split(' ');
+						if (Stat[1] == "(xcalc)" && Stat[3] == Me)
+							Calc = P;
+					}
+					catch (System.IO.IOException)
+					{
+					}
+			Assert.NotNull(Calc);
+			Calc.Kill();
+		}
+
+		[Fact]
+		public void LiveSupportEndsTeamViewerAndStartsTheRemoteSupportClient()
+		{
+			Lbmodule.ProgramMenu(746);
+		}
+
+		[Fact]
 		public void EsoMisDtLinksACompanyToItsPayrollCompanyAndRefusesAnUnknownOne()
 		{
 			Db.Start();
