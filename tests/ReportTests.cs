@@ -302,6 +302,31 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PrtKinsHandsTheWholeVatColumnToTheExports()
+		{
+			Seed();
+			try
+			{
+				PrtKins Frm = Screen<PrtKins>("PrtKins_Load");
+				Set(Frm, "Ccode", "RT1", 0);
+				Set(Frm, "Ccode", "RT1", 1);
+				Set(Frm, "Adate", "01/12/2025");
+				Set(Frm, "Edate", "31/12/2025");
+				Call(Frm, "PrtData");
+				// the text of the e-mail export, cut to the print width as the Word export cuts each line
+				Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+				string Mail = (string)typeof(Lbprint).GetMethod("MailText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Prt, null);
+				Prt.Close();
+				Assert.Contains(Mail.Split('\n').Select(L => Squeeze(L.TrimEnd())), L => L.StartsWith("2 02/12/2025") && L.EndsWith(" 248,00 200,00 48,00"));
+				Frm.Close();
+			}
+			finally
+			{
+				Clear();
+			}
+		}
+
+		[Fact]
 		public void OikAnafFindsNoCompanyWithoutItsE3()
 		{
 			Seed();

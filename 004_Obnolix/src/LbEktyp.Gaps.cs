@@ -1257,7 +1257,7 @@ namespace Obnolix
 				if (RsKin.RecordCount > 0)
 				{
 					double[,] Sums = new double[2, 3];
-					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 135) + "2    ", Cc);
+					Prt.PutLine(Fld(Cc + " " + Conversions.ToString(RsCom.Fields[1].Value), 140) + "2    ", Cc);
 					while (!RsKin.EOF)
 					{
 						string Kd = Conversions.ToString(RsKin.Fields[1].Value);
@@ -1298,10 +1298,10 @@ namespace Obnolix
 			RsCom.Close();
 			Prt.FixTitles("Έλεγχος Κινήσεων από " + Adate + " έως " + Edate, 0, false, new byte[] { });
 			Prt.FixTitles("   Α/Α|Ημερομηνία|Ε/Ξ|Κωδικός   |Επωνυμία                      |Παρ. |Αριθμός   |Αιτιολογία          |  Μικτή Αξία| Καθαρή Αξία|         ΦΠΑ|", 1, true, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(135, ' ') + "|", 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(140, ' ') + "|", 2, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
-			Prt.Initprint(136, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
+			Prt.Initprint(141, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
 			Prt.PictPages();
 		}
 
