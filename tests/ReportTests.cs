@@ -326,6 +326,51 @@ namespace Tests
 			}
 		}
 
+		// 251 and 252 print the book of the head-office branch (112 Υποκαταστήματα, Κεντρικό: Ναι) from the movements of that branch (101's
+		// Υποκατάστημα); 201 and 253 without a branch read every movement.
+		[Fact]
+		public void BiblAndMonthListTheMovementsOfTheHeadOfficeBranch()
+		{
+			Seed();
+			try
+			{
+				Db.Execute("Delete From Ypo Where Ccode='RT1'");
+				Db.Execute("Update Clog Set Cltitles=Cldesc1 Where Ccode='RT1'");
+				Db.Execute("Update Kin Set Kparast=KparCod Where Ccode='RT1'");
+				Lbprog.Ergasia[5] = 1;
+				YpoDt Ypo = new YpoDt();
+				Db.Run(Ypo, "YpoDt_Load");
+				Ypo.Ccode.Text = "RT1";
+				Ypo.Ycode.Text = "0";
+				Ypo.Flags0.SelectedIndex = 1;
+				Db.Run(Ypo, "SaveBut_Click");
+				Lbprog.EntSel = 0;
+				PrtBibl Frm = Screen<PrtBibl>("PrtBibl_Load");
+				Set(Frm, "Ccode", "RT1", 0);
+				Set(Frm, "Ccode", "RT1", 1);
+				Set(Frm, "Adate", "01/11/2025");
+				Call(Frm, "PrtData");
+				string[] Lines = Printed().Select(Squeeze).ToArray();
+				Assert.Contains("05/11/25 TPY 1 ΑΙΤΙΑ 1 100,00 24,00", Lines);
+				Assert.Contains("03/12/25 TIM 77 ΑΙΤΙΑ 3 50,00 12,00", Lines);
+				Assert.DoesNotContain(Lines, L => L.Contains("ΑΙΤΙΑ 2"));
+				Frm.Close();
+				PrtMonth Mon = Screen<PrtMonth>("PrtMonth_Load");
+				Set(Mon, "Ccode", "RT1", 0);
+				Set(Mon, "Ccode", "RT1", 1);
+				Call(Mon, "PrtData");
+				Lines = Printed().Select(Squeeze).ToArray();
+				Assert.Contains("ΣΥΝΟΛΑ ΠΕΡΙΟΔΟΥ 10,00 2,40", Lines);
+				Assert.Contains("ΣΥΝΟΛΑ ΠΕΡΙΟΔΟΥ 50,00 12,00", Lines);
+				Mon.Close();
+			}
+			finally
+			{
+				Lbprog.Ergasia[5] = 0;
+				Clear();
+			}
+		}
+
 		[Fact]
 		public void OikAnafFindsNoCompanyWithoutItsE3()
 		{
