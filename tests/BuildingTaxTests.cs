@@ -55,7 +55,7 @@ namespace Tests
 
 		private static void Clean()
 		{
-			foreach (string Table in new[] { "Company", "Oik", "OikDet", "OikKin", "Clog", "Kin", "KinDet" })
+			foreach (string Table in new[] { "Company", "Oik", "OikDet", "OikKin", "Clog", "Kin", "KinDet", "Pro" })
 				Db.Execute("Delete From " + Table + " Where Ccode='BT7'");
 		}
 
@@ -125,6 +125,31 @@ namespace Tests
 				Assert.Equal(new[] { "Λανθασμένα ή ελλειπή στοιχεία." }, Answers.Texts);
 				Assert.Equal(2, Convert.ToInt32(Db.Value("Select Count(*) From OikKin Where Ccode='BT7'")));
 				Assert.Equal(24000, Convert.ToInt32(Db.Value("Select Ofpa From OikKin Where Ccode='BT7' And Ocode='E1' And Odate='20250310'")));
+			});
+		}
+
+		// 501 as the first screen after the start (no screen has readied the company's documents, Lbprog.GlComp): the
+		// supplier is left (his document code is looked up) and the movement is saved.
+		[Fact]
+		public void OikKinDtAsTheFirstScreenTakesTheSuppliersDataAndSaves()
+		{
+			WithWorks(Answers =>
+			{
+				Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pname2,Plog,Ppar,Pypo) Values ('BT7','P1','ΠΡΟΜ','ΗΘΕΥΤΗΣ','BT60','','')");
+				Lbprog.GlComp = new Lbprog.GlCompRec();
+				Lbprog.Ergasia[14] = 1;
+				Lbprog.Gcode[14] = "";
+				OikKinDt Screen = new OikKinDt();
+				Db.Run(Screen, "OikKinDt_Load");
+				Screen.Ccode.Text = "BT7";
+				Screen.Ocode.Text = "E1";
+				Screen.Opp.Text = "P1";
+				Db.Run(Screen, "Opp_Leave");
+				Screen.Olog.Text = "BT60";
+				Screen.Odate.Text = "10/03/2025";
+				Screen.Oaxia.Text = "100,00";
+				Db.Run(Screen, "SaveBut_Click");
+				Assert.Equal("P1", Db.Value("Select Opp From OikKin Where Ccode='BT7' And Ocode='E1'"));
 			});
 		}
 

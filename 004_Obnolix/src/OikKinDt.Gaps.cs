@@ -25,6 +25,7 @@ namespace Obnolix
 			}
 			System.Windows.Forms.Form FormToFix = this;
 			Lbmodule.FixColors(ref FormToFix);
+			Lbprog.GlComp.Initialize();
 			KeyPr = 0;
 			Lbmodule.CountCtrls(this, ref FldCnt);
 			Lbprog.CompSel = false;
