@@ -314,5 +314,32 @@ namespace Tests
 				Assert.Single(Answers.Texts);
 			}
 		}
+
+		// 281: Return in the screen's one field (the company) moves on within the screen, as the other screens' Return does;
+		// a Return that has not ended in five seconds is stopped and fails.
+		[Fact]
+		public void AnastLeitReturnInTheCompanyFieldMovesOn()
+		{
+			Db.Start();
+			Lbprog.Scomp = "";
+			AnastLeit Screen = new AnastLeit();
+			Screen.Show();
+			Screen.Ccode.Focus();
+			Application.DoEvents();
+			System.Threading.Thread Test = System.Threading.Thread.CurrentThread;
+			var Ended = new System.Threading.ManualResetEvent(false);
+			new System.Threading.Thread(() => { if (!Ended.WaitOne(5000)) Test.Abort(); }) { IsBackground = true }.Start();
+			try
+			{
+				typeof(AnastLeit).GetMethod("AnastLeit_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.Return) });
+				Ended.Set();
+			}
+			catch (Exception) when ((Test.ThreadState & System.Threading.ThreadState.AbortRequested) != 0)
+			{
+				System.Threading.Thread.ResetAbort();
+			}
+			Screen.Close();
+			Assert.True(Ended.WaitOne(0));
+		}
 	}
 }

@@ -77,7 +77,7 @@ namespace Obnolix
             Ccode.Name = "Ccode";
             Ccode.RightToLeft = System.Windows.Forms.RightToLeft.No;
             Ccode.Size = new System.Drawing.Size(99, 15);
-            Ccode.TabIndex = 33;
+            Ccode.TabIndex = 0;
             // 
             // Find0
             //
