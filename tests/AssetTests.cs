@@ -106,6 +106,54 @@ namespace Tests
 			});
 		}
 
+		// 106 as the menu opens it (an MDI child of a parent in the main window's font): PageDown shows the depreciation
+		// rows, each clear of the others and within its page, and F10 saves the asset from there.
+		[Fact]
+		public void PagDtShowsTheDepreciationRowsReadableAndSavesFromTheirTab()
+		{
+			Db.Start();
+			Clean();
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass) Values ('AS1','ΠΑΓΙΑ','ΔΟΚΙΜΗ','0','0',1,'','0','','','')");
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800, Font = new System.Drawing.Font("Courier New", 9.75f) };
+			try
+			{
+				Parent.Show();
+				Lbprog.Scomp = "";
+				Lbprog.Ergasia[12] = 1;
+				Lbprog.Gcode[12] = "";
+				PagDt Screen = Obnolix.My.MyProject.Forms.PagDt;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Screen.Ccode.Text = "AS1";
+				Screen.Pcode.Text = "C1";
+				Screen.Pdesc.Text = "ΚΤΙΡΙΟ";
+				Screen.Pstart.Text = "01/01/2020";
+				Screen.Penarxh.Text = "01/01/2020";
+				Screen.Paxia.Text = "50.000,00";
+				Screen.PaposbT.Text = "4,00";
+				typeof(PagDt).GetField("FldChng", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Screen, true);
+				Db.Run(Screen, "PaposbT_Leave");
+				MethodInfo Key = typeof(PagDt).GetMethod("PagDt_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+				Key.Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.PageDown) });
+				Application.DoEvents();
+				Assert.Equal(1, Screen.PagTab.SelectedIndex);
+				TextBox[] Rows = new[] { "Pdate", "PaxiaT", "PaxiaP" }.SelectMany(R => (TextBox[])typeof(PagDt).GetField(R, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Screen)).ToArray();
+				foreach (TextBox Box in Rows)
+				{
+					Assert.True(Box.Parent.DisplayRectangle.Contains(Box.Bounds), Box.Name);
+					Assert.DoesNotContain(Rows, Other => Other != Box && Other.Parent == Box.Parent && Other.Bounds.IntersectsWith(Box.Bounds));
+				}
+				Key.Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.F10) });
+				Assert.Equal("ΚΤΙΡΙΟ", Db.Value("Select Pdesc1 From Pag Where Ccode='AS1' And Pcode='C1'"));
+				Assert.Equal(5000000, Convert.ToInt32(Db.Value("Select Sum(PaxiaT) From PagKin Where Ccode='AS1' And Pcode='C1' And Ptype=0")));
+			}
+			finally
+			{
+				Parent.Dispose();
+				Clean();
+			}
+		}
+
 		[Fact]
 		public void PrtMhtrooListsTheAssetsBoughtInTheRangeWithTheirSum()
 		{

@@ -812,9 +812,9 @@ namespace Obnolix
 				Pdate[I].TabIndex = 30 + I * 3;
 				PaxiaT[I].TabIndex = 31 + I * 3;
 				PaxiaP[I].TabIndex = 32 + I * 3;
-				Pdate[I].SetBounds(8, 8 + I % 36 * 12, 90, 12);
-				PaxiaT[I].SetBounds(100, 8 + I % 36 * 12, 90, 12);
-				PaxiaP[I].SetBounds(192, 8 + I % 36 * 12, 90, 12);
+				Pdate[I].SetBounds(8 + I % 36 / 18 * 290, 30 + I % 18 * 23, 90, 22);
+				PaxiaT[I].SetBounds(100 + I % 36 / 18 * 290, 30 + I % 18 * 23, 90, 22);
+				PaxiaP[I].SetBounds(192 + I % 36 / 18 * 290, 30 + I % 18 * 23, 90, 22);
 			}
 			Ccode.TabIndex = 0;
 			Text = "Πάγια";
