@@ -309,5 +309,31 @@ namespace Tests
 			Assert.Equal(2, Count("Select Count(*) From KinDet Where Ccode='FT1' And Kaa=5"));
 			Assert.Equal("ΠΕΛΑΤΗΣ ΝΕΟΣ", Db.Value("Select Pname1+Pname2 From Pel Where Ccode='FT1' And Pcode='P9'"));
 		}
+
+		[Fact]
+		public void ImpKinsPartnersOpenInPelDtAndProDt()
+		{
+			Db.Execute("Update Company Set Ctimol='0',Cauto='0',Cactive=1,Clockkins='',C2859='0',Lafm='',AfmCode='',AfmPass='' Where Ccode='FT1'");
+			Db.Execute("Insert Into Parast (Ccode,ParCod,ParMax,ParMin,ParNum,ParAuto,ParEis,ParEpis,LastUpd,Ptheor,Ptaxis,Pseira,Ptype) Values ('FT1','TPY','ΤΙΜΟΛΟΓΙΟ','',0,0,0,0,'01/01/2024',0,'','','1.1')");
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Clflags,Clsthlh,Cltitles,Cldfe,Cldesc1,Cldesc2) Values ('FT1','70.00','0',1,'','','ΠΩΛΗΣΕΙΣ','')");
+			string Fl = Path.Combine(Path.GetTempPath(), "ftkins2.txt");
+			File.WriteAllText(Fl, "0;05/03/2024;1;P8;ΠΕΛΑΤΗΣ ΝΕΟΣ;ΟΔΟΣ 1;ΑΘΗΝΑ;10000;210;;;TPY;ΤΙΜ;101;;;70.00;100,00;24,00\n1;06/03/2024;1;S8;ΠΡΟΜΗΘΕΥΤΗΣ;;;;;;;TPY;ΤΙΜ;55;;;70.00;50,00;12,00\n");
+			ImpKins Screen = new ImpKins();
+			Screen.Ccode.Text = "FT1";
+			Screen.Etos.Text = "2024";
+			Screen.FlName.Text = Fl;
+			using (new Dialogs(DialogResult.Yes))
+				Db.Run(Screen, "SaveBut_Click");
+			Lbprog.Ergasia[7] = 2;
+			Lbprog.Gcode[7] = "FT1       P8";
+			PelDt Pel = new PelDt();
+			Db.Run(Pel, "PelDt_Load");
+			Assert.Equal("ΟΔΟΣ 1", Pel.Paddr.Text);
+			Lbprog.Ergasia[8] = 2;
+			Lbprog.Gcode[8] = "FT1       S8";
+			ProDt Pro = new ProDt();
+			Db.Run(Pro, "ProDt_Load");
+			Assert.Equal("ΠΡΟΜΗΘΕΥΤΗΣ", Pro.Pname.Text);
+		}
 	}
 }

@@ -89,8 +89,9 @@ namespace Obnolix
 				RstRslt.Open("Select Count(*) From " + Tbl + " Where Ccode='" + Cc + "' And Pcode='" + Wpp.Replace("'", "''") + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 				RecFnd = Conversions.ToInteger(RstRslt.Fields[0].Value) > 0;
 				RstRslt.Close();
+				// a new partner gets every column, as AadeKin writes a partner it adds from a movement (PelDt/ProDt read them all)
 				if (!RecFnd)
-					Lbmodule.EsoCon.Execute("Insert Into " + Tbl + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pdoy) Values ('" + Cc + "','" + Wpp.Replace("'", "''") + "','" + Strings.Left(Wepon, 10).Replace("'", "''") + "','" + Strings.Mid(Wepon, 11, 30).Replace("'", "''") + "','" + Waddr.Replace("'", "''") + "','" + Wpolh.Replace("'", "''") + "','" + Wtk.Replace("'", "''") + "','" + Wthl.Replace("'", "''") + "','" + Wdoy.Replace("'", "''") + "')", out Affected, 1);
+					Lbmodule.EsoCon.Execute("Insert Into " + Tbl + " (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pdoy," + (Wflag == "0" ? "Pafm,Plog,Ppar,Pypo,Pepag,Pxreosh,PparFor,PlastDt,Pmons,Pypol,Pmyf,PemfMyf,Pdeh,Pxora,P2859,Pown2859,Pemail,Piban,Psxol" : "Pafm,Plog,Ppar,Pypo,Pepag,Pypol,Pmyf,PemfMyf,Pdeh,Pxora,Pamka,Ptekna,Peidapod,Pparfor,P2859,Pown2859,PeidApod2,Pemail,Piban,Psxol") + ") Values ('" + Cc + "','" + Wpp.Replace("'", "''") + "','" + Strings.Left(Wepon, 10).Replace("'", "''") + "','" + Strings.Mid(Wepon, 11, 30).Replace("'", "''") + "','" + Waddr.Replace("'", "''") + "','" + Wpolh.Replace("'", "''") + "','" + Wtk.Replace("'", "''") + "','" + Wthl.Replace("'", "''") + "','" + Wdoy.Replace("'", "''") + "'," + (Wflag == "0" ? "'','','','','',0,0,'','000000000000',0,1,1,'','0001',0,0,'','',''" : "'','','','','',0,1,1,'','0001','',0,0,2000,0,0,0,'','',''") + ")", out Affected, 1);
 				RstRslt.Open("Select Max(Kaa) From Kin Where Ccode='" + Cc + "'", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 				Wkaa = (int)Conversion.Val(Operators.ConcatenateObject("", RstRslt.Fields[0].Value)) + 1;
 				RstRslt.Close();
