@@ -98,7 +98,7 @@ namespace Tests
 					Screen.Yenarx.Text = "01/02/2024";
 					Db.Run(Screen, "SaveBut_Click");
 					Assert.Equal("ΠΑΤΡΑ", Db.Value("Select Ypolh From Ypo Where Ccode='AT2' And Ycode='1'"));
-					Assert.Equal("20240201", Db.Value("Select Yenarx From Ypo Where Ccode='AT2' And Ycode='1'"));
+					Assert.Equal("01022024", Db.Value("Select Yenarx From Ypo Where Ccode='AT2' And Ycode='1'"));
 
 					Screen = new YpoDt();
 					Db.Run(Screen, "YpoDt_Load");

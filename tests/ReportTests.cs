@@ -343,6 +343,7 @@ namespace Tests
 				Ypo.Ccode.Text = "RT1";
 				Ypo.Ycode.Text = "0";
 				Ypo.Flags0.SelectedIndex = 1;
+				Ypo.Yenarx.Text = "02/12/2025";
 				Db.Run(Ypo, "SaveBut_Click");
 				Lbprog.EntSel = 0;
 				PrtBibl Frm = Screen<PrtBibl>("PrtBibl_Load");
@@ -354,6 +355,7 @@ namespace Tests
 				Assert.Contains("05/11/25 TPY 1 ΑΙΤΙΑ 1 100,00 24,00", Lines);
 				Assert.Contains("03/12/25 TIM 77 ΑΙΤΙΑ 3 50,00 12,00", Lines);
 				Assert.DoesNotContain(Lines, L => L.Contains("ΑΙΤΙΑ 2"));
+				Assert.Contains(Lines, L => L.Contains("(Από 02/12/2025 Εως 31/12/2025)"));
 				Frm.Close();
 				PrtMonth Mon = Screen<PrtMonth>("PrtMonth_Load");
 				Set(Mon, "Ccode", "RT1", 0);
@@ -362,6 +364,7 @@ namespace Tests
 				Lines = Printed().Select(Squeeze).ToArray();
 				Assert.Contains("ΣΥΝΟΛΑ ΠΕΡΙΟΔΟΥ 10,00 2,40", Lines);
 				Assert.Contains("ΣΥΝΟΛΑ ΠΕΡΙΟΔΟΥ 50,00 12,00", Lines);
+				Assert.Contains("ΕΣΟΔΑ (Από 02/12/2025 Εως 31/12/2025)", Lines);
 				Mon.Close();
 			}
 			finally

@@ -11,7 +11,7 @@ namespace Obnolix
 	{
 		// Opens for the job that YpoSrch set (Lbprog.Ergasia[5]: 1 new, 2 change, 3 delete, 4 copy) on the
 		// branch Lbprog.Gcode[5] (company code padded to 10, then the branch code). Yflags holds the three
-		// choices (central, books, kind) as digits; dates are kept as yyyyMMdd and shown as dd/MM/yyyy.
+		// choices (central, books, kind) as digits; dates are kept as ddMMyyyy (as 251, 252, Lbforol and Entypa read them) and shown as dd/MM/yyyy.
 		private void YpoDt_Load(object eventSender, EventArgs eventArgs)
 		{
 			List<Control> list = new List<Control>();
@@ -64,9 +64,9 @@ namespace Obnolix
 					Flags1.SelectedIndex = (int)Math.Round(Conversion.Val(Strings.Mid(Flags, 2, 1)));
 					Flags2.SelectedIndex = (int)Math.Round(Conversion.Val(Strings.Mid(Flags, 3, 1)));
 					string D = Conversions.ToString(AdoRslt.Fields[7].Value);
-					Yenarx.Text = Strings.Len(D) == 8 ? Strings.Mid(D, 7, 2) + "/" + Strings.Mid(D, 5, 2) + "/" + Strings.Mid(D, 1, 4) : "";
+					Yenarx.Text = Strings.Len(D) == 8 ? Strings.Mid(D, 1, 2) + "/" + Strings.Mid(D, 3, 2) + "/" + Strings.Mid(D, 5, 4) : "";
 					D = Conversions.ToString(AdoRslt.Fields[8].Value);
-					Ylhxh.Text = Strings.Len(D) == 8 ? Strings.Mid(D, 7, 2) + "/" + Strings.Mid(D, 5, 2) + "/" + Strings.Mid(D, 1, 4) : "";
+					Ylhxh.Text = Strings.Len(D) == 8 ? Strings.Mid(D, 1, 2) + "/" + Strings.Mid(D, 3, 2) + "/" + Strings.Mid(D, 5, 4) : "";
 					Ymhtroo.Text = Conversions.ToString(AdoRslt.Fields[9].Value);
 				}
 				AdoRslt.Close();
@@ -120,8 +120,8 @@ namespace Obnolix
 				return;
 			}
 			string Flags = Conversions.ToString(Flags0.SelectedIndex) + Conversions.ToString(Flags1.SelectedIndex) + Conversions.ToString(Flags2.SelectedIndex);
-			string Enarx = Strings.Len(Strings.Trim(Yenarx.Text)) == 10 ? Strings.Mid(Yenarx.Text, 7, 4) + Strings.Mid(Yenarx.Text, 4, 2) + Strings.Mid(Yenarx.Text, 1, 2) : "";
-			string Lhxh = Strings.Len(Strings.Trim(Ylhxh.Text)) == 10 ? Strings.Mid(Ylhxh.Text, 7, 4) + Strings.Mid(Ylhxh.Text, 4, 2) + Strings.Mid(Ylhxh.Text, 1, 2) : "";
+			string Enarx = Strings.Len(Strings.Trim(Yenarx.Text)) == 10 ? Strings.Mid(Yenarx.Text, 1, 2) + Strings.Mid(Yenarx.Text, 4, 2) + Strings.Mid(Yenarx.Text, 7, 4) : "";
+			string Lhxh = Strings.Len(Strings.Trim(Ylhxh.Text)) == 10 ? Strings.Mid(Ylhxh.Text, 1, 2) + Strings.Mid(Ylhxh.Text, 4, 2) + Strings.Mid(Ylhxh.Text, 7, 4) : "";
 			if (Lbprog.Ergasia[5] != 2)
 			{
 				Recordset rs = new Recordset();
