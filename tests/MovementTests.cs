@@ -94,7 +94,6 @@ namespace Tests
 					Box(S, "Kafm").Text = "094014201";
 					Call(S, "LoadPel");
 					Assert.Equal("P1", Box(S, "Kpp").Text);
-					Box(S, "Kypo").Text = "1";
 					Box(S, "KparCod").Text = "11";
 					Db.Run(S, "KparCod_Leave");
 					Box(S, "Kparnum").Text = "7";
@@ -108,6 +107,7 @@ namespace Tests
 					Assert.Equal("12,00", Box(S, "Kfpa1").Text);
 					Db.Run(S, "SaveBut_Click");
 					Assert.Equal("P1", Db.Value("Select Kpp From Kin Where Ccode='MT' And Kaa=1"));
+					Assert.Equal("1", Db.Value("Select Kypo From Kin Where Ccode='MT' And Kaa=1"));
 					Assert.Equal(3600m, Convert.ToDecimal(Db.Value("Select Kfpa From Kin Where Ccode='MT' And Kaa=1")));
 					Assert.Equal(15000m, Convert.ToDecimal(Db.Value("Select Sum(Kaxia) From KinDet Where Ccode='MT' And Kaa=1")));
 

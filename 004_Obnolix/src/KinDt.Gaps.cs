@@ -1260,6 +1260,9 @@ namespace Obnolix
 			string Aa = Conversions.ToString(Conversion.Val(Kaa.Text));
 			if (Lbprog.Ergasia[18] != 3)
 			{
+				// An empty Υποκατάστημα takes the head office, as Kypo_Leave gives it once the partner is found (251/252 read Kin.Kypo)
+				if (Strings.Trim(Kypo.Text) == "" & Strings.Trim(Kpp.Text) != "")
+					Lbmodule.LoadYpoCod(Ccode, Kypo, KypoLekt, true, Lbprog.Ergasia[18] == 1);
 				if (Strings.Trim(Ccode.Text) == "" | Conversion.Val(Kaa.Text) == 0 | Strings.Trim(Kdate.Text) == "" | Strings.Trim(Kpp.Text) == "" | Strings.Trim(KparCod.Text) == "" | Strings.Trim(Lbprog.Marth.Acode[0]) == "")
 				{
 					short MsgNo = 11;
