@@ -96,6 +96,48 @@ namespace Tests
 			}
 		}
 
+		// 271 of a company whose only sale, 100 at 24% on credit, was typed in 101: KinDt books it on the invoice (Kxreosh 0)
+		// when neither the customer nor the company is under Ν.2859/00, so that the check takes it by its date.
+		[Fact]
+		public void TheVatCheckListsACompanyWhoseOnlySaleWasTypedIn101()
+		{
+			Companies();
+			Db.Execute("Delete From Kin Where Ccode='TF2'");
+			Db.Execute("Delete From KinDet Where Ccode='TF2'");
+			Db.Execute("Update Company Set Ctimol='0',Cauto='0',Cactive=1,Clockkins='',C2859='0',AfmCode='',AfmPass='' Where Ccode='TF2'");
+			Db.Execute("Update Pel Set Pxora='' Where Ccode='TF2'");
+			Db.Execute("Update Glog Set GheldCat='0',GotaxCat='0',GdutyCat='0',GfeeCat='0' Where Gcode='T70.00'");
+			using (new Dialogs(DialogResult.Yes))
+			{
+				Lbprog.Gcode[18] = "";
+				Lbprog.Scomp = "";
+				KinDt S = new KinDt();
+				S.Show();
+				Action<string, object[]> Call = (M, A) => typeof(KinDt).GetMethod(M, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(S, A);
+				S.Ccode.Text = "TF2";
+				Db.Run(S, "Ccode_Leave");
+				S.Kdate.Text = "20/10/2025";
+				S.Kafm.Text = "094014210";
+				Call("LoadPel", null);
+				S.KparCod.Text = "11";
+				Db.Run(S, "KparCod_Leave");
+				S.Klog0.Text = "T70.00";
+				Call("LoadOneLog", new object[] { (short)0 });
+				S.Kaxia0.Text = "100";
+				Call("Kaxia_KeyPress", new object[] { S.Kaxia0, new KeyPressEventArgs('1') });
+				Call("Kaxia_Leave", new object[] { S.Kaxia0, EventArgs.Empty });
+				Db.Run(S, "SaveBut_Click");
+				S.Close();
+				Assert.Equal(0m, Convert.ToDecimal(Db.Value("Select Kxreosh From Kin Where Ccode='TF2' And Kaa=1")));
+
+				PrtData(Screen<CheckFpa>("CheckFpa_Load"));
+				string[] L = Lines();
+				Assert.Equal(6 + 4, L.Length);
+				Assert.StartsWith("TF2", L[6]);
+				Assert.Contains("100,00      24,00       0,00       0,00", L[9]);
+			}
+		}
+
 		// The dark points of a page between two heights: the figures that a form drew there.
 		private static int Ink(System.Drawing.Image Page, int Y0, int Y1)
 		{

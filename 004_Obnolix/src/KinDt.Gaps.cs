@@ -17,7 +17,15 @@ namespace Obnolix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_TamBut != null)
+				{
+					_TamBut.Click -= TamBut_Click;
+				}
 				_TamBut = value;
+				if (_TamBut != null)
+				{
+					_TamBut.Click += TamBut_Click;
+				}
 			}
 		}
 
@@ -1112,9 +1120,10 @@ namespace Obnolix
 			Kaddr.Text = "";
 			Kepag.Text = "";
 			Lbprog.Gcode[1] = "";
+			TamBut.Enabled = false;
 			if (Strings.Trim(Ccode.Text) != "" & (Strings.Trim(Kafm.Text) != "" | Strings.Trim(Kpp.Text) != ""))
 			{
-				Rs.Open("Select Pcode,Pname1,Pname2,Paddr,Ppolh,Pafm,Pepag,Pxora From " + Table + " Where Ccode='" + SqlStr(Strings.Trim(Ccode.Text)) + "' And " + Where + " Order By Pcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
+				Rs.Open("Select Pcode,Pname1,Pname2,Paddr,Ppolh,Pafm,Pepag,Pxora,P2859,Pown2859 From " + Table + " Where Ccode='" + SqlStr(Strings.Trim(Ccode.Text)) + "' And " + Where + " Order By Pcode", Lbmodule.EsoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, -1);
 				if (Rs.RecordCount > 0)
 				{
 					Kpp.Text = Strings.Trim(Conversions.ToString(Rs.Fields[0].Value));
@@ -1123,6 +1132,8 @@ namespace Obnolix
 					Kafm.Text = Strings.Trim(Conversions.ToString(Rs.Fields[5].Value));
 					Kepag.Text = Strings.Trim(Conversions.ToString(Rs.Fields[6].Value));
 					Lbprog.Gcode[1] = Strings.Trim(Conversions.ToString(Rs.Fields[7].Value));
+					// Under Ν.2859/00 (the partner's Υπαγωγή, the company's, or its own Αυτ.Υπαγ.) the VAT goes by the payments (Ταμείο).
+					TamBut.Enabled = Conversion.Val(Rs.Fields[8].Value) == 1 | Conversion.Val(Rs.Fields[9].Value) == 1;
 				}
 				Rs.Close();
 			}
@@ -1132,6 +1143,9 @@ namespace Obnolix
 			}
 			Okpp = Kpp.Text;
 			LoadXora(0);
+			foreach (Control C in new Control[] { L2859, Lbl18, Sxreosh, Spistosh })
+				C.Visible = TamBut.Enabled;
+			SumAll();
 		}
 
 		// The account's description and its data (VAT rate, kinds) from the company's plan (Clog, LogType 0) or the general one (Glog).
@@ -1320,6 +1334,13 @@ namespace Obnolix
 			TypeBut.Text = KinType == 0 ? "Έσοδα" : "Έξοδα";
 			Kpp.Text = "";
 			Kname.Text = "";
+		}
+
+		// Ταμείο: the payments of a movement booked on them (FeispPlhr fills Lbprog.EispPlhr), added up by SumAll.
+		private void TamBut_Click(object eventSender, EventArgs eventArgs)
+		{
+			new FeispPlhr().ShowDialog();
+			SumAll();
 		}
 
 		// Sends the movement on screen, as it is saved, to myDATA (AadeSendPar.SendKin); the mark it gets is shown and kept.
