@@ -66,6 +66,11 @@ namespace Obnolix
 			if (PrtDlg.ShowDialog() != DialogResult.OK)
 				return;
 			int SavIndex = PrtIndex;
+			// Mono reports no printable area (0 x 0) and leaves its "Printing" window open: the paper stands for the area
+			// that the font size and PrintPage read, and the pages go out without the window.
+			if (Doc.DefaultPageSettings.PrintableArea.Width == 0)
+				typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Doc.DefaultPageSettings, new RectangleF(0, 0, Doc.DefaultPageSettings.PaperSize.Width, Doc.DefaultPageSettings.PaperSize.Height));
+			Doc.PrintController = new System.Drawing.Printing.StandardPrintController();
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
 			float H = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Width : Doc.DefaultPageSettings.PrintableArea.Height;
 			float S = PrtFontSize != 0 ? PrtFontSize : (float)(Conversion.Int(10d * Conversion.Int((W - 46) * 15 / 130d) / PrtLen) / 1.5f);

@@ -2138,6 +2138,8 @@ namespace Obnolix
 
 		private void PictOneLine(int Ln, bool Bar)
 		{
+			if (Ln < 0)
+				return; // a row of the page without a line (a title's, or below the last line): PlstNo -1
 			System.Drawing.SolidBrush B = new System.Drawing.SolidBrush(System.Drawing.ColorTranslator.FromHtml("#fffb84"));
 			if (!(Operators.CompareString(Strings.Trim(Strings.Left(PrtLines[Ln], PrtLen)), "", false) == 0 & Operators.CompareString(Strings.Mid(PrtLines[Ln], checked(Strings.Len(PrtLines[Ln]) - 3), 1), ConVer, false) == 0))
 			{

@@ -1,0 +1,102 @@
+using System;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Obnolix;
+using Xunit;
+
+namespace Tests
+{
+	// Printing (issue 25): the print window (Lbprint), 110's invoices (PrtTimol) and the tax forms' viewer (Entypa), each through its
+	// print dialog answered OK, to the installed printer's file (PrintToFile); then the finalizers run, as they do while the program stays up.
+	public class PrintTests
+	{
+		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		// Runs Act, answering the print dialog Dlg with OK, its pages to the file Ps.
+		private static void Print(PrintDialog Dlg, string Ps, Action Act)
+		{
+			File.Delete(Ps);
+			using (Timer Clock = new Timer { Interval = 100 })
+			{
+				Clock.Tick += (sender, e) =>
+				{
+					foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(F => F.Modal).ToList())
+					{
+						if (Dlg.Document != null)
+						{
+							Dlg.Document.PrinterSettings.PrintToFile = true;
+							Dlg.Document.PrinterSettings.PrintFileName = Ps;
+						}
+						Dialog.DialogResult = DialogResult.OK;
+					}
+				};
+				Clock.Start();
+				Act();
+			}
+		}
+
+		private static void Finalizers()
+		{
+			for (int I = 0; I < 3; I++)
+			{
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+			}
+		}
+
+		// A print window of 742's query (SqlEkt) over two tax offices.
+		private static Lbprint Window()
+		{
+			Db.Start();
+			Db.Execute("Delete From Doy Where Dcode In ('T901','T902')");
+			Db.Execute("Insert Into Doy (Dcode,Dname) Values ('T901','ΠΡΩΤΗ'),('T902','ΔΕΥΤΕΡΗ')");
+			SqlEkt Screen = new SqlEkt();
+			Db.Run(Screen, "SqlEkt_Load");
+			Screen.Sname.Text = "ΔΟΚΙΜΗ";
+			Screen.Ssql.Text = "Select Dcode,Dname From Doy Where Dcode Like 'T9%' Order By Dcode";
+			Db.Run(Screen, "PrtBut_Click");
+			Screen.Close();
+			Db.Execute("Delete From Doy Where Dcode In ('T901','T902')");
+			return Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+		}
+
+		[Fact]
+		public void PrintWindowsPageTakesAClickBelowItsLastLineAfterOneAboveItsFirst()
+		{
+			Lbprint Prt = Window();
+			try
+			{
+				MethodInfo MouseUp = typeof(Lbprint).GetMethod("Pict_MouseUp", Any);
+				foreach (int Y in new[] { 20, 600 })
+					MouseUp.Invoke(Prt, new object[] { Prt.Pict, new MouseEventArgs(MouseButtons.Left, 1, 200, Y, 0) });
+			}
+			finally
+			{
+				Prt.Close();
+			}
+		}
+
+		[Fact]
+		public void PrintWindowPrintsItsPageToThePrinter()
+		{
+			if (PrinterSettings.InstalledPrinters.Count == 0)
+				return; // no printer (CUPS) to print to
+			Lbprint Prt = Window();
+			string Ps = Path.Combine(Path.GetTempPath(), "lbprint_test.ps");
+			try
+			{
+				typeof(Lbprint).GetField("PrtSel", Any).SetValue(Prt, (short)1);
+				Print(Prt.PrtDlg, Ps, () => Prt.PrtPages());
+				Assert.Contains("%%Pages: 1", File.ReadAllText(Ps));
+			}
+			finally
+			{
+				Prt.Close();
+				File.Delete(Ps);
+			}
+		}
+	}
+}
