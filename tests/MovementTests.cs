@@ -180,6 +180,42 @@ namespace Tests
 			S.Close();
 		}
 
+		// 110 to the printer: each customer's invoice printed and its movement written, and the program outlives the finalizers of the
+		// Graphics that drew the invoices (under Mono they crashed it after the printing: SIGSEGV in GdipDeleteGraphics)
+		[Fact]
+		public void PrtTimolPrintsEachCustomersInvoiceAndOutlivesTheGraphicsThatDrewThem()
+		{
+			if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+				return; // no printer (CUPS) to print to
+			Setup();
+			string Ps = Path.Combine(Path.GetTempPath(), "mt_invoice.ps");
+			try
+			{
+				Lbmodule.InitCodes();
+				PrtTimol P = new PrtTimol();
+				Db.Run(P, "PrtTimol_Load");
+				Box(P, "Ccode").Text = "MT";
+				Db.Run(P, "Ccode_Leave");
+				Box(P, "Lcode").Text = "MT-24";
+				Db.Run(P, "Lcode_Leave");
+				Box(P, "ParCode").Text = "11";
+				Db.Run(P, "ParCode_Leave");
+				Box(P, "Aitia").Text = "ΑΜΟΙΒΗ";
+				Box(P, "Pdate").Text = Strings.Format(DateAndTime.Now, "dd/MM/yyyy");
+				Lbmodule.PopSelected = 2;
+				PrintTests.Print(Get<PrintDialog>(P, "ComDlgPrint"), Ps, () => Call(P, "PrtData"));
+				Assert.Contains("%%Pages: 1", File.ReadAllText(Ps));
+				Assert.Equal(2, Convert.ToInt32(Db.Value("Select Count(*) From Kin Where Ccode='MT'")));
+				P.Close();
+				PrintTests.Finalizers();
+			}
+			finally
+			{
+				Cleanup();
+				File.Delete(Ps);
+			}
+		}
+
 		[Fact]
 		public void PrtTimolInvoicesEachCustomerOnceAMonthThroughTheDeviceAndRefusesWithoutItsFile()
 		{

@@ -9,14 +9,14 @@ using Xunit;
 
 namespace Tests
 {
-	// Printing (issue 25): the print window (Lbprint), 110's invoices (PrtTimol) and the tax forms' viewer (Entypa), each through its
-	// print dialog answered OK, to the installed printer's file (PrintToFile); then the finalizers run, as they do while the program stays up.
+	// Printing through the print dialog answered OK, to the installed printer's file (PrintToFile): the print window (Lbprint) here,
+	// 110's invoices in MovementTests, the tax forms' viewer in TaxFormTests; the finalizers run after, as they do while the program stays up.
 	public class PrintTests
 	{
 		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-		// Runs Act, answering the print dialog Dlg with OK, its pages to the file Ps.
-		private static void Print(PrintDialog Dlg, string Ps, Action Act)
+		// Runs Act, answering the print dialog Dlg (and any other dialog) with OK, its pages to the file Ps.
+		internal static void Print(PrintDialog Dlg, string Ps, Action Act)
 		{
 			File.Delete(Ps);
 			using (Timer Clock = new Timer { Interval = 100 })
@@ -38,7 +38,7 @@ namespace Tests
 			}
 		}
 
-		private static void Finalizers()
+		internal static void Finalizers()
 		{
 			for (int I = 0; I < 3; I++)
 			{

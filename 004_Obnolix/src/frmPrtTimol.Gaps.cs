@@ -27,6 +27,8 @@ namespace Obnolix
             ComDlgPrint.Document.PrintPage += PrintPage;
             if (ComDlgPrint.ShowDialog() == DialogResult.OK)
             {
+                // Mono's dialog hands the document a "Printing" window that stays open over the main window: the invoices go without it
+                ComDlgPrint.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
                 Timologhsh(false);
             }
             ComDlgPrint.Document.PrintPage -= PrintPage;

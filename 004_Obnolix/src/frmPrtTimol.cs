@@ -1037,8 +1037,9 @@ namespace Obnolix
 
         private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // Mono gives no printable area (0 x 0): there the page's bounds stand for it
-            if (ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Width == 0) { e.Graphics.DrawImage(PrtIcon.Image, e.PageBounds); return; }
+            // Mono gives no printable area (0 x 0): there the page's bounds stand for it. The printer gets a copy of the invoice: cairo would
+            // read the invoice's freed pixels when FixPrtTimol's Graphics, never disposed, are finalized after it (SIGSEGV in GdipDeleteGraphics)
+            if (ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Width == 0) { using (Bitmap Copy = new Bitmap(PrtIcon.Image)) e.Graphics.DrawImage(Copy, e.PageBounds); return; }
             e.Graphics.DrawImage(PrtIcon.Image, new Rectangle(0, 0, (int)Math.Round((double)ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Width), (int)Math.Round((double)ComDlgPrint.Document.DefaultPageSettings.PrintableArea.Height)));
         }
         //-----------------------------------//
