@@ -250,6 +250,39 @@ namespace Tests
 			Kena.Close();
 		}
 
+		// 267 printed from the viewer (Button01), fitted to the page (Εκτυπ.A4): the form's page reaches the printer, and the program
+		// outlives the finalizers of the Graphics that drew it
+		[Fact]
+		public void ViewerPrintsTheFormsPageFittedToThePrinter()
+		{
+			if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+				return; // no printer (CUPS) to print to
+			Companies();
+			string Ps = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tf_form.ps");
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.EntSel = 0;
+				PrtFpa Screen = new PrtFpa();
+				Db.Run(Screen, "PrtFpa_Load");
+				Screen.Ccode0.Text = "TF1";
+				Screen.Ccode1.Text = "TF1";
+				Screen.Etos.Text = "2025";
+				Screen.Mon0.Text = "10";
+				Screen.Mon1.Text = "12";
+				Screen.OldFpa.CheckState = CheckState.Unchecked;
+				PrtData(Screen);
+			}
+			Entypa Form = Shown().Single();
+			Db.Run(Form, "Entypa_Load");
+			Form.PrtSel.CheckState = CheckState.Checked;
+			object Print = typeof(Entypa).GetProperty("Button01", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+			PrintTests.Print(Form.PrtDlg, Ps, () => typeof(Entypa).GetMethod("Tools_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Print, EventArgs.Empty }));
+			Assert.Contains("/Width 954", System.IO.File.ReadAllText(Ps));
+			Form.Close();
+			PrintTests.Finalizers();
+			System.IO.File.Delete(Ps);
+		}
+
 		[Fact]
 		public void PeriodicVatIsComputedFromTheQuartersMovementsAndAnUnknownMaskIsRefused()
 		{

@@ -582,21 +582,26 @@ namespace Obnolix
 			if (PrtDlg.ShowDialog() == DialogResult.OK)
 			{
 				PageNo = 0;
+				Doc.PrintController = new System.Drawing.Printing.StandardPrintController(); // without Mono's "Printing" window, which stays open
 				Doc.PrinterSettings.Duplex = PrtSel1.Checked ? System.Drawing.Printing.Duplex.Vertical : System.Drawing.Printing.Duplex.Simplex;
 				Doc.Print();
 			}
 		}
 		private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			Image Img = Pict[PageNo].Image;
+			// Under Mono the printer gets a copy of the page (cairo would read the page's freed pixels when the Graphics that drew it, never
+			// disposed, are finalized after it), and the page's bounds stand for the printable area that Mono gives as 0 x 0.
+			Image Img = new Bitmap(Pict[PageNo].Image);
+			RectangleF Area = e.PageSettings.PrintableArea.Width == 0 ? e.PageBounds : e.PageSettings.PrintableArea;
 			if (PrtSelected)
 			{
-				e.Graphics.DrawImage(Img, new Rectangle(0, 0, checked((int)Math.Round(e.PageSettings.PrintableArea.Width)), checked((int)Math.Round(e.PageSettings.PrintableArea.Height))));
+				e.Graphics.DrawImage(Img, new Rectangle(0, 0, checked((int)Math.Round(Area.Width)), checked((int)Math.Round(Area.Height))));
 			}
 			else
 			{
 				e.Graphics.DrawImage(Img, 0, 0, Img.Width, Img.Height);
 			}
+			Img.Dispose();
 			PageNo = checked((byte)(PageNo + 1));
 			e.HasMorePages = PageNo <= TotPage;
 		}
