@@ -66,10 +66,15 @@ namespace Obnolix
 			if (PrtDlg.ShowDialog() != DialogResult.OK)
 				return;
 			int SavIndex = PrtIndex;
-			// Mono reports no printable area (0 x 0) and leaves its "Printing" window open: the paper stands for the area
-			// that the font size and PrintPage read, and the pages go out without the window.
+			// Mono reports no printable area (0 x 0), and on a printer draws text in points whatever the Graphics' unit: there the paper
+			// in points stands for the area that the font size and PrintPage read, and the pages are drawn in points. The pages go out
+			// without Mono's "Printing" window, which stays open.
 			if (Doc.DefaultPageSettings.PrintableArea.Width == 0)
-				typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Doc.DefaultPageSettings, new RectangleF(0, 0, Doc.DefaultPageSettings.PaperSize.Width, Doc.DefaultPageSettings.PaperSize.Height));
+			{
+				typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Doc.DefaultPageSettings, new RectangleF(0, 0, Doc.DefaultPageSettings.PaperSize.Width * 0.72f, Doc.DefaultPageSettings.PaperSize.Height * 0.72f));
+				Doc.PrintPage -= PrintPage;
+				Doc.PrintPage += (sender, e) => { e.Graphics.PageUnit = GraphicsUnit.Point; PrintPage(sender, e); };
+			}
 			Doc.PrintController = new System.Drawing.Printing.StandardPrintController();
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
 			float H = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Width : Doc.DefaultPageSettings.PrintableArea.Height;
