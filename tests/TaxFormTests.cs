@@ -270,6 +270,7 @@ namespace Tests
 				Screen.Mon0.Text = "10";
 				Screen.Mon1.Text = "12";
 				Screen.OldFpa.CheckState = CheckState.Unchecked;
+				Lbmodule.PopSelected = 0;
 				PrtData(Screen);
 			}
 			Entypa Form = Shown().Single();
