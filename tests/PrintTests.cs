@@ -47,7 +47,7 @@ namespace Tests
 			}
 		}
 
-		// A print window of 742's query (SqlEkt) over two tax offices.
+		// A print window of 749's query (SqlEkt) over two tax offices.
 		private static Lbprint Window()
 		{
 			Db.Start();
