@@ -9,9 +9,14 @@ command -v openbox >/dev/null || need="$need openbox"
 [ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
 [ -d /usr/share/fonts/opentype/urw-base35 ] || need="$need fonts-urw-base35"
 command -v xcalc >/dev/null || need="$need x11-apps"
+command -v cupsd >/dev/null || need="$need cups"
+[ -e /usr/lib/cups/backend/cups-pdf ] || need="$need printer-driver-cups-pdf"
 if [ -n "$need" ]; then
 	apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq --no-install-recommends $need >/dev/null || exit 1
 fi
+# a printer for the prints: the PDF printer that the README sets up
+pgrep -x cupsd >/dev/null || service cups start >/dev/null || exit 1
+lpstat -p PDF >/dev/null 2>&1 || { lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_noopt.ppd -E 2>/dev/null && lpadmin -d PDF; } || exit 1
 pg_ctlcluster 15 main start 2>/dev/null || pg_ctlcluster 15 main status >/dev/null || exit 1
 su postgres -c "psql -q -c \"alter user postgres password '${PGPASSWORD:-postgres}'\"" || exit 1
 bash 004_Obnolix/db/load.sh || exit 1

@@ -185,8 +185,6 @@ namespace Tests
 		[Fact]
 		public void PrtTimolPrintsEachCustomersInvoiceAndOutlivesTheGraphicsThatDrewThem()
 		{
-			if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
-				return; // no printer (CUPS) to print to
 			Setup();
 			string Ps = Path.Combine(Path.GetTempPath(), "mt_invoice.ps");
 			try

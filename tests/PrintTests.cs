@@ -82,8 +82,6 @@ namespace Tests
 		[Fact]
 		public void PrintWindowPrintsItsPageToThePrinter()
 		{
-			if (PrinterSettings.InstalledPrinters.Count == 0)
-				return; // no printer (CUPS) to print to
 			Lbprint Prt = Window();
 			string Ps = Path.Combine(Path.GetTempPath(), "lbprint_test.ps");
 			try

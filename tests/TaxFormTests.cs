@@ -315,8 +315,6 @@ namespace Tests
 		[Fact]
 		public void ViewerPrintsTheFormsPageFittedToThePrinter()
 		{
-			if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
-				return; // no printer (CUPS) to print to
 			Companies();
 			string Ps = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tf_form.ps");
 			using (Dialogs Answers = new Dialogs())
