@@ -1031,7 +1031,7 @@ namespace Obnolix
 				{
 					Height = checked(Lbmodule.MainClHei - 2 * this.Top);
 				}
-				Pict.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Pnew.Jpg");
+				Pict.Image = new Bitmap(Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Pnew.Jpg"));
 			}
 			else
 			{
@@ -1051,7 +1051,7 @@ namespace Obnolix
 				{
 					Height = checked(Lbmodule.MainClHei - this.Top * 2);
 				}
-				Pict.Image = Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Lnew.Jpg");
+				Pict.Image = new Bitmap(Lbmodule.ImageFromFile(My.MyProject.Application.Info.DirectoryPath + "\\Images\\A4Lnew.Jpg"));
 			}
 			Form F = this;
 			Lbmodule.FixColors(ref F);
