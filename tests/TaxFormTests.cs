@@ -138,6 +138,50 @@ namespace Tests
 			}
 		}
 
+		// 271 of TF1-TF2 ends each company with a page break: the print window shows TF1's page, PageDown TF2's and PageUp
+		// TF1's again, on the screen (the main window stays hidden in the tests, so the window is shown in a parent of its own).
+		[Fact]
+		public void ThePrintWindowShowsEachPageOfTheVatCheckOnTheScreen()
+		{
+			Companies();
+			Lbmodule.MainClWid = 1200;
+			Lbmodule.MainClHei = 800;
+			PrtData(Screen<CheckFpa>("CheckFpa_Load"));
+			Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+			PictureBox Pict = (PictureBox)typeof(Lbprint).GetProperty("Pict", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt);
+			Form Parent = new Form { IsMdiContainer = true, Width = 1200, Height = 850 };
+			try
+			{
+				Parent.Show();
+				Prt.MdiParent = Parent;
+				Prt.Show();
+				Prt.Location = System.Drawing.Point.Empty;
+				Prt.Size = new System.Drawing.Size(1110, 800);
+				Prt.ActiveControl = Pict;
+				foreach (Keys Key in new[] { Keys.None, Keys.Next, Keys.Prior })
+				{
+					if (Key != Keys.None)
+						typeof(Lbprint).GetMethod("Lbprint_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Prt, new object[] { Prt, new KeyEventArgs(Key) });
+					Assert.Equal(Key == Keys.Next ? 2 : 1, Convert.ToInt32(typeof(Lbprint).GetField("PictPageNo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt)));
+					for (int I = 0; I < 10; I++)
+					{
+						Application.DoEvents();
+						System.Threading.Thread.Sleep(50);
+					}
+					// the page as the screen shows it
+					System.Drawing.Rectangle Shown = Pict.Parent.RectangleToScreen(Pict.Parent.ClientRectangle);
+					System.Drawing.Bitmap Shot = new System.Drawing.Bitmap(Shown.Width, Shown.Height);
+					System.Drawing.Graphics.FromImage(Shot).CopyFromScreen(Shown.Location, System.Drawing.Point.Empty, Shown.Size);
+					Assert.True(Ink(Shot, 0, Shown.Height) > 0);
+				}
+			}
+			finally
+			{
+				Prt.Close();
+				Parent.Close();
+			}
+		}
+
 		// The dark points of a page between two heights: the figures that a form drew there.
 		private static int Ink(System.Drawing.Image Page, int Y0, int Y1)
 		{
