@@ -129,6 +129,40 @@ namespace Tests
 			}
 		}
 
+		// Issue 26: a click on the main window's background (BmpFrm, which sends itself to the back when activated),
+		// then another, left it over the screens, which opened again behind it.
+		[Fact]
+		public void TheBackgroundClickedTwiceStaysBehindTheScreens()
+		{
+			Db.Start();
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800 };
+			try
+			{
+				Parent.Show();
+				BmpFrm Background = Obnolix.My.MyProject.Forms.BmpFrm;
+				// its pictures are not among the tests' files
+				Background.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Background, "BmpFrm_Load");
+				Background.MdiParent = Parent;
+				Background.Show();
+				Background.SendToBack();
+				MetSrch Screen = Obnolix.My.MyProject.Forms.MetSrch;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Pump();
+				Background.Activate();
+				Pump();
+				Background.Activate();
+				Pump();
+				Assert.Same(Screen, Parent.ActiveMdiChild);
+				Screen.Dispose();
+				Background.Dispose();
+			}
+			finally
+			{
+				Parent.Dispose();
+			}
+		}
+
 		[Fact]
 		public void AMovementTakesTheNextDocumentNumberAndStoresTheCounter()
 		{

@@ -61,6 +61,7 @@ namespace Obnolix.My
 			private sealed class FocusKeeper : IWindowTarget
 			{
 				private static readonly System.Reflection.FieldInfo ActiveField = typeof(ContainerControl).GetField("active_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+				private static readonly System.Reflection.FieldInfo ManagerField = typeof(Form).GetField("window_manager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 				private readonly Form form;
 				private readonly IWindowTarget target;
 				private Control kept;
@@ -79,6 +80,18 @@ namespace Obnolix.My
 					FocusKeeper keeper = new FocusKeeper(form);
 					form.WindowTarget = keeper;
 					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
+					// a form that sends itself to the back in its Activated (BmpFrm, the main window's background) leaves the screen
+					// in front active, as on Windows; Mono would keep it active, raise no Activated until it is deactivated, and
+					// bring it forward over the screens on its next activation (a click on the background)
+					form.Activated += (sender, e) =>
+					{
+						if (form.MdiParent != null && form.MdiParent.ActiveControl == form && form.MdiParent.ActiveMdiChild != form && ManagerField != null)
+						{
+							ActiveField.SetValue(form.MdiParent, null);
+							object Manager = ManagerField.GetValue(form);
+							Manager.GetType().GetMethod("RaiseDeactivate").Invoke(Manager, null);
+						}
+					};
 					// a screen shown modally that disposes itself (ExitBut's Dispose, E3Dt or E5Dt from the viewer) ends its
 					// dialog as Windows does; Mono would leave the other windows disabled
 					form.HandleDestroyed += (sender, e) =>
