@@ -180,6 +180,23 @@ namespace Tests
 			S.Close();
 		}
 
+		// 110 opened as its screen is typed in: company MT, its income account, document 11, the reason and today's date.
+		private static PrtTimol Invoicing()
+		{
+			Lbmodule.InitCodes();
+			PrtTimol P = new PrtTimol();
+			Db.Run(P, "PrtTimol_Load");
+			Box(P, "Ccode").Text = "MT";
+			Db.Run(P, "Ccode_Leave");
+			Box(P, "Lcode").Text = "MT-24";
+			Db.Run(P, "Lcode_Leave");
+			Box(P, "ParCode").Text = "11";
+			Db.Run(P, "ParCode_Leave");
+			Box(P, "Aitia").Text = "ΑΜΟΙΒΗ";
+			Box(P, "Pdate").Text = Strings.Format(DateAndTime.Now, "dd/MM/yyyy");
+			return P;
+		}
+
 		// 110 to the printer: each customer's invoice printed and its movement written, and the program outlives the finalizers of the
 		// Graphics that drew the invoices (under Mono they crashed it after the printing: SIGSEGV in GdipDeleteGraphics)
 		[Fact]
@@ -189,17 +206,7 @@ namespace Tests
 			string Ps = Path.Combine(Path.GetTempPath(), "mt_invoice.ps");
 			try
 			{
-				Lbmodule.InitCodes();
-				PrtTimol P = new PrtTimol();
-				Db.Run(P, "PrtTimol_Load");
-				Box(P, "Ccode").Text = "MT";
-				Db.Run(P, "Ccode_Leave");
-				Box(P, "Lcode").Text = "MT-24";
-				Db.Run(P, "Lcode_Leave");
-				Box(P, "ParCode").Text = "11";
-				Db.Run(P, "ParCode_Leave");
-				Box(P, "Aitia").Text = "ΑΜΟΙΒΗ";
-				Box(P, "Pdate").Text = Strings.Format(DateAndTime.Now, "dd/MM/yyyy");
+				PrtTimol P = Invoicing();
 				Lbmodule.PopSelected = 2;
 				PrintTests.Print(Get<PrintDialog>(P, "ComDlgPrint"), Ps, () => Call(P, "PrtData"));
 				Assert.Contains("%%Pages: 1", File.ReadAllText(Ps));
@@ -224,17 +231,7 @@ namespace Tests
 			{
 				using (Dialogs Answers = new Dialogs())
 				{
-					Lbmodule.InitCodes();
-					PrtTimol P = new PrtTimol();
-					Db.Run(P, "PrtTimol_Load");
-					Box(P, "Ccode").Text = "MT";
-					Db.Run(P, "Ccode_Leave");
-					Box(P, "Lcode").Text = "MT-24";
-					Db.Run(P, "Lcode_Leave");
-					Box(P, "ParCode").Text = "11";
-					Db.Run(P, "ParCode_Leave");
-					Box(P, "Aitia").Text = "ΑΜΟΙΒΗ";
-					Box(P, "Pdate").Text = Strings.Format(DateAndTime.Now, "dd/MM/yyyy");
+					PrtTimol P = Invoicing();
 					Get<CheckBox>(P, "UseMhx").Checked = true;
 					Lbmodule.PopSelected = 2;
 					Call(P, "PrtData");
