@@ -149,7 +149,7 @@ namespace Tests
 			PrtData(Screen<CheckFpa>("CheckFpa_Load"));
 			Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
 			PictureBox Pict = (PictureBox)typeof(Lbprint).GetProperty("Pict", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Prt);
-			Form Parent = new Form { IsMdiContainer = true, Width = 1200, Height = 850 };
+			Form Parent = new Form { IsMdiContainer = true, Width = 1200, Height = 850, StartPosition = FormStartPosition.Manual, Location = System.Drawing.Point.Empty };
 			try
 			{
 				Parent.Show();
@@ -170,6 +170,7 @@ namespace Tests
 					}
 					// the page as the screen shows it
 					System.Drawing.Rectangle Shown = Pict.Parent.RectangleToScreen(Pict.Parent.ClientRectangle);
+					Shown.Intersect(System.Windows.Forms.Screen.PrimaryScreen.Bounds);
 					System.Drawing.Bitmap Shot = new System.Drawing.Bitmap(Shown.Width, Shown.Height);
 					System.Drawing.Graphics.FromImage(Shot).CopyFromScreen(Shown.Location, System.Drawing.Point.Empty, Shown.Size);
 					Assert.True(Ink(Shot, 0, Shown.Height) > 0);
