@@ -1148,7 +1148,8 @@ namespace Obnolix
 			SumAll();
 		}
 
-		// The account's description and its data (VAT rate, kinds) from the company's plan (Clog, LogType 0) or the general one (Glog).
+		// The account's description and its data (VAT rate, kinds) from the company's plan (Clog, LogType 0) or the general one (Glog),
+		// whose account CheckClog offers to carry into the company's plan.
 		private void LoadOneLog(short Index)
 		{
 			short P = (short)(PageNo * 10 + Index);
@@ -1170,6 +1171,8 @@ namespace Obnolix
 			Lbprog.Marth.Adesc[P] = Desc;
 			Klog[Index].Text = Code;
 			Kdesc[Index].Text = Desc;
+			if (LogType == 1)
+				CheckClog(ref P, ref Lbprog.Marth.Abibl[P]);
 		}
 
 		// Loads the movement Lbprog.Gcode[18] (Ccode in 10 places, then Kaa) from Kin and its lines from KinDet, for change or deletion.
