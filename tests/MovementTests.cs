@@ -180,6 +180,57 @@ namespace Tests
 			S.Close();
 		}
 
+		// An account of the general plan (Γεν.Λ.Σχ.) taken with Return: No clears the line; Yes carries it into the company's
+		// plan with the next book column and the movement saves on it.
+		[Fact]
+		public void KinDtCarriesAnAccountOfTheGeneralPlanIntoTheCompanysPlanOrClearsTheLine()
+		{
+			Setup();
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gdesc2,Gclasm,Gfpa,Gtitles,Gdfe,Gflags,Gchar,GheldCat,GotaxCat,GdutyCat,GfeeCat,Gkat) Values ('MT-13','ΠΩΛΗΣΕΙΣ 13%','','70',1300,'','','10100000',0,'0','0','0','0','')");
+			Db.Execute("Insert Into Glog (Gcode,Gdesc1,Gdesc2,Gclasm,Gfpa,Gtitles,Gdfe,Gflags,Gchar,GheldCat,GotaxCat,GdutyCat,GfeeCat,Gkat) Values ('MT-06','ΠΩΛΗΣΕΙΣ 6%','','70',600,'','','10100000',0,'0','0','0','0','')");
+			try
+			{
+				KinDt S = new KinDt();
+				using (Dialogs Answers = new Dialogs(DialogResult.No))
+				{
+					Lbprog.Gcode[18] = "";
+					S.Show();
+					Application.DoEvents();
+					S.Ccode.Text = "MT";
+					Db.Run(S, "Ccode_Leave");
+					Box(S, "Kafm").Text = "094014201";
+					Call(S, "LoadPel");
+					Box(S, "KparCod").Text = "11";
+					Db.Run(S, "KparCod_Leave");
+					Box(S, "Kparnum").Text = "8";
+					Db.Run(S, "LogBut_Click");
+					S.Klog[1].Text = "MT-06";
+					S.Klog[1].Focus();
+					Call(S, "KinDt_KeyDown", S, new KeyEventArgs(Keys.Return));
+					Assert.Contains("Να μεταφερθεί ο λογαριασμός MT-06 στο λογιστικό σχέδιο της εταιρείας.", Answers.Texts);
+					Assert.Equal("", S.Klog[1].Text);
+					Assert.Null(Db.Value("Select Clcode From Clog Where Ccode='MT' And Clcode='MT-06'"));
+				}
+				using (Dialogs Answers = new Dialogs(DialogResult.Yes))
+				{
+					S.Klog[0].Text = "MT-13";
+					S.Klog[0].Focus();
+					Call(S, "KinDt_KeyDown", S, new KeyEventArgs(Keys.Return));
+					Assert.Equal(2m, Convert.ToDecimal(Db.Value("Select Clsthlh From Clog Where Ccode='MT' And Clcode='MT-13'")));
+					Type(S, "Kmikth0", "113", "Kmikth");
+					Db.Run(S, "SaveBut_Click");
+					Assert.Equal("MT-13", Db.Value("Select Klog From KinDet Where Ccode='MT' And Kaa=1"));
+					Assert.Equal(1, Convert.ToInt32(Db.Value("Select Count(*) From KinDet Where Ccode='MT'")));
+				}
+				S.Close();
+			}
+			finally
+			{
+				Cleanup();
+				Db.Execute("Delete From Glog Where Gcode In ('MT-13','MT-06')");
+			}
+		}
+
 		// 110 opened as its screen is typed in: company MT, its income account, document 11, the reason and today's date.
 		private static PrtTimol Invoicing()
 		{
