@@ -132,8 +132,8 @@ namespace Obnolix
 			}
 			Rslt0.Close();
 			Prt.FixTitles("Εικόνα Επιχείρησης " + Conversions.ToString(Mon) + "/" + Conversions.ToString(Etos), 0, false, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 1, false, new byte[] { });
-			Prt.FixTitles(Strings.StrDup(106, ' ') + "|", 2, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(107, ' ') + "|", 1, false, new byte[] { });
+			Prt.FixTitles(Strings.StrDup(107, ' ') + "|", 2, false, new byte[] { });
 			byte PrtSel = 0;
 			bool PrtCancel = false;
 			Prt.Initprint(107, 3, 0, 0, true, true, ref PrtSel, ref PrtCancel, "", "", "");
