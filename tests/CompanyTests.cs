@@ -73,6 +73,50 @@ namespace Tests
 			}
 		}
 
+		// 111's Υπαγωγή Ν.2859/00 as C2859_Leave's messages say: on ΝΑΙ every partner takes it, on ΟΧΙ every partner loses it
+		// and the open documents get their receipts/payments dated the working date, but those of Αυτ.Υπαγ. ΝΑΙ.
+		[Fact]
+		public void LbCompDtGivesThePartnersTheCompanysN2859AndOnNoClosesTheOpenDocumentsButThoseUnderTheirOwn()
+		{
+			Db.Start();
+			DateTime Old = Lbmodule.Sdate;
+			Lbmodule.Sdate = new DateTime(2025, 6, 30);
+			foreach (string Table in new[] { "Pel", "Pro", "Kin", "KinEispPlhr" })
+				Db.Execute("Delete From " + Table + " Where Ccode='AT3'");
+			DeleteCompany("AT3");
+			try
+			{
+				Db.Execute("Insert Into Company (Ccode,Cepon,Ctimol,Cauto,Cactive,Clockkins,C2859) Values ('AT3','ΝΟΜΟΣ 2859','0','0','1','','0')");
+				Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,P2859,Pown2859) Values ('AT3','P1','ΠΕΛΑΤΗΣ',0,0),('AT3','P2','ΔΙΚΟΣ',0,1)");
+				Db.Execute("Insert Into Pro (Ccode,Pcode,Pname1,P2859,Pown2859) Values ('AT3','S1','ΠΡΟΜΗΘ',0,0)");
+				using (Dialogs Answers = new Dialogs(DialogResult.Yes))
+				{
+					LbCompDt Screen = Company(2, "AT3");
+					Screen.C2859.SelectedIndex = 1;
+					Db.Run(Screen, "C2859_Leave");
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(3, Convert.ToInt32(Db.Value("Select (Select Sum(P2859) From Pel Where Ccode='AT3')+(Select Sum(P2859) From Pro Where Ccode='AT3')")));
+
+					Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kflag,Kpp,Kaxia,Kfpa,Kxreosh,Kpistosh) Values ('AT3',1,'20250310','0','P1',10000,2400,12400,2400),('AT3',2,'20250320','0','P2',10000,2400,12400,0),('AT3',3,'20250410','1','S1',5000,1200,6200,0)");
+					Screen = Company(2, "AT3");
+					Screen.C2859.SelectedIndex = 0;
+					Db.Run(Screen, "C2859_Leave");
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal(0, Convert.ToInt32(Db.Value("Select (Select Sum(P2859) From Pel Where Ccode='AT3')+(Select Sum(P2859) From Pro Where Ccode='AT3')")));
+					Assert.Equal("1 20250630 10000|3 20250630 6200", Convert.ToString(Db.Value("Select String_Agg(Kaa||' '||Edate||' '||Eaxia,'|' Order By Kaa) From KinEispPlhr Where Ccode='AT3'")));
+					Assert.Equal("2", Convert.ToString(Db.Value("Select String_Agg(Kaa::text,'|') From Kin Where Ccode='AT3' And Kxreosh<>Kpistosh")));
+				}
+			}
+			finally
+			{
+				Lbprog.Ergasia[0] = 0;
+				Lbmodule.Sdate = Old;
+				foreach (string Table in new[] { "Pel", "Pro", "Kin", "KinEispPlhr" })
+					Db.Execute("Delete From " + Table + " Where Ccode='AT3'");
+				DeleteCompany("AT3");
+			}
+		}
+
 		[Fact]
 		public void YpoDtSavesChangesAndDeletesABranchOfTheChosenCompanyAndRefusesADuplicateCode()
 		{

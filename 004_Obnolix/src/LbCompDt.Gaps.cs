@@ -398,6 +398,14 @@ namespace Obnolix
 				Lbmodule.EsoCon.Execute("Update Company Set " + Sets + " Where Ccode='" + SqlText(Code) + "'", out RecAff, 1);
 			else
 				Lbmodule.EsoCon.Execute("Insert Into Company (" + Cols + ") Values (" + Vals + ")", out RecAff, 1);
+			// C2859_Leave's message: every partner takes the company's Υπαγωγή Ν2859/00; on ΟΧΙ the open documents are closed
+			if (Chg2859)
+			{
+				Lbmodule.EsoCon.Execute("Update Pel Set P2859=" + Conversions.ToString(C2859.SelectedIndex) + " Where Ccode='" + SqlText(Code) + "'", out RecAff, 1);
+				Lbmodule.EsoCon.Execute("Update Pro Set P2859=" + Conversions.ToString(C2859.SelectedIndex) + " Where Ccode='" + SqlText(Code) + "'", out RecAff, 1);
+				if (C2859.SelectedIndex == 0)
+					Lbprog.CloseAllParast(Code, "", true);
+			}
 			SaveDtParast((byte)ParPg);
 			Lbprog.SaveParast(Code, ref Lbprog.DtComp, -1, true);
 			for (I = 0; I <= 11; I++)
