@@ -90,6 +90,42 @@ namespace Tests
 			}
 		}
 
+		// 103's Αυτ.Υπαγ.Ν.2859/00 changed to ΟΧΙ (Υπαγωγή ΟΧΙ), as Pown2859_Leave's message says: the save enters receipts
+		// dated the working date for the customer's open documents, and leaves another customer's open.
+		[Fact]
+		public void PelDtClosesTheCustomersOpenDocumentsWhenItsOwnN2859BecomesNo()
+		{
+			Setup("Pel");
+			DateTime Old = Lbmodule.Sdate;
+			Lbmodule.Sdate = new DateTime(2025, 6, 30);
+			try
+			{
+				foreach (string Code in new[] { "CT01", "CT02" })
+					Db.Execute("Insert Into Pel (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pafm,Pdoy,Plog,Ppar,Pypo,Pepag,Pxreosh,PparFor,PlastDt,Pmons,Pypol,Pmyf,PemfMyf,Pdeh,Pxora,P2859,Pown2859,Pemail,Piban,Psxol) Values ('CT','" + Code + "','ΠΕΛΑΤΗΣ','','','','','','094014201','','','','','',0,0,'','000000000000',0,1,1,'','',0,1,'','','')");
+				Db.Execute("Insert Into Kin (Ccode,Kaa,Kdate,Kflag,Kpp,Kaxia,Kfpa,Kxreosh,Kpistosh) Values ('CT',1,'20250310','0','CT01',10000,2400,12400,2400),('CT',2,'20250320','0','CT02',10000,2400,12400,0)");
+				using (Dialogs Answers = new Dialogs(DialogResult.Yes))
+				{
+					Lbprog.Ergasia[7] = 2;
+					Lbprog.Gcode[7] = "CT        CT01";
+					PelDt Screen = new PelDt();
+					Db.Run(Screen, "PelDt_Load");
+					Screen.Pown2859.SelectedIndex = 0;
+					Db.Run(Screen, "Pown2859_Leave");
+					Db.Run(Screen, "SaveBut_Click");
+					Assert.Equal("1 20250630 10000", Convert.ToString(Db.Value("Select String_Agg(Kaa||' '||Edate||' '||Eaxia,'|') From KinEispPlhr Where Ccode='CT'")));
+					Assert.Equal("2", Convert.ToString(Db.Value("Select String_Agg(Kaa::text,'|') From Kin Where Ccode='CT' And Kxreosh<>Kpistosh")));
+				}
+			}
+			finally
+			{
+				Lbprog.Ergasia[7] = 0;
+				Lbmodule.Sdate = Old;
+				Db.Execute("Delete From Kin Where Ccode='CT'");
+				Db.Execute("Delete From KinEispPlhr Where Ccode='CT'");
+				Cleanup("Pel");
+			}
+		}
+
 		[Fact]
 		public void ProDtSavesASupplierReadsChangesAndDeletesItAndRefusesADuplicateCode()
 		{

@@ -233,6 +233,9 @@ namespace Obnolix
 				Lbmodule.EsoCon.Execute("Delete From Pro Where Ccode='" + Comp + "' And Pcode='" + Cod + "'", out _, 1);
 				Lbmodule.EsoCon.Execute("Insert Into Pro (Ccode,Pcode,Pname1,Pname2,Paddr,Ppolh,Ptk,Pthl,Pafm,Pdoy,Plog,Ppar,Pypo,Pepag,Pypol,Pmyf,PemfMyf,Pdeh,Pxora,Pamka,Ptekna,Peidapod,Pparfor,P2859,Pown2859,PeidApod2,Pemail,Piban,Psxol) Values ('" + Comp + "','" + Cod + "'," + Vals + ")", out _, 1);
 			}
+			// Pown2859_Leave's message: out of Ν2859/00, receipts (payments) dated the working date close the open documents
+			if (P2859.SelectedIndex == 0 & Pown2859.SelectedIndex == 0)
+				Lbprog.CloseAllParast(Strings.Trim(Ccode.Text), Strings.Trim(Pcode.Text), false);
 			Lbprog.GlMyfRec Myf = default(Lbprog.GlMyfRec);
 			Myf.MyfNo = (short)Math.Round(Num(PmyfNo.Text, 1));
 			Myf.MyfAxia = (int)Math.Round(Num(PmyfAxia.Text, 100));
