@@ -508,7 +508,7 @@ namespace Obnolix
 			{
 				if (P2859.SelectedIndex == 0 & Pown2859.SelectedIndex == 0)
 				{
-					if (Interaction.MsgBox("Το πρόγραμμα στην επόμενη περίοδο ΦΠΑ θα εκκαθάρισει ΟΛΑ τα παραστατικά του προμηθευτή.Για αυτό θα καταχωρηθούν πληρωμές για ΟΛΑ τα ανοικτά παραστατικά με ημερομηνία " + Strings.Format(Lbmodule.Sdate, "dd/mm/yyyy") + ".\r\nΒεβαιώθείται οτι έχετε backup των αρχείων σας.", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ") == MsgBoxResult.No)
+					if (Interaction.MsgBox("Το πρόγραμμα στην επόμενη περίοδο ΦΠΑ θα εκκαθάρισει ΟΛΑ τα παραστατικά του προμηθευτή.Για αυτό θα καταχωρηθούν πληρωμές για ΟΛΑ τα ανοικτά παραστατικά με ημερομηνία " + Strings.Format(Lbmodule.Sdate, "dd/MM/yyyy") + ".\r\nΒεβαιώθείται οτι έχετε backup των αρχείων σας.", MsgBoxStyle.YesNo | MsgBoxStyle.Critical, "ΠΡΟΣΟΧΗ") == MsgBoxResult.No)
 					{
 						Pown2859.SelectedIndex = 1;
 					} 
