@@ -47,8 +47,8 @@ namespace Tests
 			}
 		}
 
-		// A print window of 749's query (SqlEkt) over two tax offices.
-		private static Lbprint Window()
+		// A print window of 749's query (SqlEkt) over two tax offices, or of the query Sql.
+		private static Lbprint Window(string Sql = "Select Dcode,Dname From Doy Where Dcode Like 'T9%' Order By Dcode")
 		{
 			Db.Start();
 			Db.Execute("Delete From Doy Where Dcode In ('T901','T902')");
@@ -56,7 +56,7 @@ namespace Tests
 			SqlEkt Screen = new SqlEkt();
 			Db.Run(Screen, "SqlEkt_Load");
 			Screen.Sname.Text = "ΔΟΚΙΜΗ";
-			Screen.Ssql.Text = "Select Dcode,Dname From Doy Where Dcode Like 'T9%' Order By Dcode";
+			Screen.Ssql.Text = Sql;
 			Db.Run(Screen, "PrtBut_Click");
 			Screen.Close();
 			Db.Execute("Delete From Doy Where Dcode In ('T901','T902')");
@@ -89,6 +89,29 @@ namespace Tests
 				typeof(Lbprint).GetField("PrtSel", Any).SetValue(Prt, (short)1);
 				Print(Prt.PrtDlg, Ps, () => Prt.PrtPages());
 				Assert.Contains("%%Pages: 1", File.ReadAllText(Ps));
+			}
+			finally
+			{
+				Prt.Close();
+				File.Delete(Ps);
+			}
+		}
+
+		[Fact]
+		public void PrintWindowsLandscapePagesAreTurnedOnce()
+		{
+			// 60 lines of 134 characters: a landscape print (lines over 132) of more than one page
+			Lbprint Prt = Window("Select g As Aa, Repeat('Α', 40) As Ena, Repeat('Β', 40) As Dyo, Repeat('Γ', 40) As Tria, g * 100000 As Poso From generate_series(1, 60) g");
+			string Ps = Path.Combine(Path.GetTempPath(), "lbprint_test.ps");
+			try
+			{
+				typeof(Lbprint).GetField("PrtSel", Any).SetValue(Prt, (short)1);
+				Print(Prt.PrtDlg, Ps, () => Prt.PrtPages());
+				string Text = File.ReadAllText(Ps);
+				Assert.Contains("%%DocumentMedia: 297x210mm 841 595", Text);
+				Assert.Matches("%%Pages: [2-9]", Text);
+				// the page settings that Mono hands to CUPS at the print's end: landscape there would turn the pages after the first again
+				Assert.False(Prt.PrtDlg.Document.DefaultPageSettings.Landscape);
 			}
 			finally
 			{

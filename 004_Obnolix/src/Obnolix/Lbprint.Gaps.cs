@@ -74,6 +74,9 @@ namespace Obnolix
 				typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Doc.DefaultPageSettings, new RectangleF(0, 0, Doc.DefaultPageSettings.PaperSize.Width * 0.72f, Doc.DefaultPageSettings.PaperSize.Height * 0.72f));
 				Doc.PrintPage -= PrintPage;
 				Doc.PrintPage += (sender, e) => { e.Graphics.PageUnit = GraphicsUnit.Point; PrintPage(sender, e); };
+				// Mono has made the pages landscape already (841 x 595) and at the print's end hands Landscape to CUPS, which would turn
+				// them again: every page after the first came out turned into a portrait frame and cut off.
+				Doc.EndPrint += (sender, e) => Doc.DefaultPageSettings.Landscape = false;
 			}
 			Doc.PrintController = new System.Drawing.Printing.StandardPrintController();
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
