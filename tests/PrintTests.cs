@@ -119,5 +119,28 @@ namespace Tests
 				File.Delete(Ps);
 			}
 		}
+
+		[Fact]
+		public void PrintWindowsTitlesStandOverTheirFieldsOnPaper()
+		{
+			Lbprint Prt = Window();
+			string Ps = Path.Combine(Path.GetTempPath(), "lbprint_test.ps");
+			try
+			{
+				typeof(Lbprint).GetField("PrtSel", Any).SetValue(Prt, (short)1);
+				Print(Prt.PrtDlg, Ps, () => Prt.PrtPages());
+				// PrtWinTitles draws the titles' line whole in the print font, PrtOneLine places the fields under it PrtChrWid a character
+				string Tit = ((Lbmodule.Titles)typeof(Lbprint).GetField("WinTitles", Any).GetValue(Prt)).Tit[1];
+				System.Drawing.Font Font = ((System.Drawing.Font[])typeof(Lbprint).GetField("PrtFont", Any).GetValue(Prt))[1];
+				float Wid = (float)typeof(Lbprint).GetField("PrtChrWid", Any).GetValue(Prt);
+				using (System.Drawing.Graphics G = Prt.Pict.CreateGraphics())
+					Assert.InRange(G.MeasureString(Tit + Tit, Font).Width - G.MeasureString(Tit, Font).Width, Tit.Length * Wid - 1, Tit.Length * Wid + 1);
+			}
+			finally
+			{
+				Prt.Close();
+				File.Delete(Ps);
+			}
+		}
 	}
 }

@@ -82,11 +82,18 @@ namespace Obnolix
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
 			float H = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Width : Doc.DefaultPageSettings.PrintableArea.Height;
 			float S = PrtFontSize != 0 ? PrtFontSize : (float)(Conversion.Int(10d * Conversion.Int((W - 46) * 15 / 130d) / PrtLen) / 1.5f);
+			// Under Mono the printer draws a font as on the screen, its pixels (96 an inch) taken as points, each character a whole number of
+			// them wide: Courier New (Nimbus Mono PS here, a character 0.6 of its size) is drawn 0.8 S a character, not the 1.3 S that the
+			// fields are placed at, so a title line drawn whole (PrtWinTitles) stood short of its fields. The font is sized to fill the 1.3 S,
+			// and PrtChrWid is the width that it draws.
+			S = S * 130 / 80;
 			PrtFont[0] = new Font(Pict.Font.Name, S, FontStyle.Regular);
 			PrtFont[1] = new Font(Pict.Font.Name, S, FontStyle.Bold);
 			PrtFont[2] = new Font(Pict.Font.Name, S, FontStyle.Italic);
 			PrtFont[3] = new Font(Pict.Font.Name, S, FontStyle.Underline);
-			PrtChrWid = PrtFont[0].SizeInPoints * 130 / 100;
+			Graphics G = Pict.CreateGraphics();
+			PrtChrWid = (G.MeasureString(new string('0', 2 * PrtLen), PrtFont[1]).Width - G.MeasureString(new string('0', PrtLen), PrtFont[1]).Width) / PrtLen;
+			G.Dispose();
 			PrtChrHei = PrtPageLines != 0 ? checked((short)Math.Round(Conversion.Int((H - 74) / PrtPageLines))) : checked((short)(PrtFont[0].Height + 5));
 			PrtPageNo = 0;
 			PrtIndex = 0;
