@@ -74,16 +74,26 @@ namespace Obnolix
 				typeof(System.Drawing.Printing.PageSettings).GetField("printableArea", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Doc.DefaultPageSettings, new RectangleF(0, 0, Doc.DefaultPageSettings.PaperSize.Width * 0.72f, Doc.DefaultPageSettings.PaperSize.Height * 0.72f));
 				Doc.PrintPage -= PrintPage;
 				Doc.PrintPage += (sender, e) => { e.Graphics.PageUnit = GraphicsUnit.Point; PrintPage(sender, e); };
+				// Mono has made the pages landscape already (841 x 595) and at the print's end hands Landscape to CUPS, which would turn
+				// them again: every page after the first came out turned into a portrait frame and cut off.
+				Doc.EndPrint += (sender, e) => Doc.DefaultPageSettings.Landscape = false;
 			}
 			Doc.PrintController = new System.Drawing.Printing.StandardPrintController();
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
 			float H = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Width : Doc.DefaultPageSettings.PrintableArea.Height;
 			float S = PrtFontSize != 0 ? PrtFontSize : (float)(Conversion.Int(10d * Conversion.Int((W - 46) * 15 / 130d) / PrtLen) / 1.5f);
+			// Under Mono the printer draws a font as on the screen, its pixels (96 an inch) taken as points, each character a whole number of
+			// them wide: Courier New (Nimbus Mono PS here, a character 0.6 of its size) is drawn 0.8 S a character, not the 1.3 S that the
+			// fields are placed at, so a title line drawn whole (PrtWinTitles) stood short of its fields. The font is sized to fill the 1.3 S,
+			// and PrtChrWid is the width that it draws.
+			S = S * 130 / 80;
 			PrtFont[0] = new Font(Pict.Font.Name, S, FontStyle.Regular);
 			PrtFont[1] = new Font(Pict.Font.Name, S, FontStyle.Bold);
 			PrtFont[2] = new Font(Pict.Font.Name, S, FontStyle.Italic);
 			PrtFont[3] = new Font(Pict.Font.Name, S, FontStyle.Underline);
-			PrtChrWid = PrtFont[0].SizeInPoints * 130 / 100;
+			Graphics G = Pict.CreateGraphics();
+			PrtChrWid = (G.MeasureString(new string('0', 2 * PrtLen), PrtFont[1]).Width - G.MeasureString(new string('0', PrtLen), PrtFont[1]).Width) / PrtLen;
+			G.Dispose();
 			PrtChrHei = PrtPageLines != 0 ? checked((short)Math.Round(Conversion.Int((H - 74) / PrtPageLines))) : checked((short)(PrtFont[0].Height + 5));
 			PrtPageNo = 0;
 			PrtIndex = 0;
