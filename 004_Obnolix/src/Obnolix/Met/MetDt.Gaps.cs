@@ -161,10 +161,10 @@ namespace Obnolix
 					Close();
 				return;
 			}
-			if (Code == "" | Mcod == "")
+			if (Operators.CompareString(Code, "", false) == 0 | Operators.CompareString(Mcod, "", false) == 0)
 			{
 				MetTab.SelectedIndex = 0;
-				if (Code == "") Ccode.Focus(); else Mcode.Focus();
+				if (Operators.CompareString(Code, "", false) == 0) Ccode.Focus(); else Mcode.Focus();
 				return;
 			}
 			ADODB.Recordset Rslt = new ADODB.Recordset();
