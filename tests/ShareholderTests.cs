@@ -100,6 +100,35 @@ namespace Tests
 			}
 		}
 
+		// Issue 34: a new shareholder with its company and name but no code was stored with code '' (VB's Replace gives
+		// Nothing for an empty text).
+		[Fact]
+		public void MetDtRefusesANewShareholderWithNoCode()
+		{
+			Db.Start();
+			Clear();
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass,DtEnarx,DtLhxh) Values ('MT1','ΜΕΤΟΧΟΙ','ΑΕ','0','0',1,'','0','','','','','')");
+			try
+			{
+				// Main's Μέτοχοι, then F6 (Εισαγωγή) in the list, and F10 in the screen
+				Lbmodule.ProgramMenu(108);
+				MetSrch List = Obnolix.My.MyProject.Forms.MetSrch;
+				typeof(MetSrch).GetMethod("MetSrch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(List, new object[] { List, new KeyEventArgs(Keys.F6) });
+				MetDt Screen = Obnolix.My.MyProject.Forms.MetDt;
+				Screen.Ccode.Text = "MT1";
+				Screen.Mepon.Text = "ΧΩΡΙΣ ΚΩΔΙΚΟ";
+				typeof(MetDt).GetMethod("MetDt_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.F10) });
+				Assert.Null(Db.Value("Select Mcode From Met Where Ccode='MT1'"));
+				Assert.False(Screen.IsDisposed);
+			}
+			finally
+			{
+				Obnolix.My.MyProject.Forms.MetDt.Close();
+				Obnolix.My.MyProject.Forms.MetSrch.Close();
+				Clear();
+			}
+		}
+
 		[Fact]
 		public void E21SavesTheRentsOfTheTaxpayerWithTheirIncomeAndTheE1TotalAndReadsThemBack()
 		{
