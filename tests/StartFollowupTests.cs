@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -160,6 +161,56 @@ namespace Tests
 			finally
 			{
 				Parent.Dispose();
+			}
+		}
+
+		// Issue 34: a click on the main window outside a popup list (LbPopUp, here 108's Πίνακες) closed the list and then
+		// brought the background (BmpFrm) over the screens for good.
+		[Fact]
+		public void AClickOutsideAPopupListLeavesTheScreensInFrontOfTheBackground()
+		{
+			Db.Start();
+			Main Parent = Obnolix.My.MyProject.Forms.Main;
+			// the start's settings and user screen are not this test's
+			Parent.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Parent, "Main_Load");
+			Parent.Activated -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Parent, "Main_Activated");
+			BmpFrm Background = Obnolix.My.MyProject.Forms.BmpFrm;
+			Background.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Background, "BmpFrm_Load");
+			MethodInfo Post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
+			try
+			{
+				Parent.Show();
+				Background.MdiParent = Parent;
+				Background.Show();
+				Background.SendToBack();
+				Lbmodule.ProgramMenu(108);
+				MetSrch List = Obnolix.My.MyProject.Forms.MetSrch;
+				typeof(MetSrch).GetMethod("MetSrch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(List, new object[] { List, new KeyEventArgs(Keys.F6) });
+				MetDt Screen = Obnolix.My.MyProject.Forms.MetDt;
+				Pump();
+				// once the list is open, the mouse goes down on the main window beside it, as the window system hands it on
+				Clock.Tick += (sender, e) =>
+				{
+					LbPopUp Popup = Application.OpenForms.OfType<LbPopUp>().FirstOrDefault(F => F.Modal && F.ContMnu.Visible);
+					if (Popup == null)
+						return;
+					Clock.Stop();
+					System.Drawing.Point At = Parent.PointToClient(new System.Drawing.Point(Popup.ContMnu.Bounds.Right + 20, Popup.ContMnu.Bounds.Top + 10));
+					Post.Invoke(null, new object[] { Parent.Handle, Enum.ToObject(Post.GetParameters()[1].ParameterType, 0x201), (IntPtr)1, (IntPtr)((At.Y << 16) | At.X) });
+				};
+				Clock.Start();
+				Screen.PinBut.PerformClick();
+				Pump();
+				Assert.Same(Screen, Parent.ActiveMdiChild);
+				Screen.Close();
+				List.Close();
+				Background.Dispose();
+			}
+			finally
+			{
+				Clock.Dispose();
+				Parent.Hide();
 			}
 		}
 

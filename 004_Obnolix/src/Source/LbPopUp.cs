@@ -17,7 +17,13 @@ namespace Obnolix
 
         private void ContMnu_Closing(object sender, ToolStripDropDownClosingEventArgs e)
         {
-            this.Close();
+            // Mono hands the click that closes the list from outside on to the window under it after this Close has enabled the
+            // other windows again: the main window then brings its background (BmpFrm) over the screens, with no Activated. The
+            // list closes once that click has met the windows it still disables, as on Windows.
+            if (e.CloseReason == ToolStripDropDownCloseReason.AppClicked)
+                this.BeginInvoke(new MethodInvoker(this.Close));
+            else
+                this.Close();
         }
 
         private void LbPopUp_Activated(object sender, EventArgs e)
