@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Obnolix;
 using Xunit;
@@ -384,6 +385,40 @@ namespace Tests
 			Assert.Contains("/Width 954", System.IO.File.ReadAllText(Ps));
 			Form.Close();
 			PrintTests.Finalizers();
+			System.IO.File.Delete(Ps);
+		}
+
+		// 268 printed from the viewer without Εκτυπ.A4: each page of the form is drawn within the paper (at 954 x 1304 hundredths of an
+		// inch it ran past A4's right and bottom edges, the right column and the payable amount cut off)
+		[Fact]
+		public void ViewerPrintsTheWholeFormWithoutA4()
+		{
+			Companies();
+			Db.Execute("Insert Into Clog (Ccode,Clcode,Cldfe) Values ('TF1','T64.00','')");
+			string Ps = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tf_form.ps");
+			Entypa Frm;
+			using (Dialogs Answers = new Dialogs())
+			{
+				Lbprog.EntSel = 1;
+				PrtFpa Ekath = new PrtFpa();
+				Db.Run(Ekath, "PrtFpa_Load");
+				Ekath.Ccode0.Text = "TF1";
+				Ekath.Ccode1.Text = "TF1";
+				Ekath.Etos.Text = "2025";
+				Frm = Form(Ekath);
+			}
+			object Print = typeof(Entypa).GetProperty("Button01", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm);
+			PrintTests.Print(Frm.PrtDlg, Ps, () => typeof(Entypa).GetMethod("Tools_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { Print, EventArgs.Empty }));
+			string Text = System.IO.File.ReadAllText(Ps);
+			Match Paper = Regex.Match(Text, @"%%DocumentMedia: \S+ (\d+) (\d+)");
+			MatchCollection Pages = Regex.Matches(Text, @"\[ ([\d.]+) 0 0 -([\d.]+) 0 [\d.]+ \] concat");
+			Assert.NotEmpty(Pages);
+			foreach (Match Page in Pages)
+			{
+				Assert.InRange(double.Parse(Page.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture), 1, double.Parse(Paper.Groups[1].Value) + 1);
+				Assert.InRange(double.Parse(Page.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture), 1, double.Parse(Paper.Groups[2].Value) + 1);
+			}
+			Frm.Close();
 			System.IO.File.Delete(Ps);
 		}
 

@@ -545,7 +545,7 @@ namespace Obnolix
 		{
 			ShowPage(Conversions.ToByte(Strings.Mid(((Button)sender).Name, 6, 1)));
 		}
-		// Εκτυπ.A4: the page is fitted to the printable area instead of printed at its own size
+		// Εκτυπ.A4: the page is stretched over the printable area instead of fitted into it in its own proportions
 		private void PrtSel_CheckStateChanged(object sender, EventArgs e)
 		{
 			PrtSelected = PrtSel.CheckState == CheckState.Checked;
@@ -590,7 +590,8 @@ namespace Obnolix
 		private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			// Under Mono the printer gets a copy of the page (cairo would read the page's freed pixels when the Graphics that drew it, never
-			// disposed, are finalized after it), and the page's bounds stand for the printable area that Mono gives as 0 x 0.
+			// disposed, are finalized after it), and the page's bounds stand for the printable area that Mono gives as 0 x 0. The page's
+			// pixels, taken as the printer's 1/100 inch, are wider and longer than A4 (954 x 1304): without Εκτυπ.A4 it is scaled into the area.
 			Image Img = new Bitmap(Pict[PageNo].Image);
 			RectangleF Area = e.PageSettings.PrintableArea.Width == 0 ? e.PageBounds : e.PageSettings.PrintableArea;
 			if (PrtSelected)
@@ -599,7 +600,8 @@ namespace Obnolix
 			}
 			else
 			{
-				e.Graphics.DrawImage(Img, 0, 0, Img.Width, Img.Height);
+				float Scale = Math.Min(Area.Width / Img.Width, Area.Height / Img.Height);
+				e.Graphics.DrawImage(Img, 0, 0, Img.Width * Scale, Img.Height * Scale);
 			}
 			Img.Dispose();
 			PageNo = checked((byte)(PageNo + 1));
