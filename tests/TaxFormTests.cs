@@ -138,6 +138,31 @@ namespace Tests
 			}
 		}
 
+		// 271 as the menu opens it (an MDI child): its toolbar ends above its first field, Από Εταιρεία, so that a click
+		// there reaches the field.
+		[Fact]
+		public void TheVatChecksFirstFieldStandsClearOfItsToolbar()
+		{
+			Db.Start();
+			Lbprog.Scomp = "";
+			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800 };
+			try
+			{
+				Parent.Show();
+				CheckFpa Screen = Obnolix.My.MyProject.Forms.CheckFpa;
+				Screen.MdiParent = Parent;
+				Screen.Show();
+				Application.DoEvents();
+				Assert.True(Screen.Tools.Bottom <= Screen.Ccode0.Top, "toolbar bottom " + Screen.Tools.Bottom);
+				Assert.Same(Screen.Ccode0, Screen.GetChildAtPoint(new System.Drawing.Point(Screen.Ccode0.Left + 1, Screen.Ccode0.Top + 1)));
+				Screen.Close();
+			}
+			finally
+			{
+				Parent.Dispose();
+			}
+		}
+
 		// 271 of TF1-TF2 ends each company with a page break: the print window shows TF1's page, PageDown TF2's and PageUp
 		// TF1's again, on the screen (the main window stays hidden in the tests, so the window is shown in a parent of its own).
 		[Fact]

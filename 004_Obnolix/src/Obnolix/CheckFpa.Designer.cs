@@ -272,7 +272,7 @@ namespace Obnolix
             this.Button3});
 			this.Tools.Location = new System.Drawing.Point (0, 0);
 			this.Tools.Name = "Tools";
-			this.Tools.Size = new System.Drawing.Size (669, 66);
+			this.Tools.Size = new System.Drawing.Size (669, 42);
 			this.Tools.TabIndex = 30;
 			// 
 			// Button1
