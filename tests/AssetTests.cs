@@ -106,24 +106,62 @@ namespace Tests
 			});
 		}
 
-		// 106 as the menu opens it (an MDI child of a parent in the main window's font): PageDown shows the depreciation
-		// rows, each clear of the others and within its page, and F10 saves the asset from there.
+		// The program's start as a person makes it: the main window, and its user screen left with F10.
+		private static Form StartMain()
+		{
+			Form Main = Obnolix.My.MyProject.Forms.Main;
+			bool Entered = false;
+			using (Timer Clock = new Timer { Interval = 100 })
+			{
+				Clock.Tick += (sender, e) =>
+				{
+					Lbenter User = Application.OpenForms.OfType<Lbenter>().FirstOrDefault(F => F.Modal && F.ActiveControl != null);
+					if (User != null)
+					{
+						Press(User, Keys.F10);
+						Entered = true;
+					}
+				};
+				Clock.Start();
+				Main.Show();
+				for (int I = 0; I < 200 && !Entered; I++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(25);
+				}
+			}
+			return Main;
+		}
+
+		// A key pressed in the screen's field that has the focus, as the window system hands it to the field.
+		private static void Press(Form Screen, Keys Key)
+		{
+			Message Down = Message.Create(Screen.ActiveControl.Handle, 0x100, (IntPtr)Key, IntPtr.Zero);
+			Screen.ActiveControl.WindowTarget.OnMessage(ref Down);
+			Application.DoEvents();
+		}
+
+		// 106 from the main window's menu, F6 in its list: a new asset typed in, PageDown in its rate to the depreciation
+		// rows, each clear of the others and within its page, and F10 there saves it, closes the screen and leaves the
+		// program up (Mono's field left on the first tab failed as the screen closed, and the program ended).
 		[Fact]
 		public void PagDtShowsTheDepreciationRowsReadableAndSavesFromTheirTab()
 		{
 			Db.Start();
 			Clean();
 			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass) Values ('AS1','ΠΑΓΙΑ','ΔΟΚΙΜΗ','0','0',1,'','0','','','')");
-			Form Parent = new Form { IsMdiContainer = true, Width = 1000, Height = 800, Font = new System.Drawing.Font("Courier New", 9.75f) };
+			Form Main = StartMain();
+			Exception Failed = null;
+			System.Threading.ThreadExceptionEventHandler Caught = (sender, e) => Failed = Failed ?? e.Exception;
+			Application.ThreadException += Caught;
 			try
 			{
-				Parent.Show();
 				Lbprog.Scomp = "";
-				Lbprog.Ergasia[12] = 1;
-				Lbprog.Gcode[12] = "";
+				((Main)Main).Mnu106.PerformClick();
+				PagSrch List = Obnolix.My.MyProject.Forms.PagSrch;
+				List.Grd.Focus();
+				Press(List, Keys.F6);
 				PagDt Screen = Obnolix.My.MyProject.Forms.PagDt;
-				Screen.MdiParent = Parent;
-				Screen.Show();
 				Screen.Ccode.Text = "AS1";
 				Screen.Pcode.Text = "C1";
 				Screen.Pdesc.Text = "ΚΤΙΡΙΟ";
@@ -133,9 +171,8 @@ namespace Tests
 				Screen.PaposbT.Text = "4,00";
 				typeof(PagDt).GetField("FldChng", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Screen, true);
 				Db.Run(Screen, "PaposbT_Leave");
-				MethodInfo Key = typeof(PagDt).GetMethod("PagDt_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-				Key.Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.PageDown) });
-				Application.DoEvents();
+				Screen.Pposot.Focus();
+				Press(Screen, Keys.PageDown);
 				Assert.Equal(1, Screen.PagTab.SelectedIndex);
 				TextBox[] Rows = new[] { "Pdate", "PaxiaT", "PaxiaP" }.SelectMany(R => (TextBox[])typeof(PagDt).GetField(R, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Screen)).ToArray();
 				foreach (TextBox Box in Rows)
@@ -143,13 +180,19 @@ namespace Tests
 					Assert.True(Box.Parent.DisplayRectangle.Contains(Box.Bounds), Box.Name);
 					Assert.DoesNotContain(Rows, Other => Other != Box && Other.Parent == Box.Parent && Other.Bounds.IntersectsWith(Box.Bounds));
 				}
-				Key.Invoke(Screen, new object[] { Screen, new KeyEventArgs(Keys.F10) });
+				Press(Screen, Keys.F10);
+				Assert.Null(Failed);
+				Assert.True(Screen.IsDisposed);
+				Assert.True(Main.Visible);
 				Assert.Equal("ΚΤΙΡΙΟ", Db.Value("Select Pdesc1 From Pag Where Ccode='AS1' And Pcode='C1'"));
 				Assert.Equal(5000000, Convert.ToInt32(Db.Value("Select Sum(PaxiaT) From PagKin Where Ccode='AS1' And Pcode='C1' And Ptype=0")));
+				Press(List, Keys.Escape);
 			}
 			finally
 			{
-				Parent.Dispose();
+				Application.ThreadException -= Caught;
+				// the other tests' screens and prints run under a main window that is not shown
+				Main.Dispose();
 				Clean();
 			}
 		}
