@@ -109,6 +109,8 @@ namespace Tests
 		// The program's start as a person makes it: the main window, and its user screen left with F10.
 		private static Form StartMain()
 		{
+			// a main window of its own, not the one that the other tests' screens and prints ran under unshown
+			Obnolix.My.MyProject.Forms.Main.Dispose();
 			Form Main = Obnolix.My.MyProject.Forms.Main;
 			bool Entered = false;
 			using (Timer Clock = new Timer { Interval = 100 })
