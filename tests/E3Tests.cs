@@ -190,22 +190,6 @@ namespace Tests
 			Assert.EndsWith(" 72,00", Line.Substring(T.FldStart[No, 0] - 1, T.FldLen[No, 0]));
 		}
 
-		// 241 and 249 for a natural person (Cface 0): the same tax, the scale's 9% of the result 1.000, and after-tax result.
-		[Fact]
-		public void CompanyViewAndMonthlyReportTaxANaturalPersonAlike()
-		{
-			Company();
-			Db.Execute("Update Company Set Cface=0 Where Ccode='E3A'");
-			Report<PrtCompView>("PrtCompView_Load");
-			string[] Lines = Printed();
-			Assert.Contains("Φόροι 90,00", Lines);
-			Assert.Contains("Αποτελέσματα μετά από φόρους 910,00", Lines);
-			Report<PrtOikAnaf>("PrtOikAnaf_Load");
-			Lines = Printed();
-			Assert.Contains("ΦΟΡΟΙ 90,00", Lines);
-			Assert.Contains("ΑΠΟΤΕΛΕΣΜΑ ΜΕΤΑ ΑΠΟ ΦΟΡΟΥΣ 910,00", Lines);
-		}
-
 		// 273 Ν: the legal persons' form. E5Dt (from the company screen) saves its boxes to E5 and shows them again; PrtE5
 		// refuses a range with no company. (The viewer's ShowE5 loads its pages from Application.StartupPath, which under
 		// the test runner is the runner's folder: it is tried from the menu instead.)

@@ -411,21 +411,6 @@ namespace Obnolix
 					}
 				}
 			}
-			else if (LbForol.E3Out.Fnums[529] > 0)
-			{
-				// a natural person (Cface 0): the scale, as 249 (PrtOne_OikAnaf) and 274 (ShowKatApot) tax it
-				int[] fr = new int[] { 0, 1000000, 2000000, 3000000, 4000000 };
-				int[] f1 = new int[] { 900, 2200, 2800, 3600, 4400 };
-				int s = LbForol.E3Out.Fnums[529];
-				for (int i = 4; i >= 0; i--)
-				{
-					if (s > fr[i])
-					{
-						tax = checked((int)Math.Round(tax + (s - fr[i]) * (f1[i] / 10000.0)));
-						s = fr[i];
-					}
-				}
-			}
 			Wstr = Strings.Format(tax / 100.0, "###,##0.00");
 			if (Strings.Len(Wstr) > 13)
 			{
