@@ -121,6 +121,43 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PrintWindowsPdfOfALandscapeReportHasLandscapePages()
+		{
+			Lbprint Prt = Window("Select Repeat('Α', 40) As Ena, Repeat('Β', 40) As Dyo, Repeat('Γ', 40) As Tria, Repeat('Δ', 40) As Tesera");
+			string Pdf = Path.Combine(Path.GetTempPath(), "lbprint_test.pdf");
+			File.Delete(Pdf);
+			try
+			{
+				// the toolbar's export, Αρχείο Pdf from its list, the file's name typed into the save dialog and Save
+				using (Timer Clock = new Timer { Interval = 100 })
+				{
+					Clock.Tick += (sender, e) =>
+					{
+						foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(F => F.Modal && F.Visible).ToList())
+						{
+							if (Dialog is LbPopUp Popup && Popup.ContMnu.Visible)
+								Popup.ContMnu.Items[5].PerformClick();
+							if (Dialog.GetType().GetField("owner", Any)?.GetValue(Dialog) is FileDialog Save)
+							{
+								((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(Save)).Text = Pdf;
+								((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(Save)).PerformClick();
+							}
+						}
+					};
+					Clock.Start();
+					typeof(Lbprint).GetMethod("Tools_ItemClicked", Any).Invoke(Prt, new object[] { Prt.Tools, new ToolStripItemClickedEventArgs(Prt.Button06) });
+				}
+				PdfSharp.Pdf.PdfRectangle Box = PdfSharp.Pdf.IO.PdfReader.Open(Pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).Pages[0].MediaBox;
+				Assert.True(Box.Width > Box.Height, "page " + Box);
+			}
+			finally
+			{
+				Prt.Close();
+				File.Delete(Pdf);
+			}
+		}
+
+		[Fact]
 		public void PrintWindowsTitlesStandOverTheirFieldsOnPaper()
 		{
 			Lbprint Prt = Window();

@@ -27,13 +27,17 @@ namespace AxPDFBuilderX
 			return Images.Count - 1;
 		}
 
-		// Draws the picture resource over the whole page.
+		// Draws the picture resource over the whole page, turned landscape for a landscape picture (the print window's wide reports).
 		public int ApplyResource(int Page, int Resource)
 		{
 			PdfPage Target = Document.Pages[Page - 1];
-			using (XGraphics Gfx = XGraphics.FromPdfPage(Target))
 			using (XImage Picture = XImage.FromStream(new MemoryStream(Images[Resource])))
-				Gfx.DrawImage(Picture, 0, 0, Target.Width.Point, Target.Height.Point);
+			{
+				if (Picture.PixelWidth > Picture.PixelHeight)
+					Target.Orientation = PdfSharp.PageOrientation.Landscape;
+				using (XGraphics Gfx = XGraphics.FromPdfPage(Target))
+					Gfx.DrawImage(Picture, 0, 0, Target.Width.Point, Target.Height.Point);
+			}
 			return Resource;
 		}
 
