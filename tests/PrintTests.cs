@@ -142,5 +142,36 @@ namespace Tests
 				File.Delete(Ps);
 			}
 		}
+
+		[Fact]
+		public void PrintWindowsOwnFontSizeKeepsTheLinesOnThePaper()
+		{
+			// 111's list print (LbCompSrch's Ευρετήριο): lines of 133 characters at the report's own font size, 6, on a landscape page
+			Db.Start();
+			Db.Execute("Delete From Company Where Ccode In ('PW1','PW2')");
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,C41,Cbiblio,Cactive,Clockkins,Cthl1,Cafm) Values ('PW1','ΑΛΦΑ ΕΠΕ','ΠΡΩΤΗ','0','01012020',1,'31122024','2101234567','094014201'),('PW2','ΒΗΤΑ ΑΕ','ΔΕΥΤΕΡΗ','0','01012021',1,'','2310765432','094014202')");
+			Lbprog.EnergComp = 1;
+			LbCompSrch List = new LbCompSrch();
+			typeof(LbCompSrch).GetMethod("GetData", Any).Invoke(List, null);
+			typeof(LbCompSrch).GetMethod("PrtEyret", Any).Invoke(List, null);
+			Lbprint Prt = Obnolix.My.MyProject.Forms.Main.MdiChildren.OfType<Lbprint>().Last();
+			string Ps = Path.Combine(Path.GetTempPath(), "lbprint_test.ps");
+			try
+			{
+				typeof(Lbprint).GetField("PrtSel", Any).SetValue(Prt, (short)1);
+				Print(Prt.PrtDlg, Ps, () => Prt.PrtPages());
+				Assert.Contains("%%DocumentMedia: 297x210mm 841 595", File.ReadAllText(Ps));
+				// PrtOneLine places the fields from the margin (23) PrtChrWid a character: the line's last one ends inside the 841 points
+				float Wid = (float)typeof(Lbprint).GetField("PrtChrWid", Any).GetValue(Prt);
+				Assert.InRange(23 + 133 * Wid, 0, 841);
+			}
+			finally
+			{
+				Prt.Close();
+				List.Close();
+				File.Delete(Ps);
+				Db.Execute("Delete From Company Where Ccode In ('PW1','PW2')");
+			}
+		}
 	}
 }

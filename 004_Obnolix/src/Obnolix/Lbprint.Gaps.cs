@@ -66,6 +66,7 @@ namespace Obnolix
 			if (PrtDlg.ShowDialog() != DialogResult.OK)
 				return;
 			int SavIndex = PrtIndex;
+			float Unit = 1;
 			// Mono reports no printable area (0 x 0), and on a printer draws text in points whatever the Graphics' unit: there the paper
 			// in points stands for the area that the font size and PrintPage read, and the pages are drawn in points. The pages go out
 			// without Mono's "Printing" window, which stays open.
@@ -77,11 +78,14 @@ namespace Obnolix
 				// Mono has made the pages landscape already (841 x 595) and at the print's end hands Landscape to CUPS, which would turn
 				// them again: every page after the first came out turned into a portrait frame and cut off.
 				Doc.EndPrint += (sender, e) => Doc.DefaultPageSettings.Landscape = false;
+				// A report's own font size was laid out for the printer's unit, a hundredth of an inch (PrtChrWid 1.3 of it a character,
+				// as the sizes computed from the page's width): in points it is 0.72 of that, or its lines ran past the paper's edge.
+				Unit = 0.72f;
 			}
 			Doc.PrintController = new System.Drawing.Printing.StandardPrintController();
 			float W = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Height : Doc.DefaultPageSettings.PrintableArea.Width;
 			float H = Doc.DefaultPageSettings.Landscape ? Doc.DefaultPageSettings.PrintableArea.Width : Doc.DefaultPageSettings.PrintableArea.Height;
-			float S = PrtFontSize != 0 ? PrtFontSize : (float)(Conversion.Int(10d * Conversion.Int((W - 46) * 15 / 130d) / PrtLen) / 1.5f);
+			float S = PrtFontSize != 0 ? PrtFontSize * Unit : (float)(Conversion.Int(10d * Conversion.Int((W - 46) * 15 / 130d) / PrtLen) / 1.5f);
 			// Under Mono the printer draws a font as on the screen, its pixels (96 an inch) taken as points, each character a whole number of
 			// them wide: Courier New (Nimbus Mono PS here, a character 0.6 of its size) is drawn 0.8 S a character, not the 1.3 S that the
 			// fields are placed at, so a title line drawn whole (PrtWinTitles) stood short of its fields. The font is sized to fill the 1.3 S,
