@@ -80,10 +80,11 @@ namespace Obnolix.My
 					FocusKeeper keeper = new FocusKeeper(form);
 					form.WindowTarget = keeper;
 					form.Deactivate += (sender, e) => keeper.kept = form.ActiveControl;
-					// a one-line field does nothing with PageDown on Windows; Mono moves its caret past the text, and the field, left so
-					// on the tab that the screen's KeyDown pages away from (PagDt, OikDt), failed (Document.AlignCaret) on the font that
-					// the screen gives up with its MDI parent as it closed, ending the program: the screens' PageDown is kept from it
-					form.KeyDown += (sender, e) => e.Handled |= e.KeyCode == Keys.PageDown && form.ActiveControl is TextBox && !((TextBox)form.ActiveControl).Multiline;
+					// a one-line field does nothing with PageDown or PageUp on Windows; Mono moves its caret past a one-character text, and
+					// the field, left so on the tab or the page of flats that the screen's KeyDown pages away from (PagDt, OikDt), failed
+					// (Document.AlignCaret) on the font that the screen gives up with its MDI parent as it closed, ending the program: the
+					// screens' paging keys are kept from it
+					form.KeyDown += (sender, e) => e.Handled |= (e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp) && form.ActiveControl is TextBox && !((TextBox)form.ActiveControl).Multiline;
 					// a form that sends itself to the back in its Activated (BmpFrm, the main window's background) leaves the screen
 					// in front active, as on Windows; Mono would keep it active, raise no Activated until it is deactivated, and
 					// bring it forward over the screens on its next activation (a click on the background)
