@@ -114,6 +114,50 @@ namespace Tests
 			});
 		}
 
+		// 502 from the main window's menu, F6 in its list: a new work typed in, PageDown to its flats and PageUp to their
+		// page before, and F10 there saves it, closes the screen and leaves the program up (Mono's flat number, left past
+		// its text by PageUp, failed as the screen closed, and the program ended).
+		[Fact]
+		public void OikDtSavesAWorkFromItsFlatsAfterPageDownAndPageUp()
+		{
+			Db.Start();
+			Clean();
+			Db.Execute("Insert Into Company (Ccode,Cepon,Conoma,Ctimol,Cauto,Cactive,Clockkins,C2859,Lafm,AfmCode,AfmPass) Values ('BT7','ΟΙΚΟΔΟΜΙΚΗ','ΔΟΚΙΜΗ','0','0',1,'','0','','','')");
+			Form Main = AssetTests.StartMain();
+			Exception Failed = null;
+			System.Threading.ThreadExceptionEventHandler Caught = (sender, e) => Failed = Failed ?? e.Exception;
+			Application.ThreadException += Caught;
+			try
+			{
+				Lbprog.Scomp = "";
+				((Main)Main).Mnu502.PerformClick();
+				OikSrch List = Obnolix.My.MyProject.Forms.OikSrch;
+				List.Grd.Focus();
+				AssetTests.Press(List, Keys.F6);
+				OikDt Screen = Obnolix.My.MyProject.Forms.OikDt;
+				Screen.Ccode.Text = "BT7";
+				Screen.Ocode.Text = "E1";
+				Screen.Odesc.Text = "ΠΟΛΥΚΑΤΟΙΚΙΑ";
+				Screen.Odesc.Focus();
+				AssetTests.Press(Screen, Keys.PageDown);
+				AssetTests.Press(Screen, Keys.PageDown);
+				Assert.Equal(2, Screen.OikTab.SelectedIndex);
+				AssetTests.Press(Screen, Keys.PageUp);
+				AssetTests.Press(Screen, Keys.F10);
+				Assert.Null(Failed);
+				Assert.True(Screen.IsDisposed);
+				Assert.True(Main.Visible);
+				Assert.Equal("ΠΟΛΥΚΑΤΟΙΚΙΑ", Db.Value("Select Odesc1 From Oik Where Ccode='BT7' And Ocode='E1'"));
+				AssetTests.Press(List, Keys.Escape);
+			}
+			finally
+			{
+				Application.ThreadException -= Caught;
+				Main.Dispose();
+				Clean();
+			}
+		}
+
 		[Fact]
 		public void OikKinDtSavesAMovementOfAWorkAndRefusesOneWithoutAnAccount()
 		{
