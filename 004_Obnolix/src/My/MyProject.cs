@@ -66,6 +66,7 @@ namespace Obnolix.My
 				private readonly IWindowTarget target;
 				private Control kept;
 				private bool shown;
+				private ComboBox closed;
 
 				private FocusKeeper(Form form)
 				{
@@ -84,6 +85,19 @@ namespace Obnolix.My
 					// on the tab that the screen's KeyDown pages away from (PagDt, OikDt), failed (Document.AlignCaret) on the font that
 					// the screen gives up with its MDI parent as it closed, ending the program: the screens' PageDown is kept from it
 					form.KeyDown += (sender, e) => e.Handled |= e.KeyCode == Keys.PageDown && form.ActiveControl is TextBox && !((TextBox)form.ActiveControl).Multiline;
+					// Mono's Activate of the screen that is already active (the screens' ForAll_Click, on every click of a field) sends the
+					// focus to the form and back, twice, where Windows does nothing, and the list that the click has just opened closed with
+					// it; the form hears of that Activate only once its field has lost the focus, so a list closed so (its field still the
+					// form's active one) opens again as the form hands the focus back to it.
+					System.Collections.Generic.List<Control> All = new System.Collections.Generic.List<Control> { form };
+					for (int I = 0; I < All.Count; I++)
+					{
+						foreach (Control Ctl in All[I].Controls)
+							All.Add(Ctl);
+						ComboBox List = All[I] as ComboBox;
+						if (List != null)
+							List.DropDownClosed += (sender, e) => keeper.closed = !List.Focused && form.ActiveControl == List ? List : null;
+					}
 					// a form that sends itself to the back in its Activated (BmpFrm, the main window's background) leaves the screen
 					// in front active, as on Windows; Mono would keep it active, raise no Activated until it is deactivated, and
 					// bring it forward over the screens on its next activation (a click on the background)
@@ -122,9 +136,14 @@ namespace Obnolix.My
 
 				public void OnMessage(ref Message m)
 				{
+					ComboBox List = m.Msg == 7 ? closed : null;
+					if (List != null)
+						closed = null;
 					target.OnMessage(ref m);
 					if (m.Msg != 7)
 						return;
+					if (List != null && m.WParam == List.Handle)
+						List.DroppedDown = true;
 					if (!shown && form.ActiveControl == null)
 						form.SelectNextControl(null, true, true, true, false); // the first field, as Windows gives a form shown anew
 					shown = true;
