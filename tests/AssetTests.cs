@@ -107,10 +107,12 @@ namespace Tests
 		}
 
 		// The program's start as a person makes it: the main window, and its user screen left with F10.
-		private static Form StartMain()
+		internal static Form StartMain()
 		{
 			// a main window of its own, not the one that the other tests' screens and prints ran under unshown
 			Obnolix.My.MyProject.Forms.Main.Dispose();
+			// and the lock file (Multi.Bt) that a main window started before it keeps open: Main closes it only as it closes
+			Microsoft.VisualBasic.FileSystem.FileClose(99);
 			Form Main = Obnolix.My.MyProject.Forms.Main;
 			bool Entered = false;
 			using (Timer Clock = new Timer { Interval = 100 })
@@ -136,7 +138,7 @@ namespace Tests
 		}
 
 		// A key pressed in the screen's field that has the focus, as the window system hands it to the field.
-		private static void Press(Form Screen, Keys Key)
+		internal static void Press(Form Screen, Keys Key)
 		{
 			Message Down = Message.Create(Screen.ActiveControl.Handle, 0x100, (IntPtr)Key, IntPtr.Zero);
 			Screen.ActiveControl.WindowTarget.OnMessage(ref Down);

@@ -90,6 +90,52 @@ namespace Tests
 			}
 		}
 
+		// 103 from the main window's menu, F6 in its list: a click on Αυτ.Υπαγ.Ν.2859/00 opens its list (the screen's ForAll_Click
+		// activates the screen on every click, and Mono's Activate of the active screen closed the list), a click on Ναι in the
+		// list chooses it, and F10 saves it.
+		[Fact]
+		public void PelDtOpensAListOnAClickAndSavesTheValueChosenWithTheMouse()
+		{
+			Setup("Pel");
+			Form Main = AssetTests.StartMain();
+			try
+			{
+				Lbprog.Scomp = "";
+				((Main)Main).Mnu103.PerformClick();
+				PelSrch List = Obnolix.My.MyProject.Forms.PelSrch;
+				List.Grd.Focus();
+				AssetTests.Press(List, Keys.F6);
+				PelDt Screen = Obnolix.My.MyProject.Forms.PelDt;
+				Screen.Ccode.Text = "CT";
+				Screen.Pcode.Text = "CT02";
+				Screen.Pname.Text = "ΠΕΛΑΤΗΣ ΛΙΣΤΑΣ";
+				Screen.PelTab.SelectedIndex = 2;
+				Click(Screen.Pown2859, 10, 10);
+				Assert.True(Screen.Pown2859.DroppedDown);
+				Click((Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Screen.Pown2859), 10, Screen.Pown2859.ItemHeight * 3 / 2);
+				Assert.Equal(1, Screen.Pown2859.SelectedIndex);
+				AssetTests.Press(Screen, Keys.F10);
+				Assert.Equal(1, Convert.ToInt32(Db.Value("Select Pown2859 From Pel Where Ccode='CT' And Pcode='CT02'")));
+				AssetTests.Press(List, Keys.Escape);
+			}
+			finally
+			{
+				Main.Dispose();
+				Cleanup("Pel");
+			}
+		}
+
+		// A click of the mouse's left button at X, Y of the control, as the window system hands it to the control.
+		private static void Click(Control Target, int X, int Y)
+		{
+			foreach (int Msg in new[] { 0x201, 0x202 })
+			{
+				Message Button = Message.Create(Target.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), (IntPtr)((Y << 16) | X));
+				Target.WindowTarget.OnMessage(ref Button);
+			}
+			Application.DoEvents();
+		}
+
 		// 103's Αυτ.Υπαγ.Ν.2859/00 changed to ΟΧΙ (Υπαγωγή ΟΧΙ), as Pown2859_Leave's message says: the save enters receipts
 		// dated the working date for the customer's open documents, and leaves another customer's open.
 		[Fact]
