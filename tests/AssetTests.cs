@@ -107,7 +107,7 @@ namespace Tests
 		}
 
 		// The program's start as a person makes it: the main window, and its user screen left with F10.
-		private static Form StartMain()
+		internal static Form StartMain()
 		{
 			// a main window of its own, not the one that the other tests' screens and prints ran under unshown
 			Obnolix.My.MyProject.Forms.Main.Dispose();

@@ -214,6 +214,47 @@ namespace Tests
 			}
 		}
 
+		// Issue 37: the first popup list after the start (109's Πίνακες) stood at the screen's corner, not at the mouse: Mono
+		// placed it where the X server still had the form. Μονάδες Μέτρησης, clicked there, opens its table's list.
+		[Fact]
+		public void APopupListOpensAtTheMouseAndItsChoiceOpensItsTable()
+		{
+			Db.Start();
+			Form Parent = AssetTests.StartMain();
+			MethodInfo Post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+			System.Drawing.Point Mouse = new System.Drawing.Point(100, 229), Shown = System.Drawing.Point.Empty;
+			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
+			try
+			{
+				Cursor.Position = Mouse;
+				// once the list is open, the mouse moves onto its third line and clicks, as the window system hands it to the list
+				Clock.Tick += (sender, e) =>
+				{
+					LbPopUp Popup = Application.OpenForms.OfType<LbPopUp>().FirstOrDefault(F => F.Modal && F.ContMnu.Visible);
+					if (Popup == null)
+						return;
+					Clock.Stop();
+					Shown = Popup.ContMnu.Bounds.Location;
+					System.Drawing.Rectangle Line = Popup.ContMnu.Items[2].Bounds;
+					IntPtr At = (IntPtr)(((Line.Top + 5) << 16) | (Line.Left + 20));
+					foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
+						Post.Invoke(null, new object[] { Popup.ContMnu.Handle, Enum.ToObject(Post.GetParameters()[1].ParameterType, Msg), (IntPtr)(Msg == 0x201 ? 1 : 0), At });
+				};
+				Clock.Start();
+				((Main)Parent).Mnu109.PerformClick();
+				Pump();
+				Assert.Equal(Mouse, Shown);
+				Assert.IsType<LbCodesSrch>(Parent.ActiveMdiChild);
+				Assert.Contains("Μονάδες Μέτρησης", Parent.ActiveMdiChild.Text);
+				Parent.ActiveMdiChild.Close();
+			}
+			finally
+			{
+				Clock.Dispose();
+				Parent.Dispose();
+			}
+		}
+
 		[Fact]
 		public void AMovementTakesTheNextDocumentNumberAndStoresTheCounter()
 		{

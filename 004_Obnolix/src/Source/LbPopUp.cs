@@ -30,7 +30,9 @@ namespace Obnolix
         {
             this.Top = Control.MousePosition.Y;
             this.Left = Control.MousePosition.X;
-            this.ContMnu.Show(this, 0, 0);
+            // Mono reads the form's (0, 0) from the X server, where the window manager has not moved the form yet (the first list
+            // stood at the screen's corner, later ones at the last click): the list is shown at the place just given to the form.
+            this.ContMnu.Show(this.Location);
             this.ContMnu.Items[0].Select();
         }
 
