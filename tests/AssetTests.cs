@@ -111,6 +111,8 @@ namespace Tests
 		{
 			// a main window of its own, not the one that the other tests' screens and prints ran under unshown
 			Obnolix.My.MyProject.Forms.Main.Dispose();
+			// the lock on Multi.Bt that a main window started before took; only its closing lets it go
+			Microsoft.VisualBasic.FileSystem.FileClose(99);
 			Form Main = Obnolix.My.MyProject.Forms.Main;
 			bool Entered = false;
 			using (Timer Clock = new Timer { Interval = 100 })
