@@ -226,6 +226,8 @@ namespace Tests
 			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
 			try
 			{
+				// the first list after the start: a popup form not shown before, which stands at the screen's corner
+				Obnolix.My.MyProject.Forms.LbPopUp.Dispose();
 				Cursor.Position = Mouse;
 				// once the list is open, the mouse moves onto its third line and clicks, as the window system hands it to the list
 				Clock.Tick += (sender, e) =>
