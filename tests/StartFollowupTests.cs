@@ -214,7 +214,7 @@ namespace Tests
 			}
 		}
 
-		// Issue 37: the first popup list after the start (109's Πίνακες) stood at the screen's corner, not at the mouse: Mono
+		// The first popup list after the start (109's Πίνακες) stood at the screen's corner, not at the mouse: Mono
 		// placed it where the X server still had the form. Μονάδες Μέτρησης, clicked there, opens its table's list.
 		[Fact]
 		public void APopupListOpensAtTheMouseAndItsChoiceOpensItsTable()
