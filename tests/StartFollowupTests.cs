@@ -164,6 +164,13 @@ namespace Tests
 			}
 		}
 
+		// A mouse message posted to a window, as the window system queues it (the popup list runs a loop of its own).
+		private static void Post(IntPtr Handle, int Msg, IntPtr WParam, IntPtr LParam)
+		{
+			MethodInfo PostMessage = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
+			PostMessage.Invoke(null, new object[] { Handle, Enum.ToObject(PostMessage.GetParameters()[1].ParameterType, Msg), WParam, LParam });
+		}
+
 		// Issue 34: a click on the main window outside a popup list (LbPopUp, here 108's Πίνακες) closed the list and then
 		// brought the background (BmpFrm) over the screens for good.
 		[Fact]
@@ -176,7 +183,6 @@ namespace Tests
 			Parent.Activated -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Parent, "Main_Activated");
 			BmpFrm Background = Obnolix.My.MyProject.Forms.BmpFrm;
 			Background.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Background, "BmpFrm_Load");
-			MethodInfo Post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
 			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
 			try
 			{
@@ -197,7 +203,7 @@ namespace Tests
 						return;
 					Clock.Stop();
 					System.Drawing.Point At = Parent.PointToClient(new System.Drawing.Point(Popup.ContMnu.Bounds.Right + 20, Popup.ContMnu.Bounds.Top + 10));
-					Post.Invoke(null, new object[] { Parent.Handle, Enum.ToObject(Post.GetParameters()[1].ParameterType, 0x201), (IntPtr)1, (IntPtr)((At.Y << 16) | At.X) });
+					Post(Parent.Handle, 0x201, (IntPtr)1, (IntPtr)((At.Y << 16) | At.X));
 				};
 				Clock.Start();
 				Screen.PinBut.PerformClick();
@@ -221,7 +227,6 @@ namespace Tests
 		{
 			Db.Start();
 			Form Parent = AssetTests.StartMain();
-			MethodInfo Post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), typeof(IntPtr), typeof(IntPtr) }, null);
 			System.Drawing.Point Mouse = new System.Drawing.Point(100, 229), Shown = System.Drawing.Point.Empty;
 			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
 			try
@@ -240,7 +245,7 @@ namespace Tests
 					System.Drawing.Rectangle Line = Popup.ContMnu.Items[2].Bounds;
 					IntPtr At = (IntPtr)(((Line.Top + 5) << 16) | (Line.Left + 20));
 					foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
-						Post.Invoke(null, new object[] { Popup.ContMnu.Handle, Enum.ToObject(Post.GetParameters()[1].ParameterType, Msg), (IntPtr)(Msg == 0x201 ? 1 : 0), At });
+						Post(Popup.ContMnu.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), At);
 				};
 				Clock.Start();
 				((Main)Parent).Mnu109.PerformClick();
