@@ -81,6 +81,7 @@ namespace Obnolix
 			while ((int)this.I <= 12);
 			if ((int)Direction != 0)
 			{
+				this.Odaa[0].Focus();
 				if ((int)Direction < 0)
 				{
 					if (this.PageNo > 0)
@@ -100,7 +101,6 @@ namespace Obnolix
 				{
 					this.PageNo = 0;
 				}
-				this.Odaa[0].Focus();
 				this.SelLbl.Text = "Σελίδα:" + Conversions.ToString(checked((byte)unchecked(this.PageNo + 1))) + "/10";
 			}
 		}
