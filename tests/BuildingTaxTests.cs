@@ -114,9 +114,11 @@ namespace Tests
 			});
 		}
 
-		// 502 from the main window's menu, F6 in its list: a new work typed in, PageDown to its flats and PageUp to their
-		// page before, and F10 there saves it, closes the screen and leaves the program up (Mono's flat number, left past
-		// its text by PageUp, failed as the screen closed, and the program ended).
+		// 502 from the main window's menu, F6 in its list: a new work typed in, PageDown to its flats, two flats typed there
+		// (Return to the next field) and the cursor left in the second one's χιλιοστά; PageUp to their page before shows
+		// none of them (that field's Leave, raised by the page change's focus, stored them into the new page) and PageDown
+		// shows them again; F10 there saves the work and its flats once, closes the screen and leaves the program up (Mono's
+		// flat number, left past its text by PageUp, failed as the screen closed, and the program ended).
 		[Fact]
 		public void OikDtSavesAWorkFromItsFlatsAfterPageDownAndPageUp()
 		{
@@ -142,12 +144,27 @@ namespace Tests
 				AssetTests.Press(Screen, Keys.PageDown);
 				AssetTests.Press(Screen, Keys.PageDown);
 				Assert.Equal(2, Screen.OikTab.SelectedIndex);
+				string[] Typed = { "1", "A", "", "", "", "600", "", "", "", "", "2", "B", "", "", "", "400" };
+				for (int K = 0; K < Typed.Length; K++)
+				{
+					if (K > 0)
+						AssetTests.Press(Screen, Keys.Return);
+					if (Typed[K] != "")
+						Screen.ActiveControl.Text = Typed[K];
+				}
+				Func<string, TextBox[]> Flats = Name => (TextBox[])typeof(OikDt).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Screen);
+				Assert.Same(Flats("Oxil")[1], Screen.ActiveControl);
 				AssetTests.Press(Screen, Keys.PageUp);
+				Assert.Equal("Σελίδα:10/10", Screen.SelLbl.Text);
+				Assert.All(Flats("Odaa"), Flat => Assert.Equal("0", Flat.Text));
+				AssetTests.Press(Screen, Keys.PageDown);
+				Assert.Equal(new[] { "1", "2", "0" }, Flats("Odaa").Take(3).Select(Flat => Flat.Text));
 				AssetTests.Press(Screen, Keys.F10);
 				Assert.Null(Failed);
 				Assert.True(Screen.IsDisposed);
 				Assert.True(Main.Visible);
 				Assert.Equal("ΠΟΛΥΚΑΤΟΙΚΙΑ", Db.Value("Select Odesc1 From Oik Where Ccode='BT7' And Ocode='E1'"));
+				Assert.Equal(100000, Convert.ToInt32(Db.Value("Select Sum(Oxil) From OikDet Where Ccode='BT7' And Ocode='E1' Having Count(*)=2")));
 				AssetTests.Press(List, Keys.Escape);
 			}
 			finally
