@@ -38,6 +38,10 @@ namespace Obnolix
 
         public void LbPopUp_Load(object eventSender, EventArgs e)
         {
+            // Mono can still take the form for active from its last showing: the deactivation that it posts when the main window is
+            // activated (a click outside the list) is lost if the form's window is destroyed first, and Activated, which shows the
+            // list, was then not raised until the next click. The form's new window starts inactive, as on Windows.
+            typeof(Form).GetProperty("IsActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(this, false);
             string Str = Lbmodule.PopStr;
             Lbmodule.PopSelected = 0;
             byte num = (byte) (this.ContMnu.Items.Count - 1);
