@@ -172,7 +172,8 @@ namespace Tests
 		}
 
 		// Issue 34: a click on the main window outside a popup list (LbPopUp, here 108's Πίνακες) closed the list and then
-		// brought the background (BmpFrm) over the screens for good.
+		// brought the background (BmpFrm) over the screens for good. Issue 42: the next list (here the search list's right
+		// click) showed only at the next click.
 		[Fact]
 		public void AClickOutsideAPopupListLeavesTheScreensInFrontOfTheBackground()
 		{
@@ -184,6 +185,7 @@ namespace Tests
 			BmpFrm Background = Obnolix.My.MyProject.Forms.BmpFrm;
 			Background.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Background, "BmpFrm_Load");
 			System.Windows.Forms.Timer Clock = new System.Windows.Forms.Timer { Interval = 100 };
+			int Waited = 0;
 			try
 			{
 				Parent.Show();
@@ -195,21 +197,45 @@ namespace Tests
 				typeof(MetSrch).GetMethod("MetSrch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(List, new object[] { List, new KeyEventArgs(Keys.F6) });
 				MetDt Screen = Obnolix.My.MyProject.Forms.MetDt;
 				Pump();
-				// once the list is open, the mouse goes down on the main window beside it, as the window system hands it on
+				// once the list is open (given up after two seconds), the mouse goes down on the main window beside it, as the window
+				// system hands it on; the window manager gives the main window the focus on that click, and Mono hears of it after the
+				// click, before the list's form has gone: it takes the main window as the active one, and the deactivation that it
+				// posts the form is lost with the form's window. The right click's list is chosen at its first line, Εισαγωγή.
 				Clock.Tick += (sender, e) =>
 				{
-					LbPopUp Popup = Application.OpenForms.OfType<LbPopUp>().FirstOrDefault(F => F.Modal && F.ContMnu.Visible);
-					if (Popup == null)
+					LbPopUp Popup = Application.OpenForms.OfType<LbPopUp>().FirstOrDefault(F => F.Modal);
+					if (Popup == null || !Popup.ContMnu.Visible && ++Waited < 20)
 						return;
 					Clock.Stop();
-					System.Drawing.Point At = Parent.PointToClient(new System.Drawing.Point(Popup.ContMnu.Bounds.Right + 20, Popup.ContMnu.Bounds.Top + 10));
-					Post(Parent.Handle, 0x201, (IntPtr)1, (IntPtr)((At.Y << 16) | At.X));
+					if (!Popup.ContMnu.Visible)
+						Popup.Close();
+					else if (Popup.ContMnu.Items[0].Text == "Εισαγωγή")
+						foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
+							Post(Popup.ContMnu.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), (IntPtr)((10 << 16) | 20));
+					else
+					{
+						System.Drawing.Point At = Parent.PointToClient(new System.Drawing.Point(Popup.ContMnu.Bounds.Right + 20, Popup.ContMnu.Bounds.Top + 10));
+						Post(Parent.Handle, 0x201, (IntPtr)1, (IntPtr)((At.Y << 16) | At.X));
+						Parent.BeginInvoke(new MethodInvoker(() => typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("ActiveWindow", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Parent.Handle)));
+					}
 				};
 				Clock.Start();
 				Screen.PinBut.PerformClick();
 				Pump();
 				Assert.Same(Screen, Parent.ActiveMdiChild);
 				Screen.Close();
+				List.Close();
+				// the search list opened anew (after F6 its right click does nothing), a right click on its grid
+				Lbmodule.ProgramMenu(108);
+				List = Obnolix.My.MyProject.Forms.MetSrch;
+				Waited = 0;
+				Clock.Start();
+				Post(List.Grd.Handle, 0x204, (IntPtr)2, (IntPtr)((40 << 16) | 100));
+				Post(List.Grd.Handle, 0x205, IntPtr.Zero, (IntPtr)((40 << 16) | 100));
+				Pump();
+				Assert.True(Waited < 20, "the right click's list did not show");
+				Assert.IsType<MetDt>(Parent.ActiveMdiChild);
+				Parent.ActiveMdiChild.Close();
 				List.Close();
 				Background.Dispose();
 			}
