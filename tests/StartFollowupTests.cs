@@ -171,6 +171,15 @@ namespace Tests
 			PostMessage.Invoke(null, new object[] { Handle, Enum.ToObject(PostMessage.GetParameters()[1].ParameterType, Msg), WParam, LParam });
 		}
 
+		// The mouse moves onto a popup list's line and clicks, as the window system hands it to the list.
+		private static void Choose(LbPopUp Popup, int Item)
+		{
+			System.Drawing.Rectangle Line = Popup.ContMnu.Items[Item].Bounds;
+			IntPtr At = (IntPtr)(((Line.Top + 5) << 16) | (Line.Left + 20));
+			foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
+				Post(Popup.ContMnu.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), At);
+		}
+
 		// Issue 34: a click on the main window outside a popup list (LbPopUp, here 108's Πίνακες) closed the list and then
 		// brought the background (BmpFrm) over the screens for good. Issue 42: the next list (here the search list's right
 		// click) showed only at the next click.
@@ -210,8 +219,7 @@ namespace Tests
 					if (!Popup.ContMnu.Visible)
 						Popup.Close();
 					else if (Popup.ContMnu.Items[0].Text == "Εισαγωγή")
-						foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
-							Post(Popup.ContMnu.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), (IntPtr)((10 << 16) | 20));
+						Choose(Popup, 0);
 					else
 					{
 						System.Drawing.Point At = Parent.PointToClient(new System.Drawing.Point(Popup.ContMnu.Bounds.Right + 20, Popup.ContMnu.Bounds.Top + 10));
@@ -268,10 +276,7 @@ namespace Tests
 						return;
 					Clock.Stop();
 					Shown = Popup.ContMnu.Bounds.Location;
-					System.Drawing.Rectangle Line = Popup.ContMnu.Items[2].Bounds;
-					IntPtr At = (IntPtr)(((Line.Top + 5) << 16) | (Line.Left + 20));
-					foreach (int Msg in new[] { 0x200, 0x201, 0x202 })
-						Post(Popup.ContMnu.Handle, Msg, (IntPtr)(Msg == 0x201 ? 1 : 0), At);
+					Choose(Popup, 2);
 				};
 				Clock.Start();
 				((Main)Parent).Mnu109.PerformClick();
