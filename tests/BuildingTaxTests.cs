@@ -117,8 +117,9 @@ namespace Tests
 		// 502 from the main window's menu, F6 in its list: a new work typed in, PageDown to its flats, two flats typed there
 		// (Return to the next field) and the cursor left in the second one's χιλιοστά; PageUp to their page before shows
 		// none of them (that field's Leave, raised by the page change's focus, stored them into the new page) and PageDown
-		// shows them again; F10 there saves the work and its flats once, closes the screen and leaves the program up (Mono's
-		// flat number, left past its text by PageUp, failed as the screen closed, and the program ended).
+		// shows them again, with the page's label and buttons clear of them; F10 there saves the work and its flats once,
+		// closes the screen and leaves the program up (Mono's flat number, left past its text by PageUp, failed as the
+		// screen closed, and the program ended).
 		[Fact]
 		public void OikDtSavesAWorkFromItsFlatsAfterPageDownAndPageUp()
 		{
@@ -159,6 +160,12 @@ namespace Tests
 				Assert.All(Flats("Odaa"), Flat => Assert.Equal("0", Flat.Text));
 				AssetTests.Press(Screen, Keys.PageDown);
 				Assert.Equal(new[] { "1", "2", "0" }, Flats("Odaa").Take(3).Select(Flat => Flat.Text));
+				// the page's label and its Prev/Next buttons stand on the page, clear of the flats: each is what a click at its middle reaches
+				foreach (Control Ctl in new Control[] { Screen.SelLbl, Screen.PrevBut, Screen.NextBut })
+				{
+					Assert.True(Screen.OikTabTabPage2.ClientRectangle.Contains(Ctl.Bounds), Ctl.Name);
+					Assert.Same(Ctl, Screen.OikTabTabPage2.GetChildAtPoint(new System.Drawing.Point(Ctl.Left + Ctl.Width / 2, Ctl.Top + Ctl.Height / 2)));
+				}
 				AssetTests.Press(Screen, Keys.F10);
 				Assert.Null(Failed);
 				Assert.True(Screen.IsDisposed);

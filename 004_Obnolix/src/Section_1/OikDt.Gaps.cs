@@ -676,6 +676,10 @@ namespace Obnolix
 					Ctl.SetBounds(8 + K * 76, 30 + I * 24, 72, 20);
 				}
 			}
+			// the page's label and buttons in a row below the thirteen flats
+			SelLbl.SetBounds(8, 30 + 13 * 24 + 8, 120, 22);
+			PrevBut.SetBounds(136, 30 + 13 * 24 + 8, 120, 22);
+			NextBut.SetBounds(264, 30 + 13 * 24 + 8, 120, 22);
 			for (I = 0; I <= 17; I++)
 			{
 				OproypAx[I].TabIndex = 21 + I * 2;
