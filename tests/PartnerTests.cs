@@ -126,7 +126,7 @@ namespace Tests
 		}
 
 		// A click of the mouse's left button at X, Y of the control, as the window system hands it to the control.
-		private static void Click(Control Target, int X, int Y)
+		internal static void Click(Control Target, int X, int Y)
 		{
 			foreach (int Msg in new[] { 0x201, 0x202 })
 			{
