@@ -164,8 +164,8 @@ namespace Tests
 					Assert.True(Screen.OikTabTabPage2.ClientRectangle.Contains(Ctl.Bounds), Ctl.Name);
 					Assert.Same(Ctl, Screen.OikTabTabPage2.GetChildAtPoint(new System.Drawing.Point(Ctl.Left + Ctl.Width / 2, Ctl.Top + Ctl.Height / 2)));
 				}
-				// a click at the next-page button's place pages from the last page back to the first
-				PartnerTests.Click(Screen.OikTabTabPage2.GetChildAtPoint(new System.Drawing.Point(Screen.NextBut.Left + Screen.NextBut.Width / 2, Screen.NextBut.Top + Screen.NextBut.Height / 2)), Screen.NextBut.Width / 2, Screen.NextBut.Height / 2);
+				// a click at the next-page button's middle, which the loop above found it holds, pages from the last page back to the first
+				PartnerTests.Click(Screen.NextBut, Screen.NextBut.Width / 2, Screen.NextBut.Height / 2);
 				Assert.Equal("Σελίδα:1/10", Screen.SelLbl.Text);
 				Assert.Equal(new[] { "1", "2", "0" }, Flats("Odaa").Take(3).Select(Flat => Flat.Text));
 				AssetTests.Press(Screen, Keys.F10);
